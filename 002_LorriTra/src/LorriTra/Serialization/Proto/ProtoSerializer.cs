@@ -1,0 +1,669 @@
+/*
+ * Reads a match log from protobuf wire data, and writes a match-type enum and the full saved game
+ * state back out, mapping each numbered field to a member. The GameLog reader loops over field
+ * headers and creates its target only when the first field arrives. It recurses into other Read
+ * overloads for nested messages and keeps unknown fields as extension data. The GameState writer
+ * emits fields in ascending number order and skips members at their default value. It finishes by
+ * appending extension data, so fields this code does not know survive a load-and-save cycle. Every
+ * nested value is framed by a start/end sub-item token pair that must be closed in order.
+ */
+#pragma warning disable CS0612, CS0618, CS1591, CS3021, IDE0079, IDE1006
+namespace LorriTra.Serialization.Proto
+{
+    using ProtoBuf;
+    using ProtoBuf.Meta;
+    using System;
+    using System.Collections.Generic;
+    public sealed partial class ProtoSerializer : TypeModel
+    {
+        /// <summary>
+        /// Fills obj, or a new GameLog when obj is null, from the current message or sub-item. The
+        /// loop ends when ReadFieldHeader returns 0 at the end of the data. Fields may come in any
+        /// order, and a repeated scalar field number is handled again, so the last value seen wins.
+        /// </summary>
+        static global::LorriTra.DataModel.GameLog Read(global::LorriTra.DataModel.GameLog obj, ProtoReader source)
+        {
+            // Declared outside the loop, but it is set on every pass through case 1 before being
+            // stored, so an earlier field-1 value never leaks into a later one.
+            global::LorriTra.DataModel.GameLog.GameType gameType = default;
+            for(int fieldNumber; (fieldNumber = source.ReadFieldHeader()) > 0;) switch(fieldNumber)
+                {
+                    case 1:
+                        // Every case repeats this guard because any field may be the first one
+                        // read. NoteObject registers the freshly created instance with the reader
+                        // as soon as it exists.
+                        if(obj is null) ProtoReader.NoteObject((obj = new global::LorriTra.DataModel.GameLog()), source);
+                        int gameTypeValue = source.ReadInt32();
+                        // The wire value is a plain varint mapped by hand: 0 becomes RegularMatch
+                        // and 1 becomes Training. Any other number, for example 2, goes to
+                        // ThrowEnumException instead of being cast into the enum.
+                        switch(gameTypeValue)
+                        {
+                            case 0:
+                                gameType = global::LorriTra.DataModel.GameLog.GameType.RegularMatch;
+                                break;
+                            case 1:
+                                gameType = global::LorriTra.DataModel.GameLog.GameType.Training;
+                                break;
+                            default:
+                                source.ThrowEnumException(typeof(global::LorriTra.DataModel.GameLog.GameType), gameTypeValue);
+                                break;
+                        }
+                        obj.gameType = gameType;
+                        break;
+                    case 2:
+                        if(obj is null) ProtoReader.NoteObject((obj = new global::LorriTra.DataModel.GameLog()), source);
+                        // The hint makes the next read use zigzag decoding: wire 0 decodes to 0, 1
+                        // to -1, 2 to 1 and 3 to -2. A missing winner stored as -1 therefore costs
+                        // one byte rather than the ten a plain negative varint needs.
+                        source.Hint(WireType.SignedVariant);
+                        int winningTeamIndex = source.ReadInt32();
+                        obj.winningTeamIndex = winningTeamIndex;
+                        break;
+                    case 3:
+                        if(obj is null) ProtoReader.NoteObject((obj = new global::LorriTra.DataModel.GameLog()), source);
+                        // Same zigzag decoding as field 2, applied to the winning player's index.
+                        source.Hint(WireType.SignedVariant);
+                        int winningPlayerIndex = source.ReadInt32();
+                        obj.winningPlayerIndex = winningPlayerIndex;
+                        break;
+                    case 4:
+                        if(obj is null) ProtoReader.NoteObject((obj = new global::LorriTra.DataModel.GameLog()), source);
+                        // The current teamGameScores is handed to the nested Read as its starting
+                        // value. StartSubItem consumes the length prefix and limits the reader to
+                        // those bytes until EndSubItem receives the same token and restores the
+                        // outer limit.
+                        var oldTeamGameScores = obj.teamGameScores;
+                        var oldTeamGameScoresToken = ProtoReader.StartSubItem(source);
+                        var newTeamGameScores = Read(oldTeamGameScores, source);
+                        ProtoReader.EndSubItem(oldTeamGameScoresToken, source);
+                        global::LorriTra.DataModel.TeamScores? teamGameScoresModifiedValue;
+                        teamGameScoresModifiedValue = newTeamGameScores;
+                        // Only a non-null result replaces the member; if the nested read yields
+                        // null, whatever teamGameScores held before stays in place.
+                        if (teamGameScoresModifiedValue is object) obj.teamGameScores = teamGameScoresModifiedValue;
+                        break;
+                    case 5:
+                        if(obj is null) ProtoReader.NoteObject((obj = new global::LorriTra.DataModel.GameLog()), source);
+                        var eventIndexesValue = obj.eventIndexes;
+                        // A null list is swapped for a new local list before any values are added
+                        // to it.
+                        if (eventIndexesValue is null) eventIndexesValue = new List<int>();
+                        // WireType.String marks the packed form: one length prefix followed by
+                        // back-to-back varints. For example, indexes 3, 7 and 9 arrive as a 3-byte
+                        // block, and HasSubValue stops once those bytes are used up.
+                        if(source.WireType == WireType.String)
+                        {
+                            var packedToken = ProtoReader.StartSubItem(source);
+                            while(ProtoReader.HasSubValue(WireType.Variant, source)) eventIndexesValue.Add(source.ReadInt32());
+                            ProtoReader.EndSubItem(packedToken, source);
+                        }
+                        else
+                        {
+                            // Unpacked form: each value carries its own header. The value already
+                            // positioned is read first. TryReadFieldHeader then consumes the next
+                            // header only if it has the same field number, so a run of field-5
+                            // entries is taken in one pass. Any other field is left for the outer
+                            // loop.
+                            int nextFieldNumber = source.FieldNumber;
+                            do
+                            {
+                                eventIndexesValue.Add(source.ReadInt32());
+                            }
+                            while(source.TryReadFieldHeader(nextFieldNumber));
+                        }
+                        break;
+                    case 6:
+                        if(obj is null) ProtoReader.NoteObject((obj = new global::LorriTra.DataModel.GameLog()), source);
+                        // Same packed or unpacked handling as field 5, applied to
+                        // pointEventIndexes; both encodings are accepted, so data written either
+                        // way reads the same.
+                        var pointEventIndexesValue = obj.pointEventIndexes;
+                        if (pointEventIndexesValue is null) pointEventIndexesValue = new List<int>();
+                        if(source.WireType == WireType.String)
+                        {
+                            var packedToken = ProtoReader.StartSubItem(source);
+                            while(ProtoReader.HasSubValue(WireType.Variant, source)) pointEventIndexesValue.Add(source.ReadInt32());
+                            ProtoReader.EndSubItem(packedToken, source);
+                        }
+                        else
+                        {
+                            int nextFieldNumber = source.FieldNumber;
+                            do
+                            {
+                                pointEventIndexesValue.Add(source.ReadInt32());
+                            }
+                            while(source.TryReadFieldHeader(nextFieldNumber));
+                        }
+                        break;
+                    case 7:
+                        if(obj is null) ProtoReader.NoteObject((obj = new global::LorriTra.DataModel.GameLog()), source);
+                        // Same nested-message pattern as field 4: the existing playerStatistics is
+                        // passed in, and only a non-null result is stored back.
+                        var oldPlayerStatistics = obj.playerStatistics;
+                        var oldPlayerStatisticsToken = ProtoReader.StartSubItem(source);
+                        var newPlayerStatistics = Read(oldPlayerStatistics, source);
+                        ProtoReader.EndSubItem(oldPlayerStatisticsToken, source);
+                        global::LorriTra.DataModel.PlayerStatistics? playerStatisticsModifiedValue;
+                        playerStatisticsModifiedValue = newPlayerStatistics;
+                        if (playerStatisticsModifiedValue is object) obj.playerStatistics = playerStatisticsModifiedValue;
+                        break;
+                    default:
+                        // Unknown field numbers are copied into obj's extension store instead of
+                        // being skipped. A writer that appends extension data can then emit them
+                        // again unchanged.
+                        if(obj is null) ProtoReader.NoteObject((obj = new global::LorriTra.DataModel.GameLog()), source);
+                        source.AppendExtensionData(obj);
+                        break;
+                }
+            // Reached when the message had no fields at all. An empty sub-item still yields a
+            // fresh GameLog, so this method never returns null.
+            if(obj is null) ProtoReader.NoteObject((obj = new global::LorriTra.DataModel.GameLog()), source);
+            return obj;
+        }
+        /// <summary>
+        /// Writes the match type as field 1 and includes the header. The matching Read below
+        /// expects the caller to have consumed the header already. RegularMatch is written as 0 and
+        /// Training as 1, and any other enum value raises an enum exception.
+        /// </summary>
+        static void Write(global::LorriTra.DataModel.GameLog.GameType value, ProtoWriter dest)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+            switch(value)
+            {
+                case global::LorriTra.DataModel.GameLog.GameType.RegularMatch:
+                    ProtoWriter.WriteInt32(0, dest);
+                    break;
+                case global::LorriTra.DataModel.GameLog.GameType.Training:
+                    ProtoWriter.WriteInt32(1, dest);
+                    break;
+                default:
+                    ProtoWriter.ThrowEnumException(dest, value);
+                    break;
+            }
+        }
+        /// <summary>
+        /// Decodes one varint as a match type with the same 0/1 mapping that Write uses. The caller
+        /// must already have read the field header, because this method reads only the value.
+        /// </summary>
+        static global::LorriTra.DataModel.GameLog.GameType Read(global::LorriTra.DataModel.GameLog.GameType value, ProtoReader source)
+        {
+            global::LorriTra.DataModel.GameLog.GameType result = default;
+            int wireValue = source.ReadInt32();
+            switch(wireValue)
+            {
+                case 0:
+                    result = global::LorriTra.DataModel.GameLog.GameType.RegularMatch;
+                    break;
+                case 1:
+                    result = global::LorriTra.DataModel.GameLog.GameType.Training;
+                    break;
+                default:
+                    source.ThrowEnumException(typeof(global::LorriTra.DataModel.GameLog.GameType), wireValue);
+                    break;
+            }
+            return result;
+        }
+        /// <summary>
+        /// Writes every GameState member as fields 1 to 58 in ascending order. Members at their
+        /// default are omitted: null references, 0, 0f, 0D, false, null or empty strings, and
+        /// NTUECheckPoint.NotStarted. A new, untouched state therefore encodes to very few bytes.
+        /// </summary>
+        static void Write(global::LorriTra.DataModel.GameState value, ProtoWriter dest)
+        {
+            // Only the exact GameState type is accepted. A derived instance is rejected rather
+            // than written as if it were the base type, since its extra members have no field
+            // numbers here.
+            if(value!.GetType() != typeof(global::LorriTra.DataModel.GameState))
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.GameState), value.GetType());
+            var __value = value.operationStatus;
+            if (__value is object)
+            {
+                // Nested members use WireType.String. StartSubItem opens a length-prefixed body
+                // and the member type's own Write fills it. EndSubItem closes it with the matching
+                // token, which must happen before the next field header is written.
+                ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                var tok = ProtoWriter.StartSubItem(__value, dest);
+                Write(__value, dest);
+                ProtoWriter.EndSubItem(tok, dest);
+            }
+            var __value1 = value.activeTournament;
+            if (__value1 is object)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+                var tok = ProtoWriter.StartSubItem(__value1, dest);
+                Write(__value1, dest);
+                ProtoWriter.EndSubItem(tok, dest);
+            }
+            var __value2 = value.playerProfileDB;
+            if (__value2 is object)
+            {
+                ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+                var tok = ProtoWriter.StartSubItem(__value2, dest);
+                Write(__value2, dest);
+                ProtoWriter.EndSubItem(tok, dest);
+            }
+            var __value3 = value.ranking;
+            if (__value3 is object)
+            {
+                ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+                var tok = ProtoWriter.StartSubItem(__value3, dest);
+                Write(__value3, dest);
+                ProtoWriter.EndSubItem(tok, dest);
+            }
+            var __value4 = value.currentWeek;
+            // Varint example: currentWeek 5 is written as header byte 40 (field 5 shifted left
+            // three bits, wire type 0) followed by the byte 5. A week of 0 is skipped entirely.
+            if (__value4 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(__value4, dest);
+            }
+            var __value5 = value.currentSeason;
+            if (__value5 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(__value5, dest);
+            }
+            var __value6 = value.doneTournaments;
+            // Repeated messages are written unpacked, one field-7 header and length-prefixed body
+            // per element in enumeration order. A null list and an empty list both write nothing.
+            if (__value6 != null) foreach(var __pvalue in __value6)
+            {
+                ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
+                var tok = ProtoWriter.StartSubItem(__pvalue, dest);
+                Write(__pvalue, dest);
+                ProtoWriter.EndSubItem(tok, dest);
+            }
+            var __value7 = value.flow;
+            if (__value7 is object)
+            {
+                ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
+                var tok = ProtoWriter.StartSubItem(__value7, dest);
+                Write(__value7, dest);
+                ProtoWriter.EndSubItem(tok, dest);
+            }
+            var __value8 = value.tournamentLogsDB;
+            if (__value8 is object)
+            {
+                ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
+                var tok = ProtoWriter.StartSubItem(__value8, dest);
+                Write(__value8, dest);
+                ProtoWriter.EndSubItem(tok, dest);
+            }
+            var __value9 = value.appStatistics;
+            if (__value9 is object)
+            {
+                ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
+                var tok = ProtoWriter.StartSubItem(__value9, dest);
+                Write(__value9, dest);
+                ProtoWriter.EndSubItem(tok, dest);
+            }
+            var __value10 = value.notificationPopupStatus;
+            if (__value10 is object)
+            {
+                ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
+                var tok = ProtoWriter.StartSubItem(__value10, dest);
+                Write(__value10, dest);
+                ProtoWriter.EndSubItem(tok, dest);
+            }
+            var __value11 = value.notificationIds;
+            // Repeated ints are written unpacked as well, one header and varint per id. Ids equal
+            // to 0 are still written, because the default check applies only to single-valued
+            // fields.
+            if (__value11 != null) foreach(var __pvalue in __value11)
+            {
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(__pvalue, dest);
+            }
+            var __value12 = value.pendingLog;
+            if (__value12 is object)
+            {
+                ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
+                var tok = ProtoWriter.StartSubItem(__value12, dest);
+                Write(__value12, dest);
+                ProtoWriter.EndSubItem(tok, dest);
+            }
+            var __value13 = value.grindingOpponentsSeed;
+            // A seed of 0 is omitted like any other zero, so a zero seed and a never-set seed look
+            // the same in the saved data.
+            if (__value13 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(__value13, dest);
+            }
+            var __value14 = value.grindingBestDealsUsed;
+            if (__value14 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(__value14, dest);
+            }
+            var __value15 = value.appRatingPopupStatus;
+            if (__value15 is object)
+            {
+                ProtoWriter.WriteFieldHeader(16, WireType.String, dest);
+                var tok = ProtoWriter.StartSubItem(__value15, dest);
+                Write(__value15, dest);
+                ProtoWriter.EndSubItem(tok, dest);
+            }
+            var __value16 = value.amountPaidInApp;
+            // A float uses Fixed32 and always takes four bytes after its header. Field 17's
+            // header, (17 << 3) | 5 = 141, needs two varint bytes, because only field numbers 1 to
+            // 15 fit in a one-byte header.
+            if (__value16 != 0f)
+            {
+                ProtoWriter.WriteFieldHeader(17, WireType.Fixed32, dest);
+                ProtoWriter.WriteSingle(__value16, dest);
+            }
+            var __value17 = value.currencyCode;
+            // Null and empty strings are both skipped, so an empty currencyCode cannot be told
+            // apart from an absent one once the data is read back.
+            if (__value17 is object && __value17 != "")
+            {
+                ProtoWriter.WriteFieldHeader(18, WireType.String, dest);
+                ProtoWriter.WriteString(__value17, dest);
+            }
+            var __value18 = value.dailyRewardsInfo;
+            if (__value18 is object)
+            {
+                ProtoWriter.WriteFieldHeader(19, WireType.String, dest);
+                var tok = ProtoWriter.StartSubItem(__value18, dest);
+                Write(__value18, dest);
+                ProtoWriter.EndSubItem(tok, dest);
+            }
+            var __value19 = value.lastRankIndex;
+            if (__value19 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(__value19, dest);
+            }
+            var __value20 = value.tweetInstancesSaved;
+            // Tweet instances follow the same unpacked repeated-message form as field 7, each with
+            // its own field-21 header.
+            if (__value20 != null) foreach(var __pvalue in __value20)
+            {
+                ProtoWriter.WriteFieldHeader(21, WireType.String, dest);
+                var tok = ProtoWriter.StartSubItem(__pvalue, dest);
+                Write(__pvalue, dest);
+                ProtoWriter.EndSubItem(tok, dest);
+            }
+            var __value21 = value.nbInstanceLifetimeTweets;
+            if (__value21 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(__value21, dest);
+            }
+            var __value22 = value.lastYearTweetDisplayed;
+            if (__value22 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(__value22, dest);
+            }
+            var __value23 = value.lastWeekTweetDisplayed;
+            if (__value23 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(__value23, dest);
+            }
+            var __value24 = value.lastRoundTweetDisplayed;
+            if (__value24 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(__value24, dest);
+            }
+            var __value25 = value.settings;
+            if (__value25 is object)
+            {
+                ProtoWriter.WriteFieldHeader(26, WireType.String, dest);
+                var tok = ProtoWriter.StartSubItem(__value25, dest);
+                Write(__value25, dest);
+                ProtoWriter.EndSubItem(tok, dest);
+            }
+            var __value26 = value.calendarTournaments;
+            // Each calendar tournament becomes its own field-27 sub-message, so the order of the
+            // list is kept on the wire.
+            if (__value26 != null) foreach(var __pvalue in __value26)
+            {
+                ProtoWriter.WriteFieldHeader(27, WireType.String, dest);
+                var tok = ProtoWriter.StartSubItem(__pvalue, dest);
+                Write(__pvalue, dest);
+                ProtoWriter.EndSubItem(tok, dest);
+            }
+            var __value27 = value.backButtonAndroidNbActionLifeTime;
+            if (__value27 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(__value27, dest);
+            }
+            var __value28 = value.socialInfo;
+            if (__value28 is object)
+            {
+                ProtoWriter.WriteFieldHeader(29, WireType.String, dest);
+                var tok = ProtoWriter.StartSubItem(__value28, dest);
+                Write(__value28, dest);
+                ProtoWriter.EndSubItem(tok, dest);
+            }
+            var __value29 = value.socialFacebookAnalytics;
+            if (__value29 is object)
+            {
+                ProtoWriter.WriteFieldHeader(30, WireType.String, dest);
+                var tok = ProtoWriter.StartSubItem(__value29, dest);
+                Write(__value29, dest);
+                ProtoWriter.EndSubItem(tok, dest);
+            }
+            var __value30 = value.lastYearWorldMapAdCompleted;
+            if (__value30 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(__value30, dest);
+            }
+            var __value31 = value.lastWeekWorldMapAdCompleted;
+            if (__value31 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(__value31, dest);
+            }
+            var __value32 = value.lastYearWorldMapSpecialOfferSeen;
+            if (__value32 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(__value32, dest);
+            }
+            var __value33 = value.lastWeekWorldMapSpecialOfferSeen;
+            if (__value33 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(34, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(__value33, dest);
+            }
+            var __value34 = value.lastTimeNotificationWorldMapSpecialOfferClicked;
+            // A double uses Fixed64, eight bytes after the header. Because -0.0 compares equal to
+            // 0D it is skipped like zero, while NaN compares unequal and is written.
+            if (__value34 != 0D)
+            {
+                ProtoWriter.WriteFieldHeader(35, WireType.Fixed64, dest);
+                ProtoWriter.WriteDouble(__value34, dest);
+            }
+            var __value35 = value.reminderSystem;
+            if (__value35 is object)
+            {
+                ProtoWriter.WriteFieldHeader(36, WireType.String, dest);
+                var tok = ProtoWriter.StartSubItem(__value35, dest);
+                Write(__value35, dest);
+                ProtoWriter.EndSubItem(tok, dest);
+            }
+            var __value36 = value.segmentationData;
+            if (__value36 is object)
+            {
+                ProtoWriter.WriteFieldHeader(37, WireType.String, dest);
+                var tok = ProtoWriter.StartSubItem(__value36, dest);
+                Write(__value36, dest);
+                ProtoWriter.EndSubItem(tok, dest);
+            }
+            var __value37 = value.matchFactsCareer;
+            // Career and training match facts use separate field numbers, 38 and 39. Elements
+            // therefore go back into the list they were written from, even though both lists go
+            // through the same Write overload.
+            if (__value37 != null) foreach(var __pvalue in __value37)
+            {
+                ProtoWriter.WriteFieldHeader(38, WireType.String, dest);
+                var tok = ProtoWriter.StartSubItem(__pvalue, dest);
+                Write(__pvalue, dest);
+                ProtoWriter.EndSubItem(tok, dest);
+            }
+            var __value38 = value.matchFactsTraining;
+            if (__value38 != null) foreach(var __pvalue in __value38)
+            {
+                ProtoWriter.WriteFieldHeader(39, WireType.String, dest);
+                var tok = ProtoWriter.StartSubItem(__pvalue, dest);
+                Write(__pvalue, dest);
+                ProtoWriter.EndSubItem(tok, dest);
+            }
+            var __value39 = value.lastYearEndOfCareerWarningDisplayed;
+            if (__value39 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(40, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(__value39, dest);
+            }
+            var __value40 = value.nbTotalPurchases;
+            if (__value40 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(41, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(__value40, dest);
+            }
+            var __value41 = value.nbTimesPlayerNameEdited;
+            if (__value41 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(42, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(__value41, dest);
+            }
+            var __value42 = value.currentCareer;
+            if (__value42 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(43, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(__value42, dest);
+            }
+            var __value43 = value.startOfNewCareer;
+            // Booleans are written only when true, as a single varint byte 1 after the header.
+            if (__value43 != false)
+            {
+                ProtoWriter.WriteFieldHeader(44, WireType.Variant, dest);
+                ProtoWriter.WriteBoolean(__value43, dest);
+            }
+            var __value44 = value.careerHistory;
+            // Career history entries are written one sub-message per element under field 45; a
+            // null list writes nothing.
+            if (__value44 != null) foreach(var __pvalue in __value44)
+            {
+                ProtoWriter.WriteFieldHeader(45, WireType.String, dest);
+                var tok = ProtoWriter.StartSubItem(__pvalue, dest);
+                Write(__pvalue, dest);
+                ProtoWriter.EndSubItem(tok, dest);
+            }
+            var __value45 = value.bestTennisLevel;
+            // Same Fixed32 float encoding as field 17: four value bytes, and a two-byte header
+            // because the field number is above 15.
+            if (__value45 != 0f)
+            {
+                ProtoWriter.WriteFieldHeader(46, WireType.Fixed32, dest);
+                ProtoWriter.WriteSingle(__value45, dest);
+            }
+            var __value46 = value.nbInterviewDone;
+            if (__value46 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(47, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(__value46, dest);
+            }
+            var __value47 = value.interviewForAGivenRank;
+            if (__value47 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(48, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(__value47, dest);
+            }
+            var __value48 = value.gaveInterviewThisWeek;
+            if (__value48 != false)
+            {
+                ProtoWriter.WriteFieldHeader(49, WireType.Variant, dest);
+                ProtoWriter.WriteBoolean(__value48, dest);
+            }
+            var __value49 = value.interviewAfterUnlockingTournamentCategory;
+            if (__value49 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(50, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(__value49, dest);
+            }
+            var __value50 = value.hallOfFameSeen;
+            if (__value50 != false)
+            {
+                ProtoWriter.WriteFieldHeader(51, WireType.Variant, dest);
+                ProtoWriter.WriteBoolean(__value50, dest);
+            }
+            var __value51 = value.endOfCareerNotificationCount;
+            if (__value51 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(52, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(__value51, dest);
+            }
+            var __value52 = value.currentNTUEStep;
+            // This enum is shifted by one on the wire: NotStarted maps to 1, Training to 2 and
+            // Complete to 3. NotStarted is the default and is filtered out by the check above, so
+            // from here only 2 and 3 reach the output. An undefined value raises an enum exception
+            // after the header is written.
+            if (__value52 != global::LorriTra.DataModel.GameState.NTUECheckPoint.NotStarted)
+            {
+                ProtoWriter.WriteFieldHeader(53, WireType.Variant, dest);
+                switch(__value52)
+                {
+                    case global::LorriTra.DataModel.GameState.NTUECheckPoint.NotStarted:
+                        ProtoWriter.WriteInt32(1, dest);
+                        break;
+                    case global::LorriTra.DataModel.GameState.NTUECheckPoint.Training:
+                        ProtoWriter.WriteInt32(2, dest);
+                        break;
+                    case global::LorriTra.DataModel.GameState.NTUECheckPoint.Complete:
+                        ProtoWriter.WriteInt32(3, dest);
+                        break;
+                    default:
+                        ProtoWriter.ThrowEnumException(dest, __value52);
+                        break;
+                }
+            }
+            var __value53 = value.hideDebugForever;
+            if (__value53 != false)
+            {
+                ProtoWriter.WriteFieldHeader(54, WireType.Variant, dest);
+                ProtoWriter.WriteBoolean(__value53, dest);
+            }
+            var __value54 = value.newUnlockedTournamentCategory;
+            // Same null-or-empty rule as currencyCode: an empty category name is not written at
+            // all.
+            if (__value54 is object && __value54 != "")
+            {
+                ProtoWriter.WriteFieldHeader(55, WireType.String, dest);
+                ProtoWriter.WriteString(__value54, dest);
+            }
+            var __value55 = value.npcRankUpdated;
+            if (__value55 != false)
+            {
+                ProtoWriter.WriteFieldHeader(56, WireType.Variant, dest);
+                ProtoWriter.WriteBoolean(__value55, dest);
+            }
+            var __value56 = value.lastTotalTimePlayedInHours;
+            // A time played of 0 hours is omitted like any other zero value.
+            if (__value56 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(57, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(__value56, dest);
+            }
+            var __value57 = value.lastCalendarTimePlayedInDays;
+            if (__value57 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(58, WireType.Variant, dest);
+                ProtoWriter.WriteInt32(__value57, dest);
+            }
+            // Runs after field 58, so any extension data kept on this state from an earlier read
+            // is written after every known field and carried into the new save.
+            ProtoWriter.AppendExtensionData(value, dest);
+        }
+    }
+}
+#pragma warning restore CS0612, CS0618, CS1591, CS3021, IDE0079, IDE1006

@@ -1,0 +1,811 @@
+/*
+ * Converts match data to and from protocol-buffer bytes through protobuf-net's reader and writer,
+ * with one typed Read or Write overload per model type. Each Write drops values left at their
+ * default: null or empty strings, zero numbers, false, SERVING, and null or empty lists. Each Read
+ * loops over field headers, fills only the fields that appear, and keeps unknown fields as
+ * extension data so the next Write can emit them again. Nested messages and list items go through
+ * StartSubItem/EndSubItem and call the matching overload, so a MatchLog read pulls in the event,
+ * set, score, statistics and earning readers. Enum values are mapped explicitly to fixed wire
+ * numbers, so each Read's table has to stay the exact inverse of the matching Write's table.
+ */
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System;
+using System.Collections.Generic;
+
+public sealed partial class ProtoSerializer : TypeModel
+{
+    /// <summary>
+    /// Builds a MatchLog from the reader's current message, or merges into the instance passed in.
+    /// Fields may come in any order and may repeat. The loop stops when ReadFieldHeader returns 0
+    /// at the end of the enclosing sub-item or stream, and an empty message still produces a fresh
+    /// MatchLog.
+    /// </summary>
+    private static LorriTra.DataModel.MatchLog Read(LorriTra.DataModel.MatchLog instance, ProtoBuf.ProtoReader source)
+    {
+        int tag;
+        // Each pass reads one header, field number plus wire type, and the switch consumes exactly
+        // that field's payload. Each case ends in continue, so only unmatched tags fall through to
+        // the extension-data code below the switch.
+        while ((tag = source.ReadFieldHeader()) > 0)
+        {
+            switch (tag)
+            {
+                case 1:
+                    // The object is created on the first field, not before the loop, so a
+                    // caller-supplied instance is reused and merged into instead of replaced.
+                    // Every case repeats this check because any field can be the first one on the
+                    // wire.
+                    if (instance == null)
+                    {
+                        instance = new LorriTra.DataModel.MatchLog();
+                        // Registers the new object with the reader right after creating it, before
+                        // its children are read, so protobuf-net's object tracking can resolve
+                        // references back to this instance.
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // Repeated field 1: each EventLog arrives as its own length-delimited entry
+                    // with its own field-1 header. Items are appended to the list that eventLogs
+                    // already holds, so merging into an existing log adds entries rather than
+                    // replacing them.
+                    var list_println6c55196bd435464ec4ad71c2fd7aaa1a32d71971 = instance.eventLogs;
+                    if (list_println6c55196bd435464ec4ad71c2fd7aaa1a32d71971 == null) list_println6c55196bd435464ec4ad71c2fd7aaa1a32d71971 = new List<LorriTra.DataModel.EventLog> ();
+                    // Remembers the field number so the do-while can keep consuming entries that
+                    // share it. TryReadFieldHeader reads the next header only when it carries this
+                    // number, and otherwise leaves it for the outer loop.
+                    int key_println6c55196bd435464ec4ad71c2fd7aaa1a32d71971 = source.FieldNumber;
+                    do {
+                        List<LorriTra.DataModel.EventLog> list_println6c55196bd435464ec4ad71c2fd7aaa1a32d71971_ = list_println6c55196bd435464ec4ad71c2fd7aaa1a32d71971;
+                        // StartSubItem limits reading to this entry's length prefix, so the nested
+                        // Read stops at the entry's end. EndSubItem checks that exactly that many
+                        // bytes were used before control returns here.
+                        var tok = ProtoReader.StartSubItem(source);
+                        // Passing null makes the EventLog reader always build a new item for each
+                        // entry, so entries never share an object.
+                        var item = Read((LorriTra.DataModel.EventLog)null, source);
+                        ProtoReader.EndSubItem(tok, source);
+                        list_println6c55196bd435464ec4ad71c2fd7aaa1a32d71971_.Add(item);
+                    } while (source.TryReadFieldHeader(key_println6c55196bd435464ec4ad71c2fd7aaa1a32d71971));
+                    continue;
+                case 2:
+                    if (instance == null)
+                    {
+                        instance = new LorriTra.DataModel.MatchLog();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // Repeated field 2 works like field 1, with SetLog entries read one sub-item
+                    // at a time until a header with a different field number turns up.
+                    var list_println71cf299225284b409b5b4f05e116d79132d71971 = instance.setLogs;
+                    if (list_println71cf299225284b409b5b4f05e116d79132d71971 == null) list_println71cf299225284b409b5b4f05e116d79132d71971 = new List<LorriTra.DataModel.SetLog> ();
+                    int key_println71cf299225284b409b5b4f05e116d79132d71971 = source.FieldNumber;
+                    do {
+                        List<LorriTra.DataModel.SetLog> list_println71cf299225284b409b5b4f05e116d79132d71971_ = list_println71cf299225284b409b5b4f05e116d79132d71971;
+                        var tok = ProtoReader.StartSubItem(source);
+                        var item = Read((LorriTra.DataModel.SetLog)null, source);
+                        ProtoReader.EndSubItem(tok, source);
+                        list_println71cf299225284b409b5b4f05e116d79132d71971_.Add(item);
+                    } while (source.TryReadFieldHeader(key_println71cf299225284b409b5b4f05e116d79132d71971));
+                    continue;
+                case 3:
+                    if (instance == null)
+                    {
+                        instance = new LorriTra.DataModel.MatchLog();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // The hint marks this varint as zigzag-encoded, which Write uses for signed
+                    // ints: 0 is stored as 0, -1 as 1, 1 as 2, and -3 as 5. Reading it as a plain
+                    // varint would turn small negative indexes into wrong large values.
+                    source.Hint(WireType.SignedVariant);
+                    int var_println7eb77fb86c244141b9cfd13bfc88934c32d71971 = source.ReadInt32();
+                    instance.winningPlayerIndex = var_println7eb77fb86c244141b9cfd13bfc88934c32d71971;
+                    continue;
+                case 4:
+                    if (instance == null)
+                    {
+                        instance = new LorriTra.DataModel.MatchLog();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // winningTeamIndex uses the same zigzag encoding as winningPlayerIndex, so a
+                    // negative index costs a single byte on the wire.
+                    source.Hint(WireType.SignedVariant);
+                    int var_println49ac6ba4cf5240a9aec8d574ad531778000132d71971 = source.ReadInt32();
+                    instance.winningTeamIndex = var_println49ac6ba4cf5240a9aec8d574ad531778000132d71971;
+                    continue;
+                case 5:
+                    if (instance == null)
+                    {
+                        instance = new LorriTra.DataModel.MatchLog();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // matchTotalDuration is a 32-bit float taken from a 4-byte fixed-width
+                    // payload. No hint is needed because the wire type in the header already says
+                    // which form to expect.
+                    Single var_println7c88243d6AAA470e83907b363eab2b3000132d71971 = source.ReadSingle();
+                    instance.matchTotalDuration = var_println7c88243d6AAA470e83907b363eab2b3000132d71971;
+                    continue;
+                case 6:
+                    if (instance == null)
+                    {
+                        instance = new LorriTra.DataModel.MatchLog();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // Passes the current teamMatchScores into the nested reader, so a second
+                    // occurrence of field 6 merges its values into the object filled by the first
+                    // one instead of discarding them.
+                    LorriTra.DataModel.TeamScores teamMatchScores = instance.teamMatchScores;
+                    var tok_println3e2dd3ac5148414f9f013088b3dd0a1e = ProtoReader.StartSubItem(source);
+                    LorriTra.DataModel.TeamScores teamMatchScores_ = Read(teamMatchScores, source);
+                    ProtoReader.EndSubItem(tok_println3e2dd3ac5148414f9f013088b3dd0a1e, source);
+                    LorriTra.DataModel.TeamScores var_println3e2dd3ac5148414f9f013088b3dd0a1e = teamMatchScores_;
+                    // The field is assigned only when the nested read returns an object, so any
+                    // existing value stays in place unless one is produced.
+                    if (var_println3e2dd3ac5148414f9f013088b3dd0a1e != null) instance.teamMatchScores = var_println3e2dd3ac5148414f9f013088b3dd0a1e;
+                    continue;
+                case 7:
+                    if (instance == null)
+                    {
+                        instance = new LorriTra.DataModel.MatchLog();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // playerStatistics follows the same merge pattern as teamMatchScores: the
+                    // existing object is handed to the nested reader and the result is stored back
+                    // only if it is non-null.
+                    LorriTra.DataModel.PlayerStatistics playerStatistics = instance.playerStatistics;
+                    var tok_printlnb9e59c558d38462e95fa8172cf4e28b5 = ProtoReader.StartSubItem(source);
+                    LorriTra.DataModel.PlayerStatistics playerStatistics_ = Read(playerStatistics, source);
+                    ProtoReader.EndSubItem(tok_printlnb9e59c558d38462e95fa8172cf4e28b5, source);
+                    LorriTra.DataModel.PlayerStatistics var_printlnb9e59c558d38462e95fa8172cf4e28b5 = playerStatistics_;
+                    if (var_printlnb9e59c558d38462e95fa8172cf4e28b5 != null) instance.playerStatistics = var_printlnb9e59c558d38462e95fa8172cf4e28b5;
+                    continue;
+                case 8:
+                    if (instance == null)
+                    {
+                        instance = new LorriTra.DataModel.MatchLog();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // Repeated field 8 collects PlayerEarning entries, each read as a separate
+                    // length-delimited sub-item, in the order they appear on the wire.
+                    var list_printlndc4579cb812d4ad5bd1d2f8ced162d7a32d71971 = instance.playerEarnings;
+                    if (list_printlndc4579cb812d4ad5bd1d2f8ced162d7a32d71971 == null) list_printlndc4579cb812d4ad5bd1d2f8ced162d7a32d71971 = new List<LorriTra.DataModel.PlayerProfile.PlayerEarning> ();
+                    int key_printlndc4579cb812d4ad5bd1d2f8ced162d7a32d71971 = source.FieldNumber;
+                    do {
+                        List<LorriTra.DataModel.PlayerProfile.PlayerEarning> list_printlndc4579cb812d4ad5bd1d2f8ced162d7a32d71971_ = list_printlndc4579cb812d4ad5bd1d2f8ced162d7a32d71971;
+                        var tok = ProtoReader.StartSubItem(source);
+                        var item = Read((LorriTra.DataModel.PlayerProfile.PlayerEarning)null, source);
+                        ProtoReader.EndSubItem(tok, source);
+                        list_printlndc4579cb812d4ad5bd1d2f8ced162d7a32d71971_.Add(item);
+                    } while (source.TryReadFieldHeader(key_printlndc4579cb812d4ad5bd1d2f8ced162d7a32d71971));
+                    continue;
+            }
+            // Reached only for field numbers this reader does not know. The instance must exist
+            // first because the unknown field is stored on it.
+            if (instance == null)
+            {
+                instance = new LorriTra.DataModel.MatchLog();
+                ProtoReader.NoteObject(instance, source);
+            }
+            // Copies the unknown field's raw bytes onto the instance, so a later Write of the same
+            // object can emit them again and a round trip through this model loses nothing.
+            source.AppendExtensionData(instance);
+        }
+        // An empty message has no headers, so the loop body never runs. The caller still gets a
+        // default-constructed MatchLog and never null.
+        if (instance == null)
+        {
+            instance = new LorriTra.DataModel.MatchLog();
+            ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes a MatchMentalSkillLevel as fields 1 to 10. Any field still at its default is left
+    /// out, so Read leaves that member at whatever the constructor set.
+    /// </summary>
+    private static void Write(LorriTra.DataModel.MatchMentalSkillLevel instance, ProtoBuf.ProtoWriter dest)
+    {
+        // Rejects subclasses with an exception. This writer only knows the base type's fields, so
+        // a subclass would otherwise lose its extra data without any warning.
+        if (((object)instance).GetType() != typeof(LorriTra.DataModel.MatchMentalSkillLevel))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.MatchMentalSkillLevel), ((object)instance).GetType());
+        }
+        string mentalSkillLevelId = instance.mentalSkillLevelId;
+        // Null and empty identifiers are both skipped, so after a round trip they read back as the
+        // constructor's default and cannot be told apart.
+        if (mentalSkillLevelId != null && mentalSkillLevelId != "")
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(mentalSkillLevelId, dest);
+        }
+        LorriTra.DataModel.SkillType var_printlne7ac5212110f4e599c9c7e4b89cfb2e8 = instance.skillType;
+        // SERVING counts as the default and is never written. A message without field 2 therefore
+        // leaves skillType at its constructed value when read. The SERVING case inside the switch
+        // only runs if this check is changed.
+        if (var_printlne7ac5212110f4e599c9c7e4b89cfb2e8 != LorriTra.DataModel.SkillType.SERVING)
+        {
+            // The field header byte is (2 << 3) | 0 = 0x10, followed by the mapped skill number as
+            // a plain varint.
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+            // Enum members map to fixed wire numbers with gaps, such as 5, 9, 12 and 50, so the
+            // member order in code does not matter. Changing a number here without the matching
+            // case in Read makes old data fail to load.
+            switch(var_printlne7ac5212110f4e599c9c7e4b89cfb2e8)
+            {
+                case LorriTra.DataModel.SkillType.SERVING:
+                    ProtoWriter.WriteInt32(1, dest);
+                    break;
+                case LorriTra.DataModel.SkillType.BACKHAND:
+                    ProtoWriter.WriteInt32(2, dest);
+                    break;
+                case LorriTra.DataModel.SkillType.TOP_SPIN:
+                    ProtoWriter.WriteInt32(3, dest);
+                    break;
+                case LorriTra.DataModel.SkillType.SLICE:
+                    ProtoWriter.WriteInt32(4, dest);
+                    break;
+                case LorriTra.DataModel.SkillType.CUT_SHOTS:
+                    ProtoWriter.WriteInt32(5, dest);
+                    break;
+                case LorriTra.DataModel.SkillType.TRICKY_HITS:
+                    ProtoWriter.WriteInt32(9, dest);
+                    break;
+                case LorriTra.DataModel.SkillType.MOVE_AROUND_THE_COURT:
+                    ProtoWriter.WriteInt32(12, dest);
+                    break;
+                case LorriTra.DataModel.SkillType.SPEED:
+                    ProtoWriter.WriteInt32(13, dest);
+                    break;
+                case LorriTra.DataModel.SkillType.AGILITY:
+                    ProtoWriter.WriteInt32(14, dest);
+                    break;
+                case LorriTra.DataModel.SkillType.SHORT_BALLS_IN_FRONT_OF_THE_NET:
+                    ProtoWriter.WriteInt32(15, dest);
+                    break;
+                case LorriTra.DataModel.SkillType.BALLS_FLYING_TO_THE_DUST:
+                    ProtoWriter.WriteInt32(17, dest);
+                    break;
+                case LorriTra.DataModel.SkillType.PERSISTENCE_IN_OPPONENT:
+                    ProtoWriter.WriteInt32(18, dest);
+                    break;
+                // FOREHAND_LOB maps to 26 and BACKHAND_LOB to 22, so the wire numbers do not
+                // follow the order of the cases. Read must use the same pairs.
+                case LorriTra.DataModel.SkillType.FOREHAND_LOB:
+                    ProtoWriter.WriteInt32(26, dest);
+                    break;
+                case LorriTra.DataModel.SkillType.BACKHAND_LOB:
+                    ProtoWriter.WriteInt32(22, dest);
+                    break;
+                case LorriTra.DataModel.SkillType.POINTS_AT_THE_NET:
+                    ProtoWriter.WriteInt32(23, dest);
+                    break;
+                case LorriTra.DataModel.SkillType.OVERHEAD_SMASH:
+                    ProtoWriter.WriteInt32(27, dest);
+                    break;
+                case LorriTra.DataModel.SkillType.BACK_SMASH:
+                    ProtoWriter.WriteInt32(25, dest);
+                    break;
+                case LorriTra.DataModel.SkillType.AMORTIZATIONS_AND_STOPS_BALL:
+                    ProtoWriter.WriteInt32(28, dest);
+                    break;
+                case LorriTra.DataModel.SkillType.CONCENTRATION:
+                    ProtoWriter.WriteInt32(50, dest);
+                    break;
+                case LorriTra.DataModel.SkillType.COOLNESS:
+                    ProtoWriter.WriteInt32(51, dest);
+                    break;
+                // Any value with no mapped wire number, such as a cast integer, makes the write
+                // throw instead of producing a number Read could not decode.
+                default:
+                    ProtoWriter.ThrowEnumException(dest, var_printlne7ac5212110f4e599c9c7e4b89cfb2e8);
+                    break;
+            }
+        }
+        string iconId = instance.iconId;
+        if (iconId != null && iconId != "")
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+            ProtoWriter.WriteString(iconId, dest);
+        }
+        int var_printlnc3fab3c97fd74382b69c31fabd8b855f = instance.level;
+        // level is written only when non-zero, using zigzag encoding, so a level of -2 goes out as
+        // 3 and a level of 0 takes no bytes at all.
+        if (var_printlnc3fab3c97fd74382b69c31fabd8b855f != (int)0)
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
+            ProtoWriter.WriteInt32(var_printlnc3fab3c97fd74382b69c31fabd8b855f, dest);
+        }
+        int var_println7226b9a4a90d40a281110ed3d66f5c69 = instance.cooldown;
+        if (var_println7226b9a4a90d40a281110ed3d66f5c69 != (int)0)
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
+            ProtoWriter.WriteInt32(var_println7226b9a4a90d40a281110ed3d66f5c69, dest);
+        }
+        Single var_println677e41b9d8f34e26a63bbf8d1c49705b32d71971 = instance.probability;
+        // Float comparison treats -0.0 as equal to 0, so both are omitted and read back as the
+        // default. NaN is not equal to 0, so a NaN probability is written as its 4 bytes.
+        if (var_println677e41b9d8f34e26a63bbf8d1c49705b32d71971 != (Single)0)
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, dest);
+            ProtoWriter.WriteSingle(var_println677e41b9d8f34e26a63bbf8d1c49705b32d71971, dest);
+        }
+        List<LorriTra.DataModel.MatchMentalSkillLevel.StateImpact> list_printlndae34b49b28b4ad4b976cf5bcce7da3332d71971 = instance.playerStateImpacts;
+        // A null list writes nothing, and so does an empty one, since the loop has no items. On
+        // reading, both cases leave playerStateImpacts as constructed.
+        if (list_printlndae34b49b28b4ad4b976cf5bcce7da3332d71971 != null)
+        {
+            List<LorriTra.DataModel.MatchMentalSkillLevel.StateImpact> list_printlndae34b49b28b4ad4b976cf5bcce7da3332d71971_ = list_printlndae34b49b28b4ad4b976cf5bcce7da3332d71971;
+            foreach (LorriTra.DataModel.MatchMentalSkillLevel.StateImpact item in list_printlndae34b49b28b4ad4b976cf5bcce7da3332d71971_)
+            {
+                // Each item gets its own field-7 header, here (7 << 3) | 2 = 0x3A, so Read's
+                // do-while loop sees one header per entry.
+                ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
+                // StartSubItem reserves room for the length prefix and EndSubItem fills it in
+                // after the nested Write, which is what lets Read bound each entry.
+                var ctx_printlndae34b49b28b4ad4b976cf5bcce7da3332d71971 = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(ctx_printlndae34b49b28b4ad4b976cf5bcce7da3332d71971, dest);
+            }
+        }
+        List<LorriTra.DataModel.MatchMentalSkillLevel.StateImpact> list_println2da5872643684612bfea46911240353032d71971 = instance.opponentStateImpacts;
+        if (list_println2da5872643684612bfea46911240353032d71971 != null)
+        {
+            List<LorriTra.DataModel.MatchMentalSkillLevel.StateImpact> list_println2da5872643684612bfea46911240353032d71971_ = list_println2da5872643684612bfea46911240353032d71971;
+            foreach (LorriTra.DataModel.MatchMentalSkillLevel.StateImpact item in list_println2da5872643684612bfea46911240353032d71971_)
+            {
+                // opponentStateImpacts uses the same per-item layout on field 8, keeping the two
+                // impact lists separate on the wire.
+                ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
+                var ctx_println2da5872643684612bfea46911240353032d71971 = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(ctx_println2da5872643684612bfea46911240353032d71971, dest);
+            }
+        }
+        // requiredSkillValue is written the same way as level and cooldown: zigzag-encoded and
+        // only when non-zero.
+        int var_println7519af90d5e3473e9d3bc605d9bf499d32d71971 = instance.requiredSkillValue;
+        if (var_println7519af90d5e3473e9d3bc605d9bf499d32d71971 != (int)0)
+        {
+            ProtoWriter.WriteFieldHeader(9, WireType.SignedVariant, dest);
+            ProtoWriter.WriteInt32(var_println7519af90d5e3473e9d3bc605d9bf499d32d71971, dest);
+        }
+        string titleId = instance.titleId;
+        if (titleId != null && titleId != "")
+        {
+            ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
+            ProtoWriter.WriteString(titleId, dest);
+        }
+        // Appends any unknown fields captured by an earlier Read, after all known fields, so data
+        // this model does not recognise survives being read and written again.
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    /// <summary>
+    /// Inverse of the MatchMentalSkillLevel Write. Every field is optional, each list field appends
+    /// its entries, and unknown tags go to extension data.
+    /// </summary>
+    private static LorriTra.DataModel.MatchMentalSkillLevel Read(LorriTra.DataModel.MatchMentalSkillLevel instance, ProtoBuf.ProtoReader source)
+    {
+        int tag;
+        while ((tag = source.ReadFieldHeader()) > 0)
+        {
+            switch (tag)
+            {
+                case 1:
+                    if (instance == null)
+                    {
+                        instance = new LorriTra.DataModel.MatchMentalSkillLevel();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    string var_println2aad427cfda84b49b59887707325cc3331dfbfa2 = source.ReadString();
+                    // A string field replaces the current value only when it decodes to non-null.
+                    // Write never emits empty strings, so the constructor's value stays in place.
+                    if(var_println2aad427cfda84b49b59887707325cc3331dfbfa2 != null) instance.mentalSkillLevelId = var_println2aad427cfda84b49b59887707325cc3331dfbfa2;
+                    continue;
+                case 2:
+                    if (instance == null)
+                    {
+                        instance = new LorriTra.DataModel.MatchMentalSkillLevel();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // No zigzag hint here because skillType was written as a plain varint.
+                    // Reading, for example, 0x0E gives 14, which maps to AGILITY.
+                    int var_println3e13fb36051f475e9fc7e9d32cc3e29631dfbfa2 = source.ReadInt32();
+                    LorriTra.DataModel.SkillType var_println511e522b3e8242079ec5f777e835d0b631dfbfa2;
+                    // This table must be the exact inverse of the one in Write, for example 9 to
+                    // TRICKY_HITS and 26 to FOREHAND_LOB. There is no case for 0, so a zero on the
+                    // wire throws.
+                    switch(var_println3e13fb36051f475e9fc7e9d32cc3e29631dfbfa2)
+                    {
+                        case 1:
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.SERVING;
+                            break;
+                        case 2:
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.BACKHAND;
+                            break;
+                        case 3:
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.TOP_SPIN;
+                            break;
+                        case 4:
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.SLICE;
+                            break;
+                        case 5:
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.CUT_SHOTS;
+                            break;
+                        case 9:
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.TRICKY_HITS;
+                            break;
+                        case 12:
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.MOVE_AROUND_THE_COURT;
+                            break;
+                        case 13:
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.SPEED;
+                            break;
+                        case 14:
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.AGILITY;
+                            break;
+                        case 15:
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.SHORT_BALLS_IN_FRONT_OF_THE_NET;
+                            break;
+                        case 17:
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.BALLS_FLYING_TO_THE_DUST;
+                            break;
+                        case 18:
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.PERSISTENCE_IN_OPPONENT;
+                            break;
+                        case 26:
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.FOREHAND_LOB;
+                            break;
+                        case 22:
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.BACKHAND_LOB;
+                            break;
+                        case 23:
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.POINTS_AT_THE_NET;
+                            break;
+                        case 27:
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.OVERHEAD_SMASH;
+                            break;
+                        case 25:
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.BACK_SMASH;
+                            break;
+                        case 28:
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.AMORTIZATIONS_AND_STOPS_BALL;
+                            break;
+                        case 50:
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.CONCENTRATION;
+                            break;
+                        case 51:
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.COOLNESS;
+                            break;
+                        default:
+                            // ThrowEnumException throws a protobuf-net exception for a number with
+                            // no mapped member. The assignment that follows only satisfies C#'s
+                            // definite-assignment rule.
+                            source.ThrowEnumException(typeof(LorriTra.DataModel.SkillType), var_println3e13fb36051f475e9fc7e9d32cc3e29631dfbfa2);
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = default(LorriTra.DataModel.SkillType);
+                            break;
+                    }
+                    instance.skillType = var_println511e522b3e8242079ec5f777e835d0b631dfbfa2;
+                    continue;
+                case 3:
+                    if (instance == null)
+                    {
+                        instance = new LorriTra.DataModel.MatchMentalSkillLevel();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    string var_println71e67e057f95486db8fc59fa4e81d79731dfbfa2 = source.ReadString();
+                    if(var_println71e67e057f95486db8fc59fa4e81d79731dfbfa2 != null) instance.iconId = var_println71e67e057f95486db8fc59fa4e81d79731dfbfa2;
+                    continue;
+                case 4:
+                    if (instance == null)
+                    {
+                        instance = new LorriTra.DataModel.MatchMentalSkillLevel();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    source.Hint(WireType.SignedVariant);
+                    int var_println7a1de46f8bb5426984482ef4a4b65a2731dfbfa2 = source.ReadInt32();
+                    instance.level = var_println7a1de46f8bb5426984482ef4a4b65a2731dfbfa2;
+                    continue;
+                case 5:
+                    if (instance == null)
+                    {
+                        instance = new LorriTra.DataModel.MatchMentalSkillLevel();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    source.Hint(WireType.SignedVariant);
+                    int var_println4d46f0f03386462491898b9dcaa22ffd31dfbfa2 = source.ReadInt32();
+                    instance.cooldown = var_println4d46f0f03386462491898b9dcaa22ffd31dfbfa2;
+                    continue;
+                case 6:
+                    if (instance == null)
+                    {
+                        instance = new LorriTra.DataModel.MatchMentalSkillLevel();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    Single var_println40481e03632a45c89575393652a8c62631dfbfa2 = source.ReadSingle();
+                    instance.probability = var_println40481e03632a45c89575393652a8c62631dfbfa2;
+                    continue;
+                case 7:
+                    if (instance == null)
+                    {
+                        instance = new LorriTra.DataModel.MatchMentalSkillLevel();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // Repeated field 7 appends each decoded StateImpact to playerStateImpacts,
+                    // reading entries for as long as consecutive headers carry field number 7.
+                    List<LorriTra.DataModel.MatchMentalSkillLevel.StateImpact> list_printlnbb065ef0b7e34602906517bd3ed0aa6231dfbfa2 = instance.playerStateImpacts;
+                    if (list_printlnbb065ef0b7e34602906517bd3ed0aa6231dfbfa2 == null) list_printlnbb065ef0b7e34602906517bd3ed0aa6231dfbfa2 = new List<LorriTra.DataModel.MatchMentalSkillLevel.StateImpact> ();
+                    int key_printlnbb065ef0b7e34602906517bd3ed0aa6231dfbfa2 = source.FieldNumber;
+                    do {
+                        List<LorriTra.DataModel.MatchMentalSkillLevel.StateImpact> list_printlnbb065ef0b7e34602906517bd3ed0aa6231dfbfa2_ = list_printlnbb065ef0b7e34602906517bd3ed0aa6231dfbfa2;
+                        var tok = ProtoReader.StartSubItem(source);
+                        var item = Read((LorriTra.DataModel.MatchMentalSkillLevel.StateImpact)null, source);
+                        ProtoReader.EndSubItem(tok, source);
+                        list_printlnbb065ef0b7e34602906517bd3ed0aa6231dfbfa2_.Add(item);
+                    } while (source.TryReadFieldHeader(key_printlnbb065ef0b7e34602906517bd3ed0aa6231dfbfa2));
+                    continue;
+                case 8:
+                    if (instance == null)
+                    {
+                        instance = new LorriTra.DataModel.MatchMentalSkillLevel();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // Field 8 fills opponentStateImpacts the same way, so player and opponent
+                    // impacts stay separate even when their entries are interleaved with other
+                    // fields.
+                    List<LorriTra.DataModel.MatchMentalSkillLevel.StateImpact> list_println37d151903d9143a69d20cdf08ad9d58031dfbfa2 = instance.opponentStateImpacts;
+                    if (list_println37d151903d9143a69d20cdf08ad9d58031dfbfa2 == null) list_println37d151903d9143a69d20cdf08ad9d58031dfbfa2 = new List<LorriTra.DataModel.MatchMentalSkillLevel.StateImpact> ();
+                    int key_println37d151903d9143a69d20cdf08ad9d58031dfbfa2 = source.FieldNumber;
+                    do {
+                        List<LorriTra.DataModel.MatchMentalSkillLevel.StateImpact> list_println37d151903d9143a69d20cdf08ad9d58031dfbfa2_ = list_println37d151903d9143a69d20cdf08ad9d58031dfbfa2;
+                        var tok = ProtoReader.StartSubItem(source);
+                        var item = Read((LorriTra.DataModel.MatchMentalSkillLevel.StateImpact)null, source);
+                        ProtoReader.EndSubItem(tok, source);
+                        list_println37d151903d9143a69d20cdf08ad9d58031dfbfa2_.Add(item);
+                    } while (source.TryReadFieldHeader(key_println37d151903d9143a69d20cdf08ad9d58031dfbfa2));
+                    continue;
+                case 9:
+                    if (instance == null)
+                    {
+                        instance = new LorriTra.DataModel.MatchMentalSkillLevel();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    source.Hint(WireType.SignedVariant);
+                    int var_printlnb9dc03b4a2c54c4da2afbc8267f8e79231dfbfa2 = source.ReadInt32();
+                    instance.requiredSkillValue = var_printlnb9dc03b4a2c54c4da2afbc8267f8e79231dfbfa2;
+                    continue;
+                case 10:
+                    if (instance == null)
+                    {
+                        instance = new LorriTra.DataModel.MatchMentalSkillLevel();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    string var_println384263c775e644ca9fdd77558ed4609331dfbfa2 = source.ReadString();
+                    if(var_println384263c775e644ca9fdd77558ed4609331dfbfa2 != null) instance.titleId = var_println384263c775e644ca9fdd77558ed4609331dfbfa2;
+                    continue;
+            }
+            if (instance == null)
+            {
+                instance = new LorriTra.DataModel.MatchMentalSkillLevel();
+                ProtoReader.NoteObject(instance, source);
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            instance = new LorriTra.DataModel.MatchMentalSkillLevel();
+            ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes one StateImpact as up to three fields, skipping an empty stateId, a zero levelDelta
+    /// and a false cancelImpact.
+    /// </summary>
+    private static void Write(LorriTra.DataModel.MatchMentalSkillLevel.StateImpact instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (((object)instance).GetType() != typeof(LorriTra.DataModel.MatchMentalSkillLevel.StateImpact))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.MatchMentalSkillLevel.StateImpact), ((object)instance).GetType());
+        }
+        string stateId = instance.stateId;
+        if (stateId != null && stateId != "")
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(stateId, dest);
+        }
+        int var_prints71b9e150047a94f4fae29ad53931c51631901b845 = instance.levelDelta;
+        // levelDelta is zigzag-encoded, so a delta of -1 costs one byte (value 1) instead of the
+        // ten bytes a plain negative varint takes.
+        if (var_prints71b9e150047a94f4fae29ad53931c51631901b845 != (int)0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
+            ProtoWriter.WriteInt32(var_prints71b9e150047a94f4fae29ad53931c51631901b845, dest);
+        }
+        bool var_prints0f18cdb46b884c20b85b607ba6d40daa1901b845 = instance.cancelImpact;
+        // Only true is written, as a varint 1. Read treats a missing field 3 as whatever the
+        // constructor set, usually false.
+        if (var_prints0f18cdb46b884c20b85b607ba6d40daa1901b845 != (bool)false)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+            ProtoWriter.WriteBoolean(var_prints0f18cdb46b884c20b85b607ba6d40daa1901b845, dest);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    /// <summary>
+    /// Rebuilds a StateImpact. It always returns an object, even for an empty entry, so list
+    /// entries are never null.
+    /// </summary>
+    private static LorriTra.DataModel.MatchMentalSkillLevel.StateImpact Read(LorriTra.DataModel.MatchMentalSkillLevel.StateImpact instance, ProtoBuf.ProtoReader source)
+    {
+        int tag;
+        while ((tag = source.ReadFieldHeader()) > 0)
+        {
+            switch (tag)
+            {
+                case 1:
+                    if (instance == null)
+                    {
+                        instance = new LorriTra.DataModel.MatchMentalSkillLevel.StateImpact();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    string var_println449b2135a26f440e88d523374858684f1901b845 = source.ReadString();
+                    if(var_println449b2135a26f440e88d523374858684f1901b845 != null) instance.stateId = var_println449b2135a26f440e88d523374858684f1901b845;
+                    continue;
+                case 2:
+                    if (instance == null)
+                    {
+                        instance = new LorriTra.DataModel.MatchMentalSkillLevel.StateImpact();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // Matches the zigzag encoding Write uses for levelDelta. Without the hint a
+                    // stored 1 would read back as 1 instead of -1.
+                    source.Hint(WireType.SignedVariant);
+                    int var_println47d587114b394ea88a523b8e15796fa61901b845 = source.ReadInt32();
+                    instance.levelDelta = var_println47d587114b394ea88a523b8e15796fa61901b845;
+                    continue;
+                case 3:
+                    if (instance == null)
+                    {
+                        instance = new LorriTra.DataModel.MatchMentalSkillLevel.StateImpact();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // The field is present only when it was true on write. ReadBoolean still
+                    // decodes whatever varint arrives, so a hand-built non-zero value also counts
+                    // as true.
+                    bool var_println08919140275e4120853596edc3473de01901b845 = source.ReadBoolean();
+                    instance.cancelImpact = var_println08919140275e4120853596edc3473de01901b845;
+                    continue;
+            }
+            if (instance == null)
+            {
+                instance = new LorriTra.DataModel.MatchMentalSkillLevel.StateImpact();
+                ProtoReader.NoteObject(instance, source);
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            instance = new LorriTra.DataModel.MatchMentalSkillLevel.StateImpact();
+            ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes a MatchPlayerTarget enum as field 1 with a mapped wire number. Unlike the member
+    /// writers, it always writes a value, even for the first enum member.
+    /// </summary>
+    private static void Write(LorriTra.DataModel.MatchPlayerTarget instance, ProtoBuf.ProtoWriter dest)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        // PLAYER maps to 1 and SINGLE_OPPONENT to 2, so wire value 0 is never produced and other
+        // values throw.
+        switch(instance)
+        {
+            case LorriTra.DataModel.MatchPlayerTarget.PLAYER:
+                ProtoWriter.WriteInt32(1, dest);
+                break;
+            case LorriTra.DataModel.MatchPlayerTarget.SINGLE_OPPONENT:
+                ProtoWriter.WriteInt32(2, dest);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(dest, instance);
+                break;
+        }
+    }
+
+    /// <summary>
+    /// Reads the varint payload straight away with no header loop, so it has to be called after the
+    /// caller has already read field 1's header.
+    /// </summary>
+    private static LorriTra.DataModel.MatchPlayerTarget Read(LorriTra.DataModel.MatchPlayerTarget instance, ProtoBuf.ProtoReader source)
+    {
+        LorriTra.DataModel.MatchPlayerTarget result;
+        // The value read here is the enum's wire number, not a field tag: 1 gives PLAYER and 2
+        // gives SINGLE_OPPONENT.
+        int tag = source.ReadInt32();
+        switch(tag)
+        {
+            case 1:
+                result = LorriTra.DataModel.MatchPlayerTarget.PLAYER;
+                break;
+            case 2:
+                result = LorriTra.DataModel.MatchPlayerTarget.SINGLE_OPPONENT;
+                break;
+            // Any other number, including 0, throws. The default assignment after the throw only
+            // satisfies the definite-assignment rule.
+            default:
+                source.ThrowEnumException(typeof(LorriTra.DataModel.MatchPlayerTarget), tag);
+                result = default(LorriTra.DataModel.MatchPlayerTarget);
+                break;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// Writes one tournament category's reward settings: an id and five float factors, each stored
+    /// as a 4-byte fixed field and skipped when zero.
+    /// </summary>
+    private static void Write(LorriTra.DataModel.MatchSoftCurrencyConfiguration instance, ProtoBuf.ProtoWriter dest)
+    {
+        // A subclass instance throws here rather than being written with only the base fields.
+        if (((object)instance).GetType() != typeof(LorriTra.DataModel.MatchSoftCurrencyConfiguration))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.MatchSoftCurrencyConfiguration), ((object)instance).GetType());
+        }
+        string tournamentCategoryId = instance.tournamentCategoryId;
+        // Fields 1 to 7 are written in ascending order, which keeps the output stable for
+        // identical input. A reader still accepts them in any order.
+        if (tournamentCategoryId != null && tournamentCategoryId != "")
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(tournamentCategoryId, dest);
+        }
+        Single var_println970fafe7651c4ee28fc84baf99eafb621f507ed3 = instance.victoryFactor;
+        // Each factor is compared with 0 before writing, so 0 and -0.0 are both omitted. A
+        // configuration with every factor at 0 shrinks to just its category id.
+        if (var_println970fafe7651c4ee28fc84baf99eafb621f507ed3 != (Single)0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, dest);
+            ProtoWriter.WriteSingle(var_println970fafe7651c4ee28fc84baf99eafb621f507ed3, dest);
+        }
+        Single var_printlnf30910bee6bd40e6ae34ef263e08e3e221f507ed3 = instance.defeatFactor;
+        if (var_printlnf30910bee6bd40e6ae34ef263e08e3e221f507ed3 != (Single)0)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, dest);
+            ProtoWriter.WriteSingle(var_printlnf30910bee6bd40e6ae34ef263e08e3e221f507ed3, dest);
+        }
+        // minimalBaseReward and resultBaseReward use fields 4 and 5 with the same fixed 4-byte
+        // layout, so a value of 1.5 takes one header byte plus four payload bytes.
+        Single var_printlnfcdff89b37c54c5f832806602ebfc87c21f507ed3 = instance.minimalBaseReward;
+        if (var_printlnfcdff89b37c54c5f832806602ebfc87c21f507ed3 != (Single)0)
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, dest);
+            ProtoWriter.WriteSingle(var_printlnfcdff89b37c54c5f832806602ebfc87c21f507ed3, dest);
+        }
+        Single var_printlna2418ca00a5c4cb08458d012bac313c421f507ed3 = instance.resultBaseReward;
+        if (var_printlna2418ca00a5c4cb08458d012bac313c421f507ed3 != (Single)0)
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, dest);
+            ProtoWriter.WriteSingle(var_printlna2418ca00a5c4cb08458d012bac313c421f507ed3, dest);
+        }
+        Single var_println8858d5c7679c46b39a4073d08ef2d11d21f507ed3 = instance.victoryRoundFactor;
+        if (var_println8858d5c7679c46b39a4073d08ef2d11d21f507ed3 != (Single)0)
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, dest);
+            ProtoWriter.WriteSingle(var_println8858d5c7679c46b39a4073d08ef2d11d21f507ed3, dest);
+        }
+        Single var_println7f18f8b124444666ad48b031bac454fc21f507ed3 = instance.defeatRoundFactor;
+        if (var_println7f18f8b124444666ad48b031bac454fc21f507ed3 != (Single)0)
+        {
+            ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, dest);
+            ProtoWriter.WriteSingle(var_println7f18f8b124444666ad48b031bac454fc21f507ed3, dest);
+        }
+        // Appends unknown fields captured when this configuration was last read, so fields added
+        // by other writers are carried through unchanged.
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+}

@@ -1,0 +1,416 @@
+#pragma warning disable CS0612, CS1591
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+public sealed partial class ProtoSerializer : TypeModel {
+  /// <summary>
+  /// Writes TrainingInstance fields 1 to 7, then the unknown-field data it carries.
+  /// </summary>
+  static void Write(LorriTra.DataModel.TrainingInstance obj, ProtoWriter dest) {
+    // Only the exact type is accepted, and a derived instance makes ThrowUnexpectedSubtype throw
+    // before anything is written. A null obj fails at the GetType call.
+    if (obj.GetType() != typeof(global::LorriTra.DataModel.TrainingInstance)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.TrainingInstance), obj.GetType());
+    global::System.String val0 = (obj).trainingInstanceId;
+    // Null and empty both count as absent and write nothing. Otherwise the header for field 1 with
+    // wire type String (tag byte 10, from 1<<3|2) comes before the length-prefixed UTF-8 text.
+    if (val0 != null) if (val0 != "") { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(val0, dest); }
+    global::System.String val1 = (obj).trainingClassId;
+    if (val1 != null) if (val1 != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(val1, dest); }
+    global::LorriTra.DataModel.TrainingInstance.Status val2 = (obj).status;
+    // UNKNOWN counts as the default and writes nothing. Any other value writes tag 24 (3<<3|0) and
+    // then its mapped number, so IN_PROGRESS becomes the bytes 24, 4.
+    if (val2 != global::LorriTra.DataModel.TrainingInstance.Status.UNKNOWN) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); {
+      global::LorriTra.DataModel.TrainingInstance.Status tmpEnumVal = val2;
+      // This table sets the wire numbers UNKNOWN 1, AVAILABLE 2 and IN_PROGRESS 4. It must stay in
+      // step with the standalone Status reader below. A value outside these members reaches
+      // ThrowEnumException after the header has already been written.
+      switch (tmpEnumVal) {
+        case global::LorriTra.DataModel.TrainingInstance.Status.UNKNOWN: ProtoWriter.WriteInt32((int)1, dest); break;
+        case global::LorriTra.DataModel.TrainingInstance.Status.AVAILABLE: ProtoWriter.WriteInt32((int)2, dest); break;
+        case global::LorriTra.DataModel.TrainingInstance.Status.IN_PROGRESS: ProtoWriter.WriteInt32((int)4, dest); break;
+        default: ProtoWriter.ThrowEnumException(dest, val2); break;
+      }
+    }}
+    global::LorriTra.DataModel.TrainingCategory val3 = (obj).category;
+    // WEEKLY is the skipped default. INDIVIDUAL writes tag 32 (field 4, varint) and then 2, and
+    // OTHER writes 3.
+    if (val3 != global::LorriTra.DataModel.TrainingCategory.WEEKLY) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); {
+      global::LorriTra.DataModel.TrainingCategory tmpEnumVal = val3;
+      switch (tmpEnumVal) {
+        case global::LorriTra.DataModel.TrainingCategory.WEEKLY: ProtoWriter.WriteInt32((int)1, dest); break;
+        case global::LorriTra.DataModel.TrainingCategory.INDIVIDUAL: ProtoWriter.WriteInt32((int)2, dest); break;
+        case global::LorriTra.DataModel.TrainingCategory.OTHER: ProtoWriter.WriteInt32((int)3, dest); break;
+        default: ProtoWriter.ThrowEnumException(dest, val3); break;
+      }
+    }}
+    global::System.Int64 val4 = (obj).trainingStartTimestamp;
+    // Only zero is skipped, so a start timestamp of 0 reads back the same as one never set.
+    // Negative values are still written.
+    if (val4 != (global::System.Int64)0) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt64((global::System.Int64)val4, dest); }
+    global::System.Boolean val5 = (obj).justUnlocked;
+    // A flag is written only when true, as a varint after the header, and false leaves field 6 out
+    // entirely.
+    if (val5 != (global::System.Boolean)false) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest); ProtoWriter.WriteBoolean((global::System.Boolean)val5, dest); }
+    global::System.Boolean val6 = (obj).justUnlockedPopup;
+    // Field 7 follows the same true-only rule and is written independently of field 6.
+    if (val6 != (global::System.Boolean)false) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest); ProtoWriter.WriteBoolean((global::System.Boolean)val6, dest); }
+    // Fields that Read could not match are replayed after the known ones, so they survive a read
+    // followed by a write.
+    ProtoWriter.AppendExtensionData(obj, dest);
+  }
+  /// <summary>
+  /// Reads into obj, or into a new instance when obj is null, until ReadFieldHeader returns 0 at
+  /// the end of the message. Fields missing from the input keep the value obj already had, so
+  /// passing an existing object merges rather than resets.
+  /// </summary>
+  static global::LorriTra.DataModel.TrainingInstance Read(global::LorriTra.DataModel.TrainingInstance obj, ProtoReader source) {
+    int num;
+    // val2 and val3 hold a decoded enum before it is stored. Each is either assigned by its switch
+    // or the read throws before the store.
+    global::LorriTra.DataModel.TrainingInstance.Status val2 = default(global::LorriTra.DataModel.TrainingInstance.Status);
+    global::LorriTra.DataModel.TrainingCategory val3 = default(global::LorriTra.DataModel.TrainingCategory);
+    while ((num = source.ReadFieldHeader()) > 0) {
+      switch (num) {
+        // Every case creates the object if needed, because any field may arrive first. NoteObject
+        // registers the new instance with the reader. A string is stored only when ReadString
+        // returns non-null.
+        case 1: if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingInstance(); ProtoReader.NoteObject(obj, source); }
+        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).trainingInstanceId = tmpSrcVal; }
+        break;
+        case 2: if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingInstance(); ProtoReader.NoteObject(obj, source); }
+        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).trainingClassId = tmpSrcVal; }
+        break;
+        // The raw varint is cast to Status and matched by member. Only numbers equal to a member's
+        // own enum value get through, and any other number goes to ThrowEnumException with the
+        // enum type and the number.
+        case 3: if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingInstance(); ProtoReader.NoteObject(obj, source); }
+        { global::LorriTra.DataModel.TrainingInstance.Status tmpSelectEnumValVariable = (global::LorriTra.DataModel.TrainingInstance.Status)source.ReadInt32();switch (tmpSelectEnumValVariable) {
+          case global::LorriTra.DataModel.TrainingInstance.Status.UNKNOWN: val2 = global::LorriTra.DataModel.TrainingInstance.Status.UNKNOWN; break;
+          case global::LorriTra.DataModel.TrainingInstance.Status.AVAILABLE: val2 = global::LorriTra.DataModel.TrainingInstance.Status.AVAILABLE; break;
+          case global::LorriTra.DataModel.TrainingInstance.Status.IN_PROGRESS: val2 = global::LorriTra.DataModel.TrainingInstance.Status.IN_PROGRESS; break;
+          default: source.ThrowEnumException(typeof(global::LorriTra.DataModel.TrainingInstance.Status), (int)tmpSelectEnumValVariable); break;}}(obj).status = (global::LorriTra.DataModel.TrainingInstance.Status)val2;
+        break;
+        // Category is decoded the same way as status: val3 is set by the switch and then stored on
+        // obj.
+        case 4: if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingInstance(); ProtoReader.NoteObject(obj, source); }
+        { global::LorriTra.DataModel.TrainingCategory tmpSelectEnumValVariable = (global::LorriTra.DataModel.TrainingCategory)source.ReadInt32();switch (tmpSelectEnumValVariable) {
+          case global::LorriTra.DataModel.TrainingCategory.WEEKLY: val3 = global::LorriTra.DataModel.TrainingCategory.WEEKLY; break;
+          case global::LorriTra.DataModel.TrainingCategory.INDIVIDUAL: val3 = global::LorriTra.DataModel.TrainingCategory.INDIVIDUAL; break;
+          case global::LorriTra.DataModel.TrainingCategory.OTHER: val3 = global::LorriTra.DataModel.TrainingCategory.OTHER; break;
+          default: source.ThrowEnumException(typeof(global::LorriTra.DataModel.TrainingCategory), (int)tmpSelectEnumValVariable); break;}}(obj).category = (global::LorriTra.DataModel.TrainingCategory)val3;
+        break;
+        // The 64-bit varint is stored as read, and a missing field 5 leaves trainingStartTimestamp
+        // unchanged rather than zeroing it.
+        case 5: if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingInstance(); ProtoReader.NoteObject(obj, source); }
+        (obj).trainingStartTimestamp = (global::System.Int64)source.ReadInt64();
+        break;
+        // Fields 6 and 7 overwrite the flags directly. If a field repeats in the stream, the last
+        // occurrence wins.
+        case 6: if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingInstance(); ProtoReader.NoteObject(obj, source); }
+        (obj).justUnlocked = (global::System.Boolean)source.ReadBoolean();
+        break;
+        case 7: if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingInstance(); ProtoReader.NoteObject(obj, source); }
+        (obj).justUnlockedPopup = (global::System.Boolean)source.ReadBoolean();
+        break;
+        // An unrecognised field number goes to AppendExtensionData, which keeps the raw field on
+        // obj for Write to replay. The object must exist first, hence the same creation guard.
+        default: if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingInstance(); ProtoReader.NoteObject(obj, source); }
+        source.AppendExtensionData(obj);
+        break;
+      }
+    }
+    // An empty message still yields a fresh instance, so this method never returns null.
+    if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingInstance(); ProtoReader.NoteObject(obj, source); }
+    return obj;
+  }
+  /// <summary>
+  /// Writes a bare Status as field 1 of its own message using the same 1/2/4 table. Unlike the
+  /// member writer, it writes the header even for UNKNOWN.
+  /// </summary>
+  static void Write(global::LorriTra.DataModel.TrainingInstance.Status obj, ProtoWriter dest) {
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+    switch (obj) {
+      case global::LorriTra.DataModel.TrainingInstance.Status.UNKNOWN: ProtoWriter.WriteInt32((int)1, dest); break;
+      case global::LorriTra.DataModel.TrainingInstance.Status.AVAILABLE: ProtoWriter.WriteInt32((int)2, dest); break;
+      case global::LorriTra.DataModel.TrainingInstance.Status.IN_PROGRESS: ProtoWriter.WriteInt32((int)4, dest); break;
+      default: ProtoWriter.ThrowEnumException(dest, obj); break;
+    }
+  }
+  /// <summary>
+  /// This is the inverse of the writer above: 1 gives UNKNOWN, 2 gives AVAILABLE and 4 gives
+  /// IN_PROGRESS. The incoming value is ignored, and 3 or any other unmapped number throws through
+  /// ThrowEnumException.
+  /// </summary>
+  static global::LorriTra.DataModel.TrainingInstance.Status Read(global::LorriTra.DataModel.TrainingInstance.Status value, ProtoReader source) {
+    value = default(global::LorriTra.DataModel.TrainingInstance.Status);
+    int tmpReadVal = source.ReadInt32();
+    switch (tmpReadVal) {
+      case (int)1: value = global::LorriTra.DataModel.TrainingInstance.Status.UNKNOWN; break;
+      case (int)2: value = global::LorriTra.DataModel.TrainingInstance.Status.AVAILABLE; break;
+      case (int)4: value = global::LorriTra.DataModel.TrainingInstance.Status.IN_PROGRESS; break;
+      default: source.ThrowEnumException(typeof(global::LorriTra.DataModel.TrainingInstance.Status), tmpReadVal); break;
+    }
+    return value;
+  }
+  /// <summary>
+  /// Writes TrainingLimits fields 1 to 4, then its unknown-field data, using the same exact-type
+  /// and string rules as above.
+  /// </summary>
+  static void Write(LorriTra.DataModel.TrainingLimits obj, ProtoWriter dest) {
+    if (obj.GetType() != typeof(global::LorriTra.DataModel.TrainingLimits)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.TrainingLimits), obj.GetType());
+    global::System.String val0 = (obj).trainingLimitId;
+    if (val0 != null) if (val0 != "") { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(val0, dest); }
+    global::System.String val1 = (obj).trainingType;
+    if (val1 != null) if (val1 != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(val1, dest); }
+    global::System.Collections.Generic.List<global::System.Int32> val2 = (obj).ageLimits;
+    // ageLimits is written unpacked, so every element, zero included, gets its own field 3 header.
+    // For example, [5, 0] becomes 24,5,24,0, and a null or empty list writes nothing.
+    if (val2 != null) { var tmpElem1 = val2; foreach (global::System.Int32 elem in tmpElem1) {
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32((global::System.Int32)elem, dest); } }
+    global::System.Int32 val3 = (obj).trainingMaxLevelReference;
+    // Zero is the skipped default for trainingMaxLevelReference, so on reading it cannot be told
+    // apart from unset.
+    if (val3 != (global::System.Int32)0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32((global::System.Int32)val3, dest); }
+    ProtoWriter.AppendExtensionData(obj, dest);
+  }
+  /// <summary>
+  /// Reads TrainingLimits with the same lazy creation, merge and unknown-field rules as the
+  /// TrainingInstance reader.
+  /// </summary>
+  static global::LorriTra.DataModel.TrainingLimits Read(global::LorriTra.DataModel.TrainingLimits obj, ProtoReader source) {
+    int num;
+    while ((num = source.ReadFieldHeader()) > 0) {
+      switch (num) {
+        case 1: if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingLimits(); ProtoReader.NoteObject(obj, source); }
+        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).trainingLimitId = tmpSrcVal; }
+        break;
+        case 2: if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingLimits(); ProtoReader.NoteObject(obj, source); }
+        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).trainingType = tmpSrcVal; }
+        break;
+        // Takes the current ageLimits list, or a new one when it is null, and appends decoded
+        // values. Entries already in an existing list are kept, so reading twice into one object
+        // adds to them.
+        case 3: if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingLimits(); ProtoReader.NoteObject(obj, source); }
+        { global::System.Collections.Generic.List<global::System.Int32> tmpArrElemVar = (obj).ageLimits; if (tmpArrElemVar == null) { tmpArrElemVar = new System.Collections.Generic.List<global::System.Int32>();
+        }
+        // Wire type String means a packed block. StartSubItem bounds the length-prefixed region
+        // and HasSubValue keeps reading varints until it is used up. EndSubItem must then close
+        // the region so the outer loop resumes at the right place.
+        if ((WireType)source.WireType == WireType.String) { SubItemToken tmpArrElemToken = ProtoReader.StartSubItem(source); while (ProtoReader.HasSubValue((WireType)WireType.Variant, source)) { tmpArrElemVar.Add((global::System.Int32)source.ReadInt32()); }
+        // Otherwise each element is its own field. The first value is read, and TryReadFieldHeader
+        // takes further headers only while they carry the same field number, so 24,5,24,0 yields 5
+        // and 0 in one pass.
+        ProtoReader.EndSubItem(tmpArrElemToken, source); } else { int _fieldNumber = source.FieldNumber; do { tmpArrElemVar.Add((global::System.Int32)source.ReadInt32()); } while (source.TryReadFieldHeader(_fieldNumber)); }
+        break;}
+        // Overwrites trainingMaxLevelReference, and a missing field 4 leaves the old value.
+        case 4: if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingLimits(); ProtoReader.NoteObject(obj, source); }
+        (obj).trainingMaxLevelReference = (global::System.Int32)source.ReadInt32();
+        break;
+        default: if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingLimits(); ProtoReader.NoteObject(obj, source); }
+        source.AppendExtensionData(obj);
+        break;
+      }
+    }
+    if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingLimits(); ProtoReader.NoteObject(obj, source); }
+    return obj;
+  }
+  /// <summary>
+  /// Writes three optional strings as fields 1 to 3, each left out when null or empty, followed by
+  /// unknown-field data.
+  /// </summary>
+  static void Write(LorriTra.DataModel.TranslateSystemObject obj, ProtoWriter dest) {
+    if (obj.GetType() != typeof(global::LorriTra.DataModel.TranslateSystemObject)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.TranslateSystemObject), obj.GetType());
+    global::System.String val0 = (obj).IDSystem;
+    if (val0 != null) if (val0 != "") { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(val0, dest); }
+    global::System.String val1 = (obj).IDDorrobex;
+    if (val1 != null) if (val1 != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(val1, dest); }
+    global::System.String val2 = (obj).CultureInfo;
+    if (val2 != null) if (val2 != "") { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); ProtoWriter.WriteString(val2, dest); }
+    ProtoWriter.AppendExtensionData(obj, dest);
+  }
+  /// <summary>
+  /// A field absent from the input leaves its property untouched, and any field number other than 1
+  /// to 3 goes to the extension store.
+  /// </summary>
+  static global::LorriTra.DataModel.TranslateSystemObject Read(global::LorriTra.DataModel.TranslateSystemObject obj, ProtoReader source) {
+    int num;
+    while ((num = source.ReadFieldHeader()) > 0) {
+      switch (num) {
+        case 1: if (obj== null) { obj =  new global::LorriTra.DataModel.TranslateSystemObject(); ProtoReader.NoteObject(obj, source); }
+        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).IDSystem = tmpSrcVal; }
+        break;
+        case 2: if (obj== null) { obj =  new global::LorriTra.DataModel.TranslateSystemObject(); ProtoReader.NoteObject(obj, source); }
+        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).IDDorrobex = tmpSrcVal; }
+        break;
+        case 3: if (obj== null) { obj =  new global::LorriTra.DataModel.TranslateSystemObject(); ProtoReader.NoteObject(obj, source); }
+        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).CultureInfo = tmpSrcVal; }
+        break;
+        default: if (obj== null) { obj =  new global::LorriTra.DataModel.TranslateSystemObject(); ProtoReader.NoteObject(obj, source); }
+        source.AppendExtensionData(obj);
+        break;
+      }
+    }
+    if (obj== null) { obj =  new global::LorriTra.DataModel.TranslateSystemObject(); ProtoReader.NoteObject(obj, source); }
+    return obj;
+  }
+  /// <summary>
+  /// Writes a Tweet as three scalar strings in fields 1 to 3, then the values list as repeated
+  /// field 4.
+  /// </summary>
+  static void Write(LorriTra.DataModel.Tweet obj, ProtoWriter dest) {
+    if (obj.GetType() != typeof(global::LorriTra.DataModel.Tweet)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.Tweet), obj.GetType());
+    global::System.String val0 = (obj).tweetTopicId;
+    if (val0 != null) if (val0 != "") { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(val0, dest); }
+    global::System.String val1 = (obj).tweetFormat;
+    if (val1 != null) if (val1 != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(val1, dest); }
+    global::System.String val2 = (obj).authorTypeId;
+    if (val2 != null) if (val2 != "") { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); ProtoWriter.WriteString(val2, dest); }
+    global::System.Collections.Generic.List<global::System.String> val3 = (obj).values;
+    // List elements are not filtered the way the scalar strings are, and each gets its own field 4
+    // header (tag 34) in list order. For example, ["a", "b"] writes 34,1,'a',34,1,'b'.
+    if (val3 != null) { var tmpElem3 = val3; foreach (global::System.String elem in tmpElem3) {
+    ProtoWriter.WriteFieldHeader(4, WireType.String, dest); ProtoWriter.WriteString(elem, dest); } }
+    ProtoWriter.AppendExtensionData(obj, dest);
+  }
+  /// <summary>
+  /// Reads a Tweet by the same lazy-creation and merge rules, and unknown fields are kept for the
+  /// next write.
+  /// </summary>
+  static global::LorriTra.DataModel.Tweet Read(global::LorriTra.DataModel.Tweet obj, ProtoReader source) {
+    int num;
+    while ((num = source.ReadFieldHeader()) > 0) {
+      switch (num) {
+        case 1: if (obj== null) { obj =  new global::LorriTra.DataModel.Tweet(); ProtoReader.NoteObject(obj, source); }
+        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).tweetTopicId = tmpSrcVal; }
+        break;
+        case 2: if (obj== null) { obj =  new global::LorriTra.DataModel.Tweet(); ProtoReader.NoteObject(obj, source); }
+        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).tweetFormat = tmpSrcVal; }
+        break;
+        case 3: if (obj== null) { obj =  new global::LorriTra.DataModel.Tweet(); ProtoReader.NoteObject(obj, source); }
+        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).authorTypeId = tmpSrcVal; }
+        break;
+        // values is read only in the unpacked form. One string is read, then reading continues
+        // while the next header is field 4 again. Strings are appended in stream order to the
+        // current list, or to a new one when values is null.
+        case 4: if (obj== null) { obj =  new global::LorriTra.DataModel.Tweet(); ProtoReader.NoteObject(obj, source); }
+        { global::System.Collections.Generic.List<global::System.String> tmpArrElemVar = (obj).values; if (tmpArrElemVar == null) { tmpArrElemVar = new System.Collections.Generic.List<global::System.String>();
+        }
+        int _fieldNumber = source.FieldNumber; do { tmpArrElemVar.Add((global::System.String)source.ReadString()); } while (source.TryReadFieldHeader(_fieldNumber));
+        break;}
+        default: if (obj== null) { obj =  new global::LorriTra.DataModel.Tweet(); ProtoReader.NoteObject(obj, source); }
+        source.AppendExtensionData(obj);
+        break;
+      }
+    }
+    if (obj== null) { obj =  new global::LorriTra.DataModel.Tweet(); ProtoReader.NoteObject(obj, source); }
+    return obj;
+  }
+  /// <summary>
+  /// Writes a TweetTopic as four optional strings and one integer, in field order 1 to 5, followed
+  /// by unknown-field data.
+  /// </summary>
+  static void Write(LorriTra.DataModel.TweetTopic obj, ProtoWriter dest) {
+    if (obj.GetType() != typeof(global::LorriTra.DataModel.TweetTopic)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.TweetTopic), obj.GetType());
+    global::System.String val0 = (obj).tweetTopicId;
+    if (val0 != null) if (val0 != "") { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(val0, dest); }
+    global::System.String val1 = (obj).topic;
+    if (val1 != null) if (val1 != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(val1, dest); }
+    global::System.String val2 = (obj).statusVictoryOrDefeat;
+    if (val2 != null) if (val2 != "") { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); ProtoWriter.WriteString(val2, dest); }
+    global::System.Int32 val3 = (obj).rank;
+    // rank is the only number here. It is skipped at zero, and any other value, negative included,
+    // is written as a varint with tag 32.
+    if (val3 != (global::System.Int32)0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32((global::System.Int32)val3, dest); }
+    global::System.String val4 = (obj).statusStaff;
+    if (val4 != null) if (val4 != "") { ProtoWriter.WriteFieldHeader(5, WireType.String, dest); ProtoWriter.WriteString(val4, dest); }
+    ProtoWriter.AppendExtensionData(obj, dest);
+  }
+  /// <summary>
+  /// Reads a TweetTopic. Each string is stored only when ReadString returns non-null, and fields
+  /// absent from the input keep their current values.
+  /// </summary>
+  static global::LorriTra.DataModel.TweetTopic Read(global::LorriTra.DataModel.TweetTopic obj, ProtoReader source) {
+    int num;
+    while ((num = source.ReadFieldHeader()) > 0) {
+      switch (num) {
+        case 1: if (obj== null) { obj =  new global::LorriTra.DataModel.TweetTopic(); ProtoReader.NoteObject(obj, source); }
+        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).tweetTopicId = tmpSrcVal; }
+        break;
+        case 2: if (obj== null) { obj =  new global::LorriTra.DataModel.TweetTopic(); ProtoReader.NoteObject(obj, source); }
+        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).topic = tmpSrcVal; }
+        break;
+        case 3: if (obj== null) { obj =  new global::LorriTra.DataModel.TweetTopic(); ProtoReader.NoteObject(obj, source); }
+        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).statusVictoryOrDefeat = tmpSrcVal; }
+        break;
+        // rank is overwritten directly, and the last occurrence wins when field 4 repeats.
+        case 4: if (obj== null) { obj =  new global::LorriTra.DataModel.TweetTopic(); ProtoReader.NoteObject(obj, source); }
+        (obj).rank = (global::System.Int32)source.ReadInt32();
+        break;
+        case 5: if (obj== null) { obj =  new global::LorriTra.DataModel.TweetTopic(); ProtoReader.NoteObject(obj, source); }
+        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).statusStaff = tmpSrcVal; }
+        break;
+        default: if (obj== null) { obj =  new global::LorriTra.DataModel.TweetTopic(); ProtoReader.NoteObject(obj, source); }
+        source.AppendExtensionData(obj);
+        break;
+      }
+    }
+    if (obj== null) { obj =  new global::LorriTra.DataModel.TweetTopic(); ProtoReader.NoteObject(obj, source); }
+    return obj;
+  }
+  /// <summary>
+  /// UIConfiguration has no fields of its own here, so its message consists only of the extension
+  /// data it carries.
+  /// </summary>
+  static void Write(LorriTra.DataModel.UIConfiguration obj, ProtoWriter dest) {
+    if (obj.GetType() != typeof(global::LorriTra.DataModel.UIConfiguration)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.UIConfiguration), obj.GetType());
+    ProtoWriter.AppendExtensionData(obj, dest);
+  }
+  /// <summary>
+  /// Every field number falls to the default branch and is stored as extension data, so the whole
+  /// message passes through unchanged. An empty message yields a new empty instance.
+  /// </summary>
+  static global::LorriTra.DataModel.UIConfiguration Read(global::LorriTra.DataModel.UIConfiguration obj, ProtoReader source) {
+    int num;
+    while ((num = source.ReadFieldHeader()) > 0) {
+      switch (num) {
+        default: if (obj== null) { obj =  new global::LorriTra.DataModel.UIConfiguration(); ProtoReader.NoteObject(obj, source); }
+        source.AppendExtensionData(obj);
+        break;
+      }
+    }
+    if (obj== null) { obj =  new global::LorriTra.DataModel.UIConfiguration(); ProtoReader.NoteObject(obj, source); }
+    return obj;
+  }
+  /// <summary>
+  /// Writes the context enum as field 1, threshold as field 2 and format as field 3, then
+  /// unknown-field data.
+  /// </summary>
+  static void Write(LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration obj, ProtoWriter dest) {
+    if (obj.GetType() != typeof(global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration), obj.GetType());
+    global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context val0 = (obj).context;
+    // LIBRARY, mapped to 0, is the skipped default. The other members map to 1, 2 and 3, so
+    // BATTLE_END writes tag 8 (field 1, varint) and then 3.
+    if (val0 != global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.LIBRARY) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); {
+      global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context tmpEnumVal = val0;
+      switch (tmpEnumVal) {
+        case global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.LIBRARY: ProtoWriter.WriteInt32((int)0, dest); break;
+        case global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.MAIN_MENU: ProtoWriter.WriteInt32((int)1, dest); break;
+        case global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.WORLD_SCREEN: ProtoWriter.WriteInt32((int)2, dest); break;
+        case global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.BATTLE_END: ProtoWriter.WriteInt32((int)3, dest); break;
+        // A context outside the four named members throws after the field header has been written.
+        default: ProtoWriter.ThrowEnumException(dest, val0); break;
+      }
+    }}
+    global::System.Int32 val1 = (obj).threshold;
+    // threshold is skipped only at zero. Any other value, negative included, is written as a
+    // varint after tag 16.
+    if (val1 != (global::System.Int32)0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32((global::System.Int32)val1, dest); }
+    global::System.String val2 = (obj).format;
+    // format is left out when null or empty, and otherwise goes under tag 26 (field 3, wire type
+    // String).
+    if (val2 != null) if (val2 != "") { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); ProtoWriter.WriteString(val2, dest); }
+    ProtoWriter.AppendExtensionData(obj, dest);
+  }
+}
+#pragma warning restore CS0612, CS1591

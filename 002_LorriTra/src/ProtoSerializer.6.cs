@@ -1,0 +1,719 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class ProtoSerializer : TypeModel {
+	private static LorriTra.DataModel.ChestInstance.Earnings Read(LorriTra.DataModel.ChestInstance.Earnings value, global::ProtoBuf.ProtoReader source) {
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+			if (fieldNumber == 1) {
+				if (value == null) {
+				value = new LorriTra.DataModel.ChestInstance.Earnings();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
+				}
+				int intValue;
+				value.scAmount = intValue = source.ReadInt32();
+				continue;
+			} 
+			if (fieldNumber == 2) {
+				if (value == null) {
+				value = new LorriTra.DataModel.ChestInstance.Earnings();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
+				}
+				int intValue;
+				value.hcAmount = intValue = source.ReadInt32();
+				continue;
+			} 
+			if (fieldNumber == 3) {
+				if (value == null) {
+				value = new LorriTra.DataModel.ChestInstance.Earnings();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
+				}
+				List<LorriTra.DataModel.ChestInstance.Earnings.Tactics> tactics = value.tactics;
+				if (tactics == null) {
+					tactics = new List<LorriTra.DataModel.ChestInstance.Earnings.Tactics>();
+				}
+				int field = source.FieldNumber;
+				do {
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					LorriTra.DataModel.ChestInstance.Earnings.Tactics item = Read((LorriTra.DataModel.ChestInstance.Earnings.Tactics)null, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+					tactics.Add(item);
+				} while (source.TryReadFieldHeader(field));
+				continue;
+			} 
+			if (fieldNumber == 4) {
+				if (value == null) {
+				value = new LorriTra.DataModel.ChestInstance.Earnings();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
+				}
+				bool flag;
+				value.isConsumed = flag = source.ReadBoolean();
+				continue;
+			} 
+			if (fieldNumber == 5) {
+				if (value == null) {
+				value = new LorriTra.DataModel.ChestInstance.Earnings();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
+				}
+				long longValue;
+				value.consumeTimestamp = longValue = source.ReadInt64();
+				continue;
+			} 
+			if (fieldNumber == 6) {
+				if (value == null) {
+				value = new LorriTra.DataModel.ChestInstance.Earnings();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
+				}
+				long longValue;
+				value.creationTimestamp = longValue = source.ReadInt64();
+				continue;
+			} 
+			if (fieldNumber == 7) {
+				if (value == null) {
+				value = new LorriTra.DataModel.ChestInstance.Earnings();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
+				}
+				int intValue;
+				value.energyDrinkAmount = intValue = source.ReadInt32();
+				continue;
+			} 
+			if (fieldNumber == 8) {
+				if (value == null) {
+				value = new LorriTra.DataModel.ChestInstance.Earnings();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
+				}
+				int intValue;
+				value.scAmmountBonusStaff = intValue = source.ReadInt32();
+				continue;
+			} 
+			if (fieldNumber == 9) {
+				if (value == null) {
+				value = new LorriTra.DataModel.ChestInstance.Earnings();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
+				}
+				int intValue;
+				value.hcAmmountBonusStaff = intValue = source.ReadInt32();
+				continue;
+			} 
+			if (value == null) {
+				value = new LorriTra.DataModel.ChestInstance.Earnings();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
+			}
+			source.AppendExtensionData(value);
+		}
+		if (value == null) {
+			value = new LorriTra.DataModel.ChestInstance.Earnings();
+			global::ProtoBuf.ProtoReader.NoteObject(value, source);
+		}
+		return value;
+	}
+
+	private static void Write(LorriTra.DataModel.ChestInstance.Earnings.Tactics value, global::ProtoBuf.ProtoWriter dest) {
+		if (((object)value).GetType() != typeof(LorriTra.DataModel.ChestInstance.Earnings.Tactics))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.ChestInstance.Earnings.Tactics), ((object)value).GetType());
+		}
+		string tacticClassId;
+		if ((tacticClassId = value.tacticClassId) != null && !(tacticClassId == ""))
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(tacticClassId, dest);
+		}
+		int intValue;
+		if ((intValue = value.amount) != 0)
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+
+	private static LorriTra.DataModel.ChestInstance.Earnings.Tactics Read(LorriTra.DataModel.ChestInstance.Earnings.Tactics value, global::ProtoBuf.ProtoReader source) {
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+			string text;
+			if (fieldNumber == 1) {
+				if (value == null) {
+				value = new LorriTra.DataModel.ChestInstance.Earnings.Tactics();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
+				}
+				if ((text = source.ReadString()) != null)
+				{
+					value.tacticClassId = text;
+				}
+			}
+			else
+			{
+				int intValue;
+				if (fieldNumber == 2) {
+					if (value == null) {
+				value = new LorriTra.DataModel.ChestInstance.Earnings.Tactics();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
+				}
+					value.amount = intValue = source.ReadInt32();
+				} 
+				else {
+					if (value == null) {
+				value = new LorriTra.DataModel.ChestInstance.Earnings.Tactics();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
+				}
+					source.AppendExtensionData(value);
+				}
+			}
+		}
+		if (value == null) {
+			value = new LorriTra.DataModel.ChestInstance.Earnings.Tactics();
+			global::ProtoBuf.ProtoReader.NoteObject(value, source);
+		}
+		return value;
+	}
+
+	private static void Write(LorriTra.DataModel.ChestPerRank value, global::ProtoBuf.ProtoWriter dest) {
+		if (((object)value).GetType() != typeof(LorriTra.DataModel.ChestPerRank))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.ChestPerRank), ((object)value).GetType());
+		}
+		string chestClassId;
+		if ((chestClassId = value.chestClassId) != null && !(chestClassId == ""))
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(chestClassId, dest);
+		}
+		int intValue;
+		if ((intValue = value.minRank) != 0)
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
+		}
+		if ((intValue = value.maxRank) != 0)
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
+		}
+		string chestRankedId;
+		if ((chestRankedId = value.chestRankedId) != null && !(chestRankedId == ""))
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(chestRankedId, dest);
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+
+	private static LorriTra.DataModel.ChestPerRank Read(LorriTra.DataModel.ChestPerRank value, global::ProtoBuf.ProtoReader source) {
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+			string text;
+			int intValue;
+			if (fieldNumber == 1) {
+				if (value == null) {
+				value = new LorriTra.DataModel.ChestPerRank();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
+				}
+				if ((text = source.ReadString()) != null)
+				{
+					value.chestClassId = text;
+				}
+			}
+			else
+			{
+				if (fieldNumber == 2) {
+					if (value == null) {
+				value = new LorriTra.DataModel.ChestPerRank();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
+				}
+					value.minRank = intValue = source.ReadInt32();
+				} 
+				else {
+					if (fieldNumber == 3) {
+					if (value == null) {
+				value = new LorriTra.DataModel.ChestPerRank();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
+				}
+						value.maxRank = intValue = source.ReadInt32();
+				} else if (fieldNumber == 4) {
+					if (value == null) {
+				value = new LorriTra.DataModel.ChestPerRank();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
+				}
+					if ((text = source.ReadString()) != null) {
+						value.chestRankedId = text;
+					}
+				} else {
+					if (value == null) {
+				value = new LorriTra.DataModel.ChestPerRank();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
+				}
+					source.AppendExtensionData(value);
+				}
+				}
+			}
+		}
+		if (value == null) {
+			value = new LorriTra.DataModel.ChestPerRank();
+			global::ProtoBuf.ProtoReader.NoteObject(value, source);
+		}
+		return value;
+	}
+
+	private static void Write(LorriTra.DataModel.ColorPortrait value, global::ProtoBuf.ProtoWriter dest) {
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+		if (value == LorriTra.DataModel.ColorPortrait.Undefined)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+		}
+		else if (value == LorriTra.DataModel.ColorPortrait.Green_Rank0)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+		}
+		else if (value == LorriTra.DataModel.ColorPortrait.Green_Rank1)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+		}
+		else if (value == LorriTra.DataModel.ColorPortrait.Green_Rank2)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+		}
+		else if (value == LorriTra.DataModel.ColorPortrait.Yellow_Rank3)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+		}
+		else if (value == LorriTra.DataModel.ColorPortrait.Yellow_Rank4)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+		}
+		else if (value == LorriTra.DataModel.ColorPortrait.Yellow_Rank5)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+		}
+		else if (value == LorriTra.DataModel.ColorPortrait.Yellow_Rank6)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
+		}
+		else if (value == LorriTra.DataModel.ColorPortrait.Silver_Rank7)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
+		}
+		else if (value == LorriTra.DataModel.ColorPortrait.Silver_Rank8)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
+		}
+		else if (value == LorriTra.DataModel.ColorPortrait.Silver_Rank9)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
+		}
+		else if (value == LorriTra.DataModel.ColorPortrait.Silver_Rank10)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
+		}
+		else if (value == LorriTra.DataModel.ColorPortrait.Gold_Rank11)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
+		}
+		else if (value == LorriTra.DataModel.ColorPortrait.Gold_Rank12)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
+		}
+		else if (value == LorriTra.DataModel.ColorPortrait.Gold_Rank13)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
+		}
+		else if (value == LorriTra.DataModel.ColorPortrait.Gold_Rank14)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
+		}
+		else if (value == LorriTra.DataModel.ColorPortrait.Gold_Rank15)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
+		}
+		else if (value == LorriTra.DataModel.ColorPortrait.Gold_Rank16)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
+		}
+		else if (value == LorriTra.DataModel.ColorPortrait.Gold_Rank17)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
+		}
+		else if (value == LorriTra.DataModel.ColorPortrait.Gold_Rank18)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
+		}
+		else
+		{
+			global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
+		}
+	}
+
+	private static LorriTra.DataModel.ColorPortrait Read(LorriTra.DataModel.ColorPortrait value, global::ProtoBuf.ProtoReader source) {
+		int intValue = source.ReadInt32();
+		if (intValue == 0)
+		{
+			return LorriTra.DataModel.ColorPortrait.Undefined;
+		}
+		if (intValue == 1)
+		{
+			return LorriTra.DataModel.ColorPortrait.Green_Rank0;
+		}
+		if (intValue == 2)
+		{
+			return LorriTra.DataModel.ColorPortrait.Green_Rank1;
+		}
+		if (intValue == 3)
+		{
+			return LorriTra.DataModel.ColorPortrait.Green_Rank2;
+		}
+		if (intValue == 4)
+		{
+			return LorriTra.DataModel.ColorPortrait.Yellow_Rank3;
+		}
+		if (intValue == 5)
+		{
+			return LorriTra.DataModel.ColorPortrait.Yellow_Rank4;
+		}
+		if (intValue == 6)
+		{
+			return LorriTra.DataModel.ColorPortrait.Yellow_Rank5;
+		}
+		if (intValue == 7)
+		{
+			return LorriTra.DataModel.ColorPortrait.Yellow_Rank6;
+		}
+		if (intValue == 8)
+		{
+			return LorriTra.DataModel.ColorPortrait.Silver_Rank7;
+		}
+		if (intValue == 9)
+		{
+			return LorriTra.DataModel.ColorPortrait.Silver_Rank8;
+		}
+		if (intValue == 10)
+		{
+			return LorriTra.DataModel.ColorPortrait.Silver_Rank9;
+		}
+		if (intValue == 11)
+		{
+			return LorriTra.DataModel.ColorPortrait.Silver_Rank10;
+		}
+		if (intValue == 12)
+		{
+			return LorriTra.DataModel.ColorPortrait.Gold_Rank11;
+		}
+		if (intValue == 13)
+		{
+			return LorriTra.DataModel.ColorPortrait.Gold_Rank12;
+		}
+		if (intValue == 14)
+		{
+			return LorriTra.DataModel.ColorPortrait.Gold_Rank13;
+		}
+		if (intValue == 15)
+		{
+			return LorriTra.DataModel.ColorPortrait.Gold_Rank14;
+		}
+		if (intValue == 16)
+		{
+			return LorriTra.DataModel.ColorPortrait.Gold_Rank15;
+		}
+		if (intValue == 17)
+		{
+			return LorriTra.DataModel.ColorPortrait.Gold_Rank16;
+		}
+		if (intValue == 18)
+		{
+			return LorriTra.DataModel.ColorPortrait.Gold_Rank17;
+		}
+		if (intValue != 19)
+		{
+			source.ThrowEnumException(typeof(LorriTra.DataModel.ColorPortrait), intValue);
+			return default(LorriTra.DataModel.ColorPortrait);
+		}
+		return LorriTra.DataModel.ColorPortrait.Gold_Rank18;
+	}
+
+	private static void Write(LorriTra.DataModel.ComparisonOperator value, global::ProtoBuf.ProtoWriter dest) {
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+		if (value == LorriTra.DataModel.ComparisonOperator.CO_Equal)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+		}
+		else if (value == LorriTra.DataModel.ComparisonOperator.CO_Different)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+		}
+		else if (value == LorriTra.DataModel.ComparisonOperator.CO_LessOrEqual)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+		}
+		else if (value == LorriTra.DataModel.ComparisonOperator.CO_Less)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+		}
+		else if (value == LorriTra.DataModel.ComparisonOperator.CO_GreaterOrEqual)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+		}
+		else if (value == LorriTra.DataModel.ComparisonOperator.CO_Greater)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+		}
+		else
+		{
+			global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
+		}
+	}
+
+	private static LorriTra.DataModel.ComparisonOperator Read(LorriTra.DataModel.ComparisonOperator value, global::ProtoBuf.ProtoReader source) {
+		int intValue = source.ReadInt32();
+		if (intValue == 0)
+		{
+			return LorriTra.DataModel.ComparisonOperator.CO_Equal;
+		}
+		if (intValue == 1)
+		{
+			return LorriTra.DataModel.ComparisonOperator.CO_Different;
+		}
+		if (intValue == 2)
+		{
+			return LorriTra.DataModel.ComparisonOperator.CO_LessOrEqual;
+		}
+		if (intValue == 3)
+		{
+			return LorriTra.DataModel.ComparisonOperator.CO_Less;
+		}
+		if (intValue == 4)
+		{
+			return LorriTra.DataModel.ComparisonOperator.CO_GreaterOrEqual;
+		}
+		if (intValue != 5)
+		{
+			source.ThrowEnumException(typeof(LorriTra.DataModel.ComparisonOperator), intValue);
+			return default(LorriTra.DataModel.ComparisonOperator);
+		}
+		return LorriTra.DataModel.ComparisonOperator.CO_Greater;
+	}
+
+	private static void Write(LorriTra.DataModel.ConfigurationVersion value, global::ProtoBuf.ProtoWriter dest) {
+		if (((object)value).GetType() != typeof(LorriTra.DataModel.ConfigurationVersion))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.ConfigurationVersion), ((object)value).GetType());
+		}
+		string bundleVersion;
+		if ((bundleVersion = value.bundleVersion) != null && !(bundleVersion == ""))
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(bundleVersion, dest);
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+
+	private static LorriTra.DataModel.ConfigurationVersion Read(LorriTra.DataModel.ConfigurationVersion value, global::ProtoBuf.ProtoReader source) {
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+			string text;
+			if (fieldNumber == 1) {
+				if (value == null) {
+				value = new LorriTra.DataModel.ConfigurationVersion();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
+				}
+				if ((text = source.ReadString()) != null)
+				{
+					value.bundleVersion = text;
+				}
+			}
+			else
+			{
+				if (value == null) {
+				value = new LorriTra.DataModel.ConfigurationVersion();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
+				}
+				source.AppendExtensionData(value);
+			}
+		}
+		if (value == null) {
+			value = new LorriTra.DataModel.ConfigurationVersion();
+			global::ProtoBuf.ProtoReader.NoteObject(value, source);
+		}
+		return value;
+	}
+
+	private static void Write(LorriTra.DataModel.ContextualBehaviour value, global::ProtoBuf.ProtoWriter dest) {
+		if (((object)value).GetType() != typeof(LorriTra.DataModel.ContextualBehaviour))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.ContextualBehaviour), ((object)value).GetType());
+		}
+		string iDContextualBehaviour;
+		if ((iDContextualBehaviour = value.IDContextualBehaviour) != null && !(iDContextualBehaviour == ""))
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(iDContextualBehaviour, dest);
+		}
+		int intValue;
+		if ((intValue = value.baseWeight) != 0)
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+
+	private static LorriTra.DataModel.ContextualBehaviour Read(LorriTra.DataModel.ContextualBehaviour value, global::ProtoBuf.ProtoReader source) {
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+			string text;
+			if (fieldNumber == 1) {
+				if (value == null) {
+				value = new LorriTra.DataModel.ContextualBehaviour();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
+				}
+				if ((text = source.ReadString()) != null)
+				{
+					value.IDContextualBehaviour = text;
+				}
+			}
+			else
+			{
+				int intValue;
+				if (fieldNumber == 2) {
+					if (value == null) {
+				value = new LorriTra.DataModel.ContextualBehaviour();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
+				}
+					value.baseWeight = intValue = source.ReadInt32();
+				} 
+				else {
+					if (value == null) {
+				value = new LorriTra.DataModel.ContextualBehaviour();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
+				}
+					source.AppendExtensionData(value);
+				}
+			}
+		}
+		if (value == null) {
+			value = new LorriTra.DataModel.ContextualBehaviour();
+			global::ProtoBuf.ProtoReader.NoteObject(value, source);
+		}
+		return value;
+	}
+
+	private static void Write(LorriTra.DataModel.CoverMagazine value, global::ProtoBuf.ProtoWriter dest) {
+		if (((object)value).GetType() != typeof(LorriTra.DataModel.CoverMagazine))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.CoverMagazine), ((object)value).GetType());
+		}
+		string titleTopCoverMagazine;
+		if ((titleTopCoverMagazine = value.titleTopCoverMagazine) != null && !(titleTopCoverMagazine == ""))
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(titleTopCoverMagazine, dest);
+		}
+		string subtitleCoverMagazine;
+		if ((subtitleCoverMagazine = value.subtitleCoverMagazine) != null && !(subtitleCoverMagazine == ""))
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(subtitleCoverMagazine, dest);
+		}
+		int intValue;
+		if ((intValue = value.rankToUnlock) != 0)
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
+		}
+		List<int> afterUnlockingRank;
+		if ((afterUnlockingRank = value.afterUnlockingRank) != null)
+		{
+			List<int> list = afterUnlockingRank;
+			foreach (int item in list)
+			{
+				intValue = item;
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
+			}
+		}
+		List<int> afterUnlockingTournamentCategory;
+		if ((afterUnlockingTournamentCategory = value.afterUnlockingTournamentCategory) != null)
+		{
+			List<int> list = afterUnlockingTournamentCategory;
+			foreach (int item in list)
+			{
+				intValue = item;
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
+			}
+		}
+		List<int> afterWinningClayTournament;
+		if ((afterWinningClayTournament = value.afterWinningClayTournament) != null)
+		{
+			List<int> list = afterWinningClayTournament;
+			foreach (int item in list)
+			{
+				intValue = item;
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
+			}
+		}
+		List<int> afterWinningHardTournament;
+		if ((afterWinningHardTournament = value.afterWinningHardTournament) != null)
+		{
+			List<int> list = afterWinningHardTournament;
+			foreach (int item in list)
+			{
+				intValue = item;
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
+			}
+		}
+		List<int> afterWinningGrassTournament;
+		if ((afterWinningGrassTournament = value.afterWinningGrassTournament) != null)
+		{
+			List<int> list = afterWinningGrassTournament;
+			foreach (int item in list)
+			{
+				intValue = item;
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
+			}
+		}
+		List<int> afterWinningIndoorTournament;
+		if ((afterWinningIndoorTournament = value.afterWinningIndoorTournament) != null)
+		{
+			List<int> list = afterWinningIndoorTournament;
+			foreach (int item in list)
+			{
+				intValue = item;
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
+			}
+		}
+		List<int> afterNewSeasonStart;
+		if ((afterNewSeasonStart = value.afterNewSeasonStart) != null)
+		{
+			List<int> list = afterNewSeasonStart;
+			foreach (int item in list)
+			{
+				intValue = item;
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
+			}
+		}
+		string titleBottomCoverMagazine;
+		if ((titleBottomCoverMagazine = value.titleBottomCoverMagazine) != null && !(titleBottomCoverMagazine == ""))
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(titleBottomCoverMagazine, dest);
+		}
+		List<int> ultimateInterview;
+		if ((ultimateInterview = value.ultimateInterview) != null)
+		{
+			List<int> list = ultimateInterview;
+			foreach (int item in list)
+			{
+				intValue = item;
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
+			}
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+}
