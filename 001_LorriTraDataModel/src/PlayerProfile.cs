@@ -3,9 +3,7 @@ using System;
 using ProtoBuf;
 using UnityEngine;
 
-using LorriTra.Runtime;
 
-using DorrobexFlow;
 using System.Linq;
 
 namespace LorriTra.DataModel

@@ -35,37 +35,37 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			{
 				// A varint header of field 1; WriteInt32 sign-extends negative values, so they
 				// take the full ten varint bytes on the wire.
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
 			}
 			int num2 = obj.playerHC;
 			if (num2 != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 			}
 			int num3 = obj.xpLevel;
 			if (num3 != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
 			}
 			int num4 = obj.xp;
 			if (num4 != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
 			}
 			int num5 = obj.rankingPoints;
 			if (num5 != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
 			}
 			int num6 = obj.tacticHandSize;
 			if (num6 != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
 			}
 			// Both a null list and an empty list write nothing, so after a round trip the reader
@@ -144,7 +144,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			int num7 = obj.startAge;
 			if (num7 != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
 			}
 			// Writes back the raw fields that Read stored for unknown numbers, so data this code
@@ -392,7 +392,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			// field 1 keeps the skillType the instance was built with.
 			if (st != LorriTra.DataModel.SkillType.None)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				// Wire numbers are not consecutive (for example Fourth→5, Fifth→9, Sixth→12,
 				// Twelfth→26, Aggression→22). Any change to this table must be made in the same
 				// way in the Read chain for this type.
@@ -511,7 +511,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			int num1 = obj.value;
 			if (num1 != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -740,7 +740,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			int num1 = obj.count;
 			if (num1 != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -810,7 +810,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		/// </summary>
 		private static void Write(LorriTra.DataModel.InterviewCondition obj, ProtoBuf.ProtoWriter dest)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (obj)
 			{
 				case LorriTra.DataModel.InterviewCondition.Pokemon:
@@ -945,7 +945,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			// read it is recovered only through the instance's initial value.
 			if (nt != LorriTra.DataModel.InterviewCondition.Pokemon)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				switch (nt)
 				{
 					case LorriTra.DataModel.InterviewCondition.Pokemon:
@@ -1000,7 +1000,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			int num1 = obj.priorityOrder;
 			if (num1 != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

@@ -9,6 +9,7 @@
  * matching Read.
  */
 #pragma warning disable CS1591, CS0612, NU1701, NU1702, IDE1006
+using ProtoBuf.Meta;
 
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
   /// <summary>

@@ -51,7 +51,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                             // HasSubValue stays true until those bytes are used up, so an empty
                             // packed block (length 0) adds nothing.
                             var tok = ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                             {
                                 tmp0.Add(source.ReadInt32());
                             }
@@ -106,7 +106,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 // The header is (field << 3) | wire type, here (2 << 3) | 0 = 0x10. The value
                 // follows as a base-128 varint, so 300 becomes AC 02.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -114,7 +114,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int val = instance.normalVictory;
             if (val != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -122,7 +122,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int val = instance.tightVictory;
             if (val != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -179,7 +179,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int val = instance.rank;
             if (val != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -187,7 +187,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int val = instance.reward;
             if (val != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -234,7 +234,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int val = instance.rank;
             if (val != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -242,7 +242,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int val = instance.reward;
             if (val != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -303,7 +303,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             // on the wire, unlike the SignedVariant form used for the FTUE counter further down.
             if (val != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -311,7 +311,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int val = instance.fourTactics;
             if (val != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -319,7 +319,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int val = instance.threeTactics;
             if (val != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -327,7 +327,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int val = instance.twoTactics;
             if (val != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -335,7 +335,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int val = instance.oneTactics;
             if (val != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -343,7 +343,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int val = instance.loosingSet;
             if (val != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -351,7 +351,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int val = instance.loosingMatch;
             if (val != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -359,7 +359,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int val = instance.lessTennisLevel;
             if (val != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -367,7 +367,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int val = instance.buffer;
             if (val != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -375,7 +375,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int val = instance.npcGenerationWeight;
             if (val != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -482,7 +482,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int val = instance.rankMin;
             if (val != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -490,7 +490,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int val = instance.rankMax;
             if (val != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -498,7 +498,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int val = instance.handSize;
             if (val != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -603,7 +603,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int val = instance.playedMatchesCount;
             if (val != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -622,7 +622,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int val = instance.totalTournamentCompleted;
             if (val != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -632,7 +632,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             // nine bytes, because each byte carries seven bits.
             if (val != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -640,7 +640,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long val = instance.facebookLoginTickDate;
             if (val != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -648,7 +648,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int val = instance.totalPlayTimeSinceFacebookLogin;
             if (val != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }

@@ -94,35 +94,35 @@ public sealed partial class ProtoSerializer : TypeModel
 		// with. For example, portraitHasBeenSaved = 0 produces no bytes at all.
 		if(num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		int num2 = default(int);
 		num2 = instance.lastYearCustomizationScreenDisplayed;
 		if(num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 		int num3 = default(int);
 		num3 = instance.lastWeekCustomizationScreenDisplayed;
 		if(num3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num3, dest);
 		}
 		int num4 = default(int);
 		num4 = instance.triggerEveryXSeason;
 		if(num4 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num4, dest);
 		}
 		int num5 = default(int);
 		num5 = instance.triggerEveryXWeeks;
 		if(num5 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num5, dest);
 		}
 		// Unknown fields captured during an earlier Read are written after the known ones.
@@ -209,7 +209,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// The enum's default value is treated like zero and omitted.
 		if(num != default(LorriTra.DataModel.SlotPortrait))
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			int slotValue = (int)num;
 			// Only 0 to 19 are written. Any other cast value, such as (SlotPortrait)25, goes to
 			// ThrowEnumException instead of being emitted.
@@ -226,35 +226,35 @@ public sealed partial class ProtoSerializer : TypeModel
 		num2 = instance.priority;
 		if(num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 		int num3 = default(int);
 		num3 = instance.dependanceShape;
 		if(num3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num3, dest);
 		}
 		int num4 = default(int);
 		num4 = instance.dependanceColor;
 		if(num4 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num4, dest);
 		}
 		int num5 = default(int);
 		num5 = instance.needEmpty;
 		if(num5 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num5, dest);
 		}
 		int num6 = default(int);
 		num6 = instance.buttonOrder;
 		if(num6 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num6, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -429,28 +429,28 @@ public sealed partial class ProtoSerializer : TypeModel
 		// the object's starting value.
 		if(num16 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num16, dest);
 		}
 		int num17 = default(int);
 		num17 = instance.potentialRank;
 		if(num17 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num17, dest);
 		}
 		int num18 = default(int);
 		num18 = instance.currentPotentialRank;
 		if(num18 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num18, dest);
 		}
 		int num19 = default(int);
 		num19 = instance.retirementAge;
 		if(num19 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num19, dest);
 		}
 		string num20 = default(string);
@@ -464,7 +464,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		num21 = instance.maxRankAttained;
 		if(num21 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(26, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num21, dest);
 		}
 		// Extension data for PlayerProfile is written after all known fields, including the nested

@@ -3,7 +3,6 @@ using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
 using LorriTra.DataModel;
-using LorriTra.DataModel.PlayerProfile;
 using System.Runtime.CompilerServices;
 
 public sealed partial class ProtoSerializer : TypeModel
@@ -231,7 +230,6 @@ public sealed partial class ProtoSerializer : TypeModel
                 if(list == null)
                 {
                     list = new List<LorriTra.DataModel.StaffInstance>();
-                    obj.inventoryStaff = list;
                 }
                 fieldNumber = source.FieldNumber;
                 do
@@ -253,7 +251,6 @@ public sealed partial class ProtoSerializer : TypeModel
                 if(list2 == null)
                 {
                     list2 = new List<LorriTra.DataModel.TrainingInstance>();
-                    obj.inventoryTrainings = list2;
                 }
                 fieldNumber = source.FieldNumber;
                 do
@@ -275,7 +272,6 @@ public sealed partial class ProtoSerializer : TypeModel
                 if(list3 == null)
                 {
                     list3 = new List<LorriTra.DataModel.MatchTacticCardDeck>();
-                    obj.matchTacticCardDecks = list3;
                 }
                 fieldNumber = source.FieldNumber;
                 do
@@ -334,7 +330,6 @@ public sealed partial class ProtoSerializer : TypeModel
                 if(list4 == null)
                 {
                     list4 = new List<LorriTra.DataModel.TacticInstance>();
-                    obj.tacticInstances = list4;
                 }
                 fieldNumber = source.FieldNumber;
                 do
@@ -356,7 +351,6 @@ public sealed partial class ProtoSerializer : TypeModel
                 if(list5 == null)
                 {
                     list5 = new List<LorriTra.DataModel.ChestInstance>();
-                    obj.availableChests = list5;
                 }
                 fieldNumber = source.FieldNumber;
                 do
@@ -396,7 +390,6 @@ public sealed partial class ProtoSerializer : TypeModel
                 if(list6 == null)
                 {
                     list6 = new List<LorriTra.DataModel.PlayerProfile.Inventory.StaffClassMeta>();
-                    obj.staffClassMeta = list6;
                 }
                 fieldNumber = source.FieldNumber;
                 do
@@ -418,7 +411,6 @@ public sealed partial class ProtoSerializer : TypeModel
                 if(list7 == null)
                 {
                     list7 = new List<LorriTra.DataModel.PlayerProfile.Inventory.TrainingClassMeta>();
-                    obj.trainingClassMeta = list7;
                 }
                 fieldNumber = source.FieldNumber;
                 do
@@ -440,7 +432,6 @@ public sealed partial class ProtoSerializer : TypeModel
                 if(list8 == null)
                 {
                     list8 = new List<LorriTra.DataModel.PlayerProfile.Inventory.TacticClassMeta>();
-                    obj.tacticClassMeta = list8;
                 }
                 fieldNumber = source.FieldNumber;
                 do
@@ -462,7 +453,6 @@ public sealed partial class ProtoSerializer : TypeModel
                 if(list9 == null)
                 {
                     list9 = new List<int>();
-                    obj.TacticSlotMeta = list9;
                 }
                 if(source.WireType != WireType.String)
                 {
@@ -491,7 +481,6 @@ public sealed partial class ProtoSerializer : TypeModel
                 if(list10 == null)
                 {
                     list10 = new List<LorriTra.DataModel.PlayerProfile.Inventory.SpecialOfferHistory>();
-                    obj.listIDSpecialOffersBought = list10;
                 }
                 fieldNumber = source.FieldNumber;
                 do
@@ -513,7 +502,6 @@ public sealed partial class ProtoSerializer : TypeModel
                 if(list11 == null)
                 {
                     list11 = new List<LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer>();
-                    obj.listTimeFirstSeenSpecialOffer = list11;
                 }
                 fieldNumber = source.FieldNumber;
                 do
@@ -535,7 +523,6 @@ public sealed partial class ProtoSerializer : TypeModel
                 if(list12 == null)
                 {
                     list12 = new List<LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer>();
-                    obj.listTimeSeenSpecialOfferWorldMapPopup = list12;
                 }
                 fieldNumber = source.FieldNumber;
                 do

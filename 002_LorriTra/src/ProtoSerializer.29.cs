@@ -165,13 +165,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		int minPoints = value.minPoints;
 		if (minPoints != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(minPoints, writer);
 		}
 		int maxPoints = value.maxPoints;
 		if (maxPoints != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(maxPoints, writer);
 		}
 		// A null list and an empty list both write nothing, so the two are not told apart on the
@@ -197,32 +197,32 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			foreach (int point in points)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(point, writer);
 			}
 		}
 		int rounding = value.rounding;
 		if (rounding != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(rounding, writer);
 		}
 		int safeGuardAttenuation = value.safeGuardAttenuation;
 		if (safeGuardAttenuation != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(safeGuardAttenuation, writer);
 		}
 		int safeGuardRankRange = value.safeGuardRankRange;
 		if (safeGuardRankRange != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(safeGuardRankRange, writer);
 		}
 		int maxStepDeltaForReplacement = value.maxStepDeltaForReplacement;
 		if (maxStepDeltaForReplacement != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(maxStepDeltaForReplacement, writer);
 		}
 		// Extension data captured by an earlier Read is written last, after the known fields, so
@@ -328,7 +328,7 @@ public sealed partial class ProtoSerializer : TypeModel
 							List<int> points = serializedObject.points;
 							if (points == null)
 							{
-								points = (serializedObject.points = new List<int>());
+								points = new List<int>();
 							}
 							// Points may arrive unpacked, one varint per header, or packed, one
 							// length-delimited block of varints under a single header. The wire
@@ -351,7 +351,7 @@ public sealed partial class ProtoSerializer : TypeModel
 								// inside the block. A block holding 3 and 5 adds two entries, and
 								// an empty block adds none but still leaves the list created.
 								SubItemToken value = ProtoReader.StartSubItem(reader);
-								while (ProtoReader.HasSubValue(WireType.Varint, reader))
+								while (ProtoReader.HasSubValue(WireType.Variant, reader))
 								{
 									points.Add(reader.ReadInt32());
 								}
@@ -373,7 +373,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						List<LorriTra.DataModel.RankingSimulationConfiguration.Delta> deltas = serializedObject.deltas;
 						if (deltas == null)
 						{
-							deltas = (serializedObject.deltas = new List<LorriTra.DataModel.RankingSimulationConfiguration.Delta>());
+							deltas = new List<LorriTra.DataModel.RankingSimulationConfiguration.Delta>();
 						}
 						// Consecutive field 3 headers are read in one pass. Each Delta is its own
 						// length-delimited sub-item, so StartSubItem limits the nested Read to
@@ -385,7 +385,7 @@ public sealed partial class ProtoSerializer : TypeModel
 							SubItemToken token = ProtoReader.StartSubItem(reader);
 							// Passing null makes the Delta reader create a fresh instance for
 							// every element instead of merging into an earlier one.
-							LorriTra.DataModel.RankingSimulationConfiguration.Delta item = ProtoSerializer.Read(null, reader);
+							LorriTra.DataModel.RankingSimulationConfiguration.Delta item = ProtoSerializer.Read((LorriTra.DataModel.RankingSimulationConfiguration.Delta)null, reader);
 							ProtoReader.EndSubItem(token, reader);
 							deltaList.Add(item);
 						}
@@ -441,13 +441,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		int seasonNumber = value.seasonNumber;
 		if (seasonNumber != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(seasonNumber, writer);
 		}
 		int weekNumber = value.weekNumber;
 		if (weekNumber != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(weekNumber, writer);
 		}
 		// The profile id is framed as field 3 with a length prefix and handed to the
@@ -463,13 +463,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		int score = value.score;
 		if (score != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(score, writer);
 		}
 		int rank = value.rank;
 		if (rank != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(rank, writer);
 		}
 		ProtoWriter.AppendExtensionData(value, writer);
@@ -600,7 +600,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			foreach (int reminder in reminders)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(reminder, writer);
 			}
 		}
@@ -637,7 +637,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				List<int> reminders = serializedObject.reminderICloud;
 				if (reminders == null)
 				{
-					reminders = (serializedObject.reminderICloud = new List<int>());
+					reminders = new List<int>();
 				}
 				// Same wire type test as for Step points: String means a packed block, and
 				// anything else means one varint per header.
@@ -653,7 +653,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				else
 				{
 					SubItemToken value = ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Varint, reader))
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
 						reminders.Add(reader.ReadInt32());
 					}
@@ -684,19 +684,19 @@ public sealed partial class ProtoSerializer : TypeModel
 		bool displayNotifSettings = value.displayNotifSettingsICloud;
 		if (displayNotifSettings)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(displayNotifSettings, writer);
 		}
 		bool displayNotif = value.displayNotifICloud;
 		if (displayNotif)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(displayNotif, writer);
 		}
 		int lastWeekNumberRemind = value.lastWeekNumberRemindICloud;
 		if (lastWeekNumberRemind != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(lastWeekNumberRemind, writer);
 		}
 		ProtoWriter.AppendExtensionData(value, writer);
@@ -784,13 +784,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		int age = value.age;
 		if (age != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(age, writer);
 		}
 		int weight = value.weight;
 		if (weight != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(weight, writer);
 		}
 		ProtoWriter.AppendExtensionData(value, writer);
@@ -872,13 +872,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		int yearUnlock = value.yearUnlock;
 		if (yearUnlock != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(yearUnlock, writer);
 		}
 		int weekUnlock = value.weekUnlock;
 		if (weekUnlock != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(weekUnlock, writer);
 		}
 		ProtoWriter.AppendExtensionData(value, writer);
@@ -973,13 +973,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		int minAge = value.minAge;
 		if (minAge != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(minAge, writer);
 		}
 		int maxAge = value.maxAge;
 		if (maxAge != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(maxAge, writer);
 		}
 		// Each string uses wire type String under its own field number, 3, 4 or 5, and an empty

@@ -12,7 +12,6 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using LorriTra.DataModel;
-using LorriTra.DataModel.AppStatistics;
 
 public sealed partial class ProtoSerializer : TypeModel{
 	/// <summary>

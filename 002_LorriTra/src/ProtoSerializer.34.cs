@@ -185,7 +185,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		// FixedCurrencyAmount (0) is the default and is omitted. A reader that finds field 1
 		// absent leaves obj.type at whatever value it already holds.
 		if (__type != global::LorriTra.DataModel.StaffContractEconomicsType.FixedCurrencyAmount) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			global::LorriTra.DataModel.StaffContractEconomicsType tmp4 = __type;
 			// The switch runs on the raw integer, so a value cast into the enum outside 0 and 1
 			// reaches ThrowEnumException rather than being written. The field header has already
@@ -246,7 +246,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 	/// numeric value throws after the header is written.
 	/// </summary>
 	private static void Write(global::LorriTra.DataModel.StaffContractEconomicsType value, ProtoWriter writer) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch ((int)value) {
 			case 0: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffContractEconomicsType.FixedCurrencyAmount, writer); break;
 			case 1: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffContractEconomicsType.PercentageCompanyGoals, writer); break;
@@ -298,7 +298,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		if (__status != global::LorriTra.DataModel.StaffInstance.Status.NotHired) {
 		// Field 3 as a varint gives the tag 24 (0x18). Hired is then written as 04, so the field
 		// is the two bytes 18 04.
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			global::LorriTra.DataModel.StaffInstance.Status tmp41 = __status;
 			switch ((int)tmp41) {
 				case 1: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.Status.NotHired, writer); break;
@@ -311,7 +311,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		global::LorriTra.DataModel.StaffCategory __category = obj.category;
 		// FrontDesk is omitted. Housekeeping produces the tag (4<<3)|0 = 32 (0x20) followed by 02.
 		if (__category != global::LorriTra.DataModel.StaffCategory.FrontDesk) {
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			global::LorriTra.DataModel.StaffCategory tmp42 = __category;
 			switch ((int)tmp42) {
 				case 1: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffCategory.FrontDesk, writer); break;
@@ -326,33 +326,33 @@ public sealed partial class ProtoSerializer : TypeModel {
 		// Zero means absent. Any other value, including a negative one, is written as an int64
 		// varint, and a negative value takes ten bytes on the wire.
 		if (__hiringStartTimestamp != 0L) {
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(__hiringStartTimestamp, writer);
 		}
 		int __simulatedWeekLeft = obj.simulatedWeekLeft;
 		// simulatedWeekLeft is written only when it is non-zero, as an int32 varint. A negative
 		// count is still emitted, as a ten-byte varint.
 		if (__simulatedWeekLeft != 0) {
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(__simulatedWeekLeft, writer);
 		}
 		int __notificationSeenInt = obj.notificationSeenInt;
 		// notificationSeenInt is stored as a plain integer here. No NotificationStatus mapping is
 		// applied to it in either direction.
 		if (__notificationSeenInt != 0) {
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(__notificationSeenInt, writer);
 		}
 		bool __justUnlocked = obj.justUnlocked;
 		// Flags are emitted only when true, as a single varint 1. A false flag leaves no bytes at
 		// all.
 		if (__justUnlocked) {
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(__justUnlocked, writer);
 		}
 		bool __justUnlockedPopup = obj.justUnlockedPopup;
 		if (__justUnlockedPopup) {
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(__justUnlockedPopup, writer);
 		}
 		// Appends unknown fields kept by an earlier Read of this instance, so they survive the
@@ -444,7 +444,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 	/// accepted.
 	/// </summary>
 	private static void Write(global::LorriTra.DataModel.StaffInstance.NotificationStatus value, ProtoWriter writer) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch ((int)value) {
 			case 0: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.NotificationStatus.None, writer); break;
 			case 1: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.NotificationStatus.Warning, writer); break;
@@ -472,7 +472,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 	/// StaffInstance. Unlike that field, NotHired is always written here.
 	/// </summary>
 	private static void Write(global::LorriTra.DataModel.StaffInstance.Status value, ProtoWriter writer) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch ((int)value) {
 			case 1: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.Status.NotHired, writer); break;
 			case 2: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.Status.OnGoingHire, writer); break;

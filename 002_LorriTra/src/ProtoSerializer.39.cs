@@ -8,7 +8,7 @@
 /// as extension data on read and re-emitted at the end of the matching write, so data survives a
 /// round trip.
 /// </summary>
-public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Merges fields into the given instance, or into a new one if null, and returns it; a field
 	/// that appears twice is taken from its last occurrence.

@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using LorriTra.DataModel;
-using LorriTra.DataModel.UIConfiguration;
 
-public sealed class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 {
-    private static readonly Dictionary<Type, int> knownTypes;
-
     private static global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration Read(
       global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration obj,
       global::ProtoBuf.ProtoReader source)
@@ -71,7 +68,7 @@ public sealed class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
       global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context obj,
       global::ProtoBuf.ProtoWriter dest)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch ((int) obj)
       {
         case 0:
@@ -117,7 +114,7 @@ public sealed class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
       global::LorriTra.DataModel.UniqueBonusCategory obj,
       global::ProtoBuf.ProtoWriter dest)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch ((int) obj)
       {
         case 1:
@@ -224,43 +221,43 @@ public sealed class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
       int numberSets = obj.numberSets;
       if (numberSets != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(numberSets, dest);
       }
       int loserMaxGamesPerSets = obj.loserMaxGamesPerSets;
       if (loserMaxGamesPerSets != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(loserMaxGamesPerSets, dest);
       }
       int loserMaxGamesInAll = obj.loserMaxGamesInAll;
       if (loserMaxGamesInAll != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(loserMaxGamesInAll, dest);
       }
       int loserMinGamesInAll = obj.loserMinGamesInAll;
       if (loserMinGamesInAll != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(loserMinGamesInAll, dest);
       }
       int finalSet = obj.finalSet;
       if (finalSet != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(finalSet, dest);
       }
       int loserMinGamesFinalSet = obj.loserMinGamesFinalSet;
       if (loserMinGamesFinalSet != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(loserMinGamesFinalSet, dest);
       }
       int tieBreakAtNthSet = obj.tieBreakAtNthSet;
       if (tieBreakAtNthSet != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(tieBreakAtNthSet, dest);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
@@ -347,7 +344,7 @@ public sealed class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
       int winningSets = obj.numberOfWinningSets;
       if (winningSets != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(winningSets, dest);
       }
       List<string> idConfs1 = obj.idConfs;
@@ -424,5 +421,5 @@ public sealed class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
       return ProtoSerializer.knownTypes.TryGetValue(type, out num) ? num : -1;
     }
 
-    protected internal override bool SerializeDateTimeKind() => false;
+    protected override bool SerializeDateTimeKind() => false;
 }

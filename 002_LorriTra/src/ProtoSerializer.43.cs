@@ -5,10 +5,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     /// nothing from dest and writes nothing before or after that call, so the bytes produced for a
     /// key are exactly what the chosen overload emits. Keys run from 0 to 245 with no gaps, one per
     /// data-model type. Nothing checks value before it is cast, so the caller must pass the number
-    /// that matches value's runtime type. Being protected internal, the method can be called from
-    /// this assembly or from a type derived from ProtoSerializer.
+    /// that matches value's runtime type. It overrides the TypeModel hook that the runtime calls
+    /// with the key GetKeyImpl gave for the object's type.
     /// </summary>
-    protected internal  void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
     {
         // There is no default label, so a key outside 0 to 245, such as -1 or 246, matches no
         // case. Control then leaves the switch and the method returns normally without looking at

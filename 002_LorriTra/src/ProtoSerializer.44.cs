@@ -19,7 +19,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// overload returns, boxed as object, so the caller gets the filled instance back rather than
 	/// relying on the argument being changed in place.
 	/// </summary>
-	protected internal override object Deserialize(int key, object value, ProtoReader source)
+	protected override object Deserialize(int key, object value, ProtoReader source)
 	{
 		// Keys run without gaps from 0 to 245, one per type, and nested types get keys of their
 		// own. The key alone picks the branch. If a caller passes an object whose type does not

@@ -9,7 +9,6 @@
  */
 using System;
 using ProtoBuf.Meta;
-using ProtoData;
 using ProtoBuf;
 using System.Diagnostics;
 using ProtoBuf.Serializers;
@@ -100,7 +99,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             // Member 0 is the default and is never written, so a reader finds no field 1 and keeps
             // its own value; eventType 3, for example, becomes tag byte 0x08 followed by 0x03.
             if(eventType!=(LorriTra.DataModel.EventLog.EventType)0){
-                ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);
+                ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
                 var eventTypeValue=eventType;
                 switch(eventTypeValue){
                 case (LorriTra.DataModel.EventLog.EventType)0:
@@ -242,7 +241,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         /// the header, even for member 0, which produces the bytes 0x08 0x00.
         /// </summary>
         static void Write(LorriTra.DataModel.EventLog.EventType value,ProtoWriter writer){
-            ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
             switch(value){
             case (LorriTra.DataModel.EventLog.EventType)0:
                 ProtoWriter.WriteInt32((Int32)0,writer);
@@ -307,27 +306,27 @@ public sealed partial class ProtoSerializer : TypeModel {
             // int32 under the protocol buffer encoding, unlike the zigzag SignedVarint used for
             // the game log indexes.
             if(minServe!=default(int)){
-                ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);
+                ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
                 ProtoWriter.WriteInt32(minServe,writer);
             }
             var maxServe=value.maxServe;
             if(maxServe!=default(int)){
-                ProtoWriter.WriteFieldHeader(2,WireType.Varint,writer);
+                ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);
                 ProtoWriter.WriteInt32(maxServe,writer);
             }
             var serveWeight=value.serveWeight;
             if(serveWeight!=default(int)){
-                ProtoWriter.WriteFieldHeader(3,WireType.Varint,writer);
+                ProtoWriter.WriteFieldHeader(3,WireType.Variant,writer);
                 ProtoWriter.WriteInt32(serveWeight,writer);
             }
             var powerWeight=value.powerWeight;
             if(powerWeight!=default(int)){
-                ProtoWriter.WriteFieldHeader(4,WireType.Varint,writer);
+                ProtoWriter.WriteFieldHeader(4,WireType.Variant,writer);
                 ProtoWriter.WriteInt32(powerWeight,writer);
             }
             var randomRange=value.randomRange;
             if(randomRange!=default(int)){
-                ProtoWriter.WriteFieldHeader(5,WireType.Varint,writer);
+                ProtoWriter.WriteFieldHeader(5,WireType.Variant,writer);
                 ProtoWriter.WriteInt32(randomRange,writer);
             }
             ProtoWriter.AppendExtensionData(value,writer);
@@ -498,7 +497,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             // Member 0 is never written; member 1 becomes tag 0x08 followed by 0x01, and any other
             // number throws.
             if(type!=(LorriTra.DataModel.Float2FloatConfigurationType)0){
-                ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);
+                ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
                 var typeValue=type;
                 switch(typeValue){
                 case (LorriTra.DataModel.Float2FloatConfigurationType)0:
@@ -601,7 +600,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         /// member 0 still produces 0x08 0x00.
         /// </summary>
         static void Write(LorriTra.DataModel.Float2FloatConfigurationType value,ProtoWriter writer){
-            ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
             switch(value){
             case (LorriTra.DataModel.Float2FloatConfigurationType)0:
                 ProtoWriter.WriteInt32((Int32)0,writer);
@@ -644,7 +643,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             var gameType=value.gameType;
             // Game type 0 is skipped and only members 0 and 1 are valid; any other number throws.
             if(gameType!=(LorriTra.DataModel.GameLog.GameType)0){
-                ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);
+                ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
                 var gameTypeValue=gameType;
                 switch(gameTypeValue){
                 case (LorriTra.DataModel.GameLog.GameType)0:
@@ -663,13 +662,13 @@ public sealed partial class ProtoSerializer : TypeModel {
             // zigzag-encodes the number, so 3 becomes tag 0x10 followed by 0x06 and -2 becomes
             // 0x10 0x03.
             if(winningTeamIndex!=(int)-1){
-                ProtoWriter.WriteFieldHeader(2,WireType.SignedVarint,writer);
+                ProtoWriter.WriteFieldHeader(2,WireType.SignedVariant,writer);
                 ProtoWriter.WriteInt32(winningTeamIndex,writer);
             }
             var winningPlayerIndex=value.winningPlayerIndex;
             // Same -1 rule as the team index, with tag byte 0x18 for field 3.
             if(winningPlayerIndex!=(int)-1){
-                ProtoWriter.WriteFieldHeader(3,WireType.SignedVarint,writer);
+                ProtoWriter.WriteFieldHeader(3,WireType.SignedVariant,writer);
                 ProtoWriter.WriteInt32(winningPlayerIndex,writer);
             }
             var teamGameScores=value.teamGameScores;
@@ -690,7 +689,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 var eventEnumerator=eventIndexList.GetEnumerator();
                 while(eventEnumerator.MoveNext()){
                     var eventIndex=eventEnumerator.Current;
-                    ProtoWriter.WriteFieldHeader(5,WireType.Varint,writer);
+                    ProtoWriter.WriteFieldHeader(5,WireType.Variant,writer);
                     ProtoWriter.WriteInt32(eventIndex,writer);
                 }
             }
@@ -701,7 +700,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 var pointEnumerator=pointEventIndexList.GetEnumerator();
                 while(pointEnumerator.MoveNext()){
                     var pointEventIndex=pointEnumerator.Current;
-                    ProtoWriter.WriteFieldHeader(6,WireType.Varint,writer);
+                    ProtoWriter.WriteFieldHeader(6,WireType.Variant,writer);
                     ProtoWriter.WriteInt32(pointEventIndex,writer);
                 }
             }

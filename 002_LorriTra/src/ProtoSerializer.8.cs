@@ -12,7 +12,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
 using ProtoBuf;
-using LorriTra.DataModel.GameState;
 using LorriTra.DataModel;
 using ProtoBuf.Serializers;
 
@@ -21,7 +20,7 @@ using ProtoBuf.Serializers;
 /// must agree on field numbers and wire types; changing one side alone makes bytes saved earlier
 /// read back wrongly.
 /// </summary>
-public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
   /// <summary>
   /// Writes the opponent as field 1 and the win, loss and rank counts as fields 2 to 4; a null
   /// opponent and zero counts are left out, so an all-default record writes only its kept unknown

@@ -7,8 +7,6 @@
  * and registered with the reader, and any field number without a case is kept as extension data on
  * it.
  */
-namespace ProtoBuf.Serializers
-{
 	using System;
 
 #pragma warning disable 1591
@@ -1131,4 +1129,3 @@ namespace ProtoBuf.Serializers
 			return obj;
 		}
 	}
-}

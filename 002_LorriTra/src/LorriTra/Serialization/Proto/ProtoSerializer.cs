@@ -8,8 +8,6 @@
  * nested value is framed by a start/end sub-item token pair that must be closed in order.
  */
 #pragma warning disable CS0612, CS0618, CS1591, CS3021, IDE0079, IDE1006
-namespace LorriTra.Serialization.Proto
-{
     using ProtoBuf;
     using ProtoBuf.Meta;
     using System;
@@ -665,5 +663,4 @@ namespace LorriTra.Serialization.Proto
             ProtoWriter.AppendExtensionData(value, dest);
         }
     }
-}
 #pragma warning restore CS0612, CS0618, CS1591, CS3021, IDE0079, IDE1006
