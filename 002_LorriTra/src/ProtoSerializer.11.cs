@@ -29,14 +29,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     // Undefined is treated as the default and written as nothing, so after a round trip an
     // Undefined log type depends on whatever value a freshly constructed Log holds when field 1 is
     // absent.
-    if(obj.logType != LorriTra.DataModel.GameStateLogs.Log.LogType.Undefined) {
+    if(obj.logType != LorriTra.DataModel.GameStateLogs.Log.LogType.CHEST_CONSUMPTION) {
       // Enum members are mapped to fixed wire numbers instead of their underlying values, so
       // ChestOpening is always written as varint 2. An unlisted value, such as an integer cast to
       // LogType, writes the header and then throws.
       switch(obj.logType) {
-        case LorriTra.DataModel.GameStateLogs.Log.LogType.LoginSessionStart : ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32((Int32)1, writer); break;
-        case LorriTra.DataModel.GameStateLogs.Log.LogType.ChestOpening : ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32((Int32)2, writer); break;
-        case LorriTra.DataModel.GameStateLogs.Log.LogType.StoreChanged : ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32((Int32)3, writer); break;
+        case LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_COMPLETED : ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32((Int32)1, writer); break;
+        case LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_CHEST_ACQUIRED : ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32((Int32)2, writer); break;
+        case LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_RANKING_DELTA : ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32((Int32)3, writer); break;
         default: ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.ThrowEnumException(writer, obj.logType); break;
       }
     }
@@ -137,10 +137,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 // Wire 0 maps to Undefined even though the writer above never emits it, so streams
                 // that explicitly carry 0 still load. A value of 4 or a negative number throws.
                 switch(enumValue) {
-                  case 0: _logType = LorriTra.DataModel.GameStateLogs.Log.LogType.Undefined; break;
-                  case 1: _logType = LorriTra.DataModel.GameStateLogs.Log.LogType.LoginSessionStart; break;
-                  case 2: _logType = LorriTra.DataModel.GameStateLogs.Log.LogType.ChestOpening; break;
-                  case 3: _logType = LorriTra.DataModel.GameStateLogs.Log.LogType.StoreChanged; break;
+                  case 0: _logType = LorriTra.DataModel.GameStateLogs.Log.LogType.CHEST_CONSUMPTION; break;
+                  case 1: _logType = LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_COMPLETED; break;
+                  case 2: _logType = LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_CHEST_ACQUIRED; break;
+                  case 3: _logType = LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_RANKING_DELTA; break;
                   default: reader.ThrowEnumException(typeof(LorriTra.DataModel.GameStateLogs.Log.LogType), enumValue); break;
                 }
                 obj.logType = _logType;
@@ -244,10 +244,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write(LorriTra.DataModel.GameStateLogs.Log.LogType obj, ProtoWriter writer) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     switch(obj) {
-      case LorriTra.DataModel.GameStateLogs.Log.LogType.Undefined : ProtoWriter.WriteInt32((Int32)0, writer); break;
-      case LorriTra.DataModel.GameStateLogs.Log.LogType.LoginSessionStart : ProtoWriter.WriteInt32((Int32)1, writer); break;
-      case LorriTra.DataModel.GameStateLogs.Log.LogType.ChestOpening : ProtoWriter.WriteInt32((Int32)2, writer); break;
-      case LorriTra.DataModel.GameStateLogs.Log.LogType.StoreChanged : ProtoWriter.WriteInt32((Int32)3, writer); break;
+      case LorriTra.DataModel.GameStateLogs.Log.LogType.CHEST_CONSUMPTION : ProtoWriter.WriteInt32((Int32)0, writer); break;
+      case LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_COMPLETED : ProtoWriter.WriteInt32((Int32)1, writer); break;
+      case LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_CHEST_ACQUIRED : ProtoWriter.WriteInt32((Int32)2, writer); break;
+      case LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_RANKING_DELTA : ProtoWriter.WriteInt32((Int32)3, writer); break;
       default: ProtoWriter.ThrowEnumException(writer, obj); break;
     }
   }
@@ -259,10 +259,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     LorriTra.DataModel.GameStateLogs.Log.LogType result = default;
     int enumValue = reader.ReadInt32();
     switch(enumValue) {
-      case 0: result = LorriTra.DataModel.GameStateLogs.Log.LogType.Undefined; break;
-      case 1: result = LorriTra.DataModel.GameStateLogs.Log.LogType.LoginSessionStart; break;
-      case 2: result = LorriTra.DataModel.GameStateLogs.Log.LogType.ChestOpening; break;
-      case 3: result = LorriTra.DataModel.GameStateLogs.Log.LogType.StoreChanged; break;
+      case 0: result = LorriTra.DataModel.GameStateLogs.Log.LogType.CHEST_CONSUMPTION; break;
+      case 1: result = LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_COMPLETED; break;
+      case 2: result = LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_CHEST_ACQUIRED; break;
+      case 3: result = LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_RANKING_DELTA; break;
       default: reader.ThrowEnumException(typeof(LorriTra.DataModel.GameStateLogs.Log.LogType), enumValue); break;
     }
     return result;
@@ -274,8 +274,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write(LorriTra.DataModel.Gender obj, ProtoWriter writer) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     switch(obj) {
-      case LorriTra.DataModel.Gender.Female : ProtoWriter.WriteInt32((Int32)1, writer); break;
-      case LorriTra.DataModel.Gender.Male : ProtoWriter.WriteInt32((Int32)2, writer); break;
+      case LorriTra.DataModel.Gender.MALE : ProtoWriter.WriteInt32((Int32)1, writer); break;
+      case LorriTra.DataModel.Gender.FEMALE : ProtoWriter.WriteInt32((Int32)2, writer); break;
       default: ProtoWriter.ThrowEnumException(writer, obj); break;
     }
   }
@@ -287,8 +287,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     LorriTra.DataModel.Gender result = default;
     int enumValue = reader.ReadInt32();
     switch(enumValue) {
-      case 1: result = LorriTra.DataModel.Gender.Female; break;
-      case 2: result = LorriTra.DataModel.Gender.Male; break;
+      case 1: result = LorriTra.DataModel.Gender.MALE; break;
+      case 2: result = LorriTra.DataModel.Gender.FEMALE; break;
       default: reader.ThrowEnumException(typeof(LorriTra.DataModel.Gender), enumValue); break;
     }
     return result;

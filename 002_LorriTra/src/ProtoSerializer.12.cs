@@ -390,7 +390,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			LorriTra.DataModel.SkillType st = obj.skillType;
 			// SkillType.None counts as the default and is not written, so a reader that sees no
 			// field 1 keeps the skillType the instance was built with.
-			if (st != LorriTra.DataModel.SkillType.None)
+			if (st != LorriTra.DataModel.SkillType.Serve)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				// Wire numbers are not consecutive (for example Fourth→5, Fifth→9, Sixth→12,
@@ -398,102 +398,102 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				// way in the Read chain for this type.
 				switch (st)
 				{
-					case LorriTra.DataModel.SkillType.None:
+					case LorriTra.DataModel.SkillType.Serve:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 							break;
 						}
-					case LorriTra.DataModel.SkillType.First:
+					case LorriTra.DataModel.SkillType.Return:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 							break;
 						}
-					case LorriTra.DataModel.SkillType.Second:
+					case LorriTra.DataModel.SkillType.Forehand:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 							break;
 						}
-					case LorriTra.DataModel.SkillType.Third:
+					case LorriTra.DataModel.SkillType.Backhand:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 							break;
 						}
-					case LorriTra.DataModel.SkillType.Fourth:
+					case LorriTra.DataModel.SkillType.Technique:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 							break;
 						}
-					case LorriTra.DataModel.SkillType.Fifth:
+					case LorriTra.DataModel.SkillType.Volley:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 							break;
 						}
-					case LorriTra.DataModel.SkillType.Sixth:
+					case LorriTra.DataModel.SkillType.Power:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 							break;
 						}
-					case LorriTra.DataModel.SkillType.Seventh:
+					case LorriTra.DataModel.SkillType.Speed:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 							break;
 						}
-					case LorriTra.DataModel.SkillType.Eighth:
+					case LorriTra.DataModel.SkillType.Endurance:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 							break;
 						}
-					case LorriTra.DataModel.SkillType.Ninth:
+					case LorriTra.DataModel.SkillType.Footwork:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 							break;
 						}
-					case LorriTra.DataModel.SkillType.Tenth:
+					case LorriTra.DataModel.SkillType.Recovery:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(17, dest);
 							break;
 						}
-					case LorriTra.DataModel.SkillType.Eleventh:
+					case LorriTra.DataModel.SkillType.Explosiveness:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(18, dest);
 							break;
 						}
-					case LorriTra.DataModel.SkillType.Twelfth:
+					case LorriTra.DataModel.SkillType.Focus:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(26, dest);
 							break;
 						}
-					case LorriTra.DataModel.SkillType.Aggression:
+					case LorriTra.DataModel.SkillType.FightingSpirit:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(22, dest);
 							break;
 						}
-					case LorriTra.DataModel.SkillType.Balance:
+					case LorriTra.DataModel.SkillType.Momentum:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(23, dest);
 							break;
 						}
-					case LorriTra.DataModel.SkillType.Loyalty:
+					case LorriTra.DataModel.SkillType.PressureControl:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(27, dest);
 							break;
 						}
-					case LorriTra.DataModel.SkillType.HandSize:
+					case LorriTra.DataModel.SkillType.HardWorker:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(25, dest);
 							break;
 						}
-					case LorriTra.DataModel.SkillType.InitialCharizard:
+					case LorriTra.DataModel.SkillType.EagerForPlaying:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(28, dest);
 							break;
 						}
-					case LorriTra.DataModel.SkillType.HeroSelector:
+					case LorriTra.DataModel.SkillType._NEGATIVE_STATES:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(50, dest);
 							break;
 						}
-					case LorriTra.DataModel.SkillType.RevengeSkillOne:
+					case LorriTra.DataModel.SkillType._POSITIVE_STATES:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(51, dest);
 							break;
@@ -610,102 +610,102 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 																				}
 																				else
 																				{
-																					x = LorriTra.DataModel.SkillType.RevengeSkillOne;
+																					x = LorriTra.DataModel.SkillType._POSITIVE_STATES;
 																				}
 																			}
 																			else
 																			{
-																				x = LorriTra.DataModel.SkillType.HeroSelector;
+																				x = LorriTra.DataModel.SkillType._NEGATIVE_STATES;
 																			}
 																		}
 																		else
 																		{
-																			x = LorriTra.DataModel.SkillType.InitialCharizard;
+																			x = LorriTra.DataModel.SkillType.EagerForPlaying;
 																		}
 																	}
 																	else
 																	{
-																		x = LorriTra.DataModel.SkillType.HandSize;
+																		x = LorriTra.DataModel.SkillType.HardWorker;
 																	}
 																}
 																else
 																{
-																	x = LorriTra.DataModel.SkillType.Loyalty;
+																	x = LorriTra.DataModel.SkillType.PressureControl;
 																}
 															}
 															else
 															{
-																x = LorriTra.DataModel.SkillType.Balance;
+																x = LorriTra.DataModel.SkillType.Momentum;
 															}
 														}
 														else
 														{
-															x = LorriTra.DataModel.SkillType.Aggression;
+															x = LorriTra.DataModel.SkillType.FightingSpirit;
 														}
 													}
 													else
 													{
-														x = LorriTra.DataModel.SkillType.Twelfth;
+														x = LorriTra.DataModel.SkillType.Focus;
 													}
 												}
 												else
 												{
-													x = LorriTra.DataModel.SkillType.Eleventh;
+													x = LorriTra.DataModel.SkillType.Explosiveness;
 												}
 											}
 											else
 											{
-												x = LorriTra.DataModel.SkillType.Tenth;
+												x = LorriTra.DataModel.SkillType.Recovery;
 											}
 										}
 										else
 										{
-											x = LorriTra.DataModel.SkillType.Ninth;
+											x = LorriTra.DataModel.SkillType.Footwork;
 										}
 									}
 									else
 									{
-										x = LorriTra.DataModel.SkillType.Eighth;
+										x = LorriTra.DataModel.SkillType.Endurance;
 									}
 								}
 								else
 								{
-									x = LorriTra.DataModel.SkillType.Seventh;
+									x = LorriTra.DataModel.SkillType.Speed;
 								}
 							}
 							else
 							{
-								x = LorriTra.DataModel.SkillType.Sixth;
+								x = LorriTra.DataModel.SkillType.Power;
 							}
 						}
 						else
 						{
-							x = LorriTra.DataModel.SkillType.Fifth;
+							x = LorriTra.DataModel.SkillType.Volley;
 						}
 					}
 					else
 					{
-						x = LorriTra.DataModel.SkillType.Fourth;
+						x = LorriTra.DataModel.SkillType.Technique;
 					}
 				}
 				else
 				{
-					x = LorriTra.DataModel.SkillType.Third;
+					x = LorriTra.DataModel.SkillType.Backhand;
 				}
 			}
 			else
 			{
-				x = LorriTra.DataModel.SkillType.Second;
+				x = LorriTra.DataModel.SkillType.Forehand;
 			}
 		}
 		else
 		{
-			x = LorriTra.DataModel.SkillType.First;
+			x = LorriTra.DataModel.SkillType.Return;
 		}
 	}
 	else
 	{
-		x = LorriTra.DataModel.SkillType.None;
+		x = LorriTra.DataModel.SkillType.Serve;
 	}
 	// When field 1 appears more than once in a message, the last occurrence sets skillType.
 	obj.skillType = x;
@@ -813,42 +813,42 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (obj)
 			{
-				case LorriTra.DataModel.InterviewCondition.Pokemon:
+				case LorriTra.DataModel.InterviewCondition.UNLOCKING_TOURNAMENT_CATEGORY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 						break;
 					}
-				case LorriTra.DataModel.InterviewCondition.Power:
+				case LorriTra.DataModel.InterviewCondition.WINNING_CLAY_TOURNAMENT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 						break;
 					}
-				case LorriTra.DataModel.InterviewCondition.Darkness:
+				case LorriTra.DataModel.InterviewCondition.WINNING_HARD_TOURNAMENT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 						break;
 					}
-				case LorriTra.DataModel.InterviewCondition.Fightning:
+				case LorriTra.DataModel.InterviewCondition.WINNING_GRASS_TOURNAMENT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 						break;
 					}
-				case LorriTra.DataModel.InterviewCondition.Trainer:
+				case LorriTra.DataModel.InterviewCondition.WINNING_INDOOR_TOURNAMENT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 						break;
 					}
-				case LorriTra.DataModel.InterviewCondition.Water:
+				case LorriTra.DataModel.InterviewCondition.NEW_SEASON_START:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 						break;
 					}
-				case LorriTra.DataModel.InterviewCondition.Metal:
+				case LorriTra.DataModel.InterviewCondition.UNLOCKING_RANK:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 						break;
 					}
-				case LorriTra.DataModel.InterviewCondition.Grass:
+				case LorriTra.DataModel.InterviewCondition.ULTIMATE_INTERVIEW:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 						break;
@@ -892,42 +892,42 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 										}
 										else
 										{
-											result = LorriTra.DataModel.InterviewCondition.Grass;
+											result = LorriTra.DataModel.InterviewCondition.ULTIMATE_INTERVIEW;
 										}
 									}
 									else
 									{
-										result = LorriTra.DataModel.InterviewCondition.Metal;
+										result = LorriTra.DataModel.InterviewCondition.UNLOCKING_RANK;
 									}
 								}
 								else
 								{
-									result = LorriTra.DataModel.InterviewCondition.Water;
+									result = LorriTra.DataModel.InterviewCondition.NEW_SEASON_START;
 								}
 							}
 							else
 							{
-								result = LorriTra.DataModel.InterviewCondition.Trainer;
+								result = LorriTra.DataModel.InterviewCondition.WINNING_INDOOR_TOURNAMENT;
 							}
 						}
 						else
 						{
-							result = LorriTra.DataModel.InterviewCondition.Fightning;
+							result = LorriTra.DataModel.InterviewCondition.WINNING_GRASS_TOURNAMENT;
 						}
 					}
 					else
 					{
-						result = LorriTra.DataModel.InterviewCondition.Darkness;
+						result = LorriTra.DataModel.InterviewCondition.WINNING_HARD_TOURNAMENT;
 					}
 				}
 				else
 				{
-					result = LorriTra.DataModel.InterviewCondition.Power;
+					result = LorriTra.DataModel.InterviewCondition.WINNING_CLAY_TOURNAMENT;
 				}
 			}
 			else
 			{
-				result = LorriTra.DataModel.InterviewCondition.Pokemon;
+				result = LorriTra.DataModel.InterviewCondition.UNLOCKING_TOURNAMENT_CATEGORY;
 			}
 			return result;
 		}
@@ -943,47 +943,47 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			LorriTra.DataModel.InterviewCondition nt = obj.interviewCondition;
 			// The member mapped to wire number 1 is treated as the default and not written, so on
 			// read it is recovered only through the instance's initial value.
-			if (nt != LorriTra.DataModel.InterviewCondition.Pokemon)
+			if (nt != LorriTra.DataModel.InterviewCondition.UNLOCKING_TOURNAMENT_CATEGORY)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				switch (nt)
 				{
-					case LorriTra.DataModel.InterviewCondition.Pokemon:
+					case LorriTra.DataModel.InterviewCondition.UNLOCKING_TOURNAMENT_CATEGORY:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 							break;
 						}
-					case LorriTra.DataModel.InterviewCondition.Power:
+					case LorriTra.DataModel.InterviewCondition.WINNING_CLAY_TOURNAMENT:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 							break;
 						}
-					case LorriTra.DataModel.InterviewCondition.Darkness:
+					case LorriTra.DataModel.InterviewCondition.WINNING_HARD_TOURNAMENT:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 							break;
 						}
-					case LorriTra.DataModel.InterviewCondition.Fightning:
+					case LorriTra.DataModel.InterviewCondition.WINNING_GRASS_TOURNAMENT:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 							break;
 						}
-					case LorriTra.DataModel.InterviewCondition.Trainer:
+					case LorriTra.DataModel.InterviewCondition.WINNING_INDOOR_TOURNAMENT:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 							break;
 						}
-					case LorriTra.DataModel.InterviewCondition.Water:
+					case LorriTra.DataModel.InterviewCondition.NEW_SEASON_START:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 							break;
 						}
-					case LorriTra.DataModel.InterviewCondition.Metal:
+					case LorriTra.DataModel.InterviewCondition.UNLOCKING_RANK:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 							break;
 						}
-					case LorriTra.DataModel.InterviewCondition.Grass:
+					case LorriTra.DataModel.InterviewCondition.ULTIMATE_INTERVIEW:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 							break;
@@ -1075,42 +1075,42 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 								}
 								else
 								{
-									nt = LorriTra.DataModel.InterviewCondition.Grass;
+									nt = LorriTra.DataModel.InterviewCondition.ULTIMATE_INTERVIEW;
 								}
 							}
 							else
 							{
-								nt = LorriTra.DataModel.InterviewCondition.Metal;
+								nt = LorriTra.DataModel.InterviewCondition.UNLOCKING_RANK;
 							}
 						}
 						else
 						{
-							nt = LorriTra.DataModel.InterviewCondition.Water;
+							nt = LorriTra.DataModel.InterviewCondition.NEW_SEASON_START;
 						}
 					}
 					else
 					{
-						nt = LorriTra.DataModel.InterviewCondition.Trainer;
+						nt = LorriTra.DataModel.InterviewCondition.WINNING_INDOOR_TOURNAMENT;
 					}
 				}
 				else
 				{
-					nt = LorriTra.DataModel.InterviewCondition.Fightning;
+					nt = LorriTra.DataModel.InterviewCondition.WINNING_GRASS_TOURNAMENT;
 				}
 			}
 			else
 			{
-				nt = LorriTra.DataModel.InterviewCondition.Darkness;
+				nt = LorriTra.DataModel.InterviewCondition.WINNING_HARD_TOURNAMENT;
 			}
 		}
 		else
 		{
-			nt = LorriTra.DataModel.InterviewCondition.Power;
+			nt = LorriTra.DataModel.InterviewCondition.WINNING_CLAY_TOURNAMENT;
 		}
 	}
 	else
 	{
-		nt = LorriTra.DataModel.InterviewCondition.Pokemon;
+		nt = LorriTra.DataModel.InterviewCondition.UNLOCKING_TOURNAMENT_CATEGORY;
 	}
 	obj.interviewCondition = nt;
 				}

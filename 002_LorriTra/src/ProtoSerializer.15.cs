@@ -613,8 +613,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write(LorriTra.DataModel.MatchKeyMoment value, ProtoBuf.ProtoWriter dest) {
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     switch (value) {
-      case LorriTra.DataModel.MatchKeyMoment.None: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-      case LorriTra.DataModel.MatchKeyMoment.SetPoint: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+      case LorriTra.DataModel.MatchKeyMoment.TieBreak: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+      case LorriTra.DataModel.MatchKeyMoment.FinalSet: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
       default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
     }
   }
@@ -628,8 +628,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     var val = default(LorriTra.DataModel.MatchKeyMoment);
     int raw = source.ReadInt32();
     switch (raw) {
-      case 1: val = LorriTra.DataModel.MatchKeyMoment.None; break;
-      case 2: val = LorriTra.DataModel.MatchKeyMoment.SetPoint; break;
+      case 1: val = LorriTra.DataModel.MatchKeyMoment.TieBreak; break;
+      case 2: val = LorriTra.DataModel.MatchKeyMoment.FinalSet; break;
       default: source.ThrowEnumException(typeof(LorriTra.DataModel.MatchKeyMoment), raw); break;
     }
     return val;

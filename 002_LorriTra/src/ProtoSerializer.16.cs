@@ -222,7 +222,7 @@ public sealed partial class ProtoSerializer : TypeModel
         // SERVING counts as the default and is never written. A message without field 2 therefore
         // leaves skillType at its constructed value when read. The SERVING case inside the switch
         // only runs if this check is changed.
-        if (var_printlne7ac5212110f4e599c9c7e4b89cfb2e8 != LorriTra.DataModel.SkillType.SERVING)
+        if (var_printlne7ac5212110f4e599c9c7e4b89cfb2e8 != LorriTra.DataModel.SkillType.Serve)
         {
             // The field header byte is (2 << 3) | 0 = 0x10, followed by the mapped skill number as
             // a plain varint.
@@ -232,66 +232,66 @@ public sealed partial class ProtoSerializer : TypeModel
             // case in Read makes old data fail to load.
             switch(var_printlne7ac5212110f4e599c9c7e4b89cfb2e8)
             {
-                case LorriTra.DataModel.SkillType.SERVING:
+                case LorriTra.DataModel.SkillType.Serve:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case LorriTra.DataModel.SkillType.BACKHAND:
+                case LorriTra.DataModel.SkillType.Return:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case LorriTra.DataModel.SkillType.TOP_SPIN:
+                case LorriTra.DataModel.SkillType.Forehand:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case LorriTra.DataModel.SkillType.SLICE:
+                case LorriTra.DataModel.SkillType.Backhand:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case LorriTra.DataModel.SkillType.CUT_SHOTS:
+                case LorriTra.DataModel.SkillType.Technique:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case LorriTra.DataModel.SkillType.TRICKY_HITS:
+                case LorriTra.DataModel.SkillType.Volley:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case LorriTra.DataModel.SkillType.MOVE_AROUND_THE_COURT:
+                case LorriTra.DataModel.SkillType.Power:
                     ProtoWriter.WriteInt32(12, dest);
                     break;
-                case LorriTra.DataModel.SkillType.SPEED:
+                case LorriTra.DataModel.SkillType.Speed:
                     ProtoWriter.WriteInt32(13, dest);
                     break;
-                case LorriTra.DataModel.SkillType.AGILITY:
+                case LorriTra.DataModel.SkillType.Endurance:
                     ProtoWriter.WriteInt32(14, dest);
                     break;
-                case LorriTra.DataModel.SkillType.SHORT_BALLS_IN_FRONT_OF_THE_NET:
+                case LorriTra.DataModel.SkillType.Footwork:
                     ProtoWriter.WriteInt32(15, dest);
                     break;
-                case LorriTra.DataModel.SkillType.BALLS_FLYING_TO_THE_DUST:
+                case LorriTra.DataModel.SkillType.Recovery:
                     ProtoWriter.WriteInt32(17, dest);
                     break;
-                case LorriTra.DataModel.SkillType.PERSISTENCE_IN_OPPONENT:
+                case LorriTra.DataModel.SkillType.Explosiveness:
                     ProtoWriter.WriteInt32(18, dest);
                     break;
                 // FOREHAND_LOB maps to 26 and BACKHAND_LOB to 22, so the wire numbers do not
                 // follow the order of the cases. Read must use the same pairs.
-                case LorriTra.DataModel.SkillType.FOREHAND_LOB:
+                case LorriTra.DataModel.SkillType.Focus:
                     ProtoWriter.WriteInt32(26, dest);
                     break;
-                case LorriTra.DataModel.SkillType.BACKHAND_LOB:
+                case LorriTra.DataModel.SkillType.FightingSpirit:
                     ProtoWriter.WriteInt32(22, dest);
                     break;
-                case LorriTra.DataModel.SkillType.POINTS_AT_THE_NET:
+                case LorriTra.DataModel.SkillType.Momentum:
                     ProtoWriter.WriteInt32(23, dest);
                     break;
-                case LorriTra.DataModel.SkillType.OVERHEAD_SMASH:
+                case LorriTra.DataModel.SkillType.PressureControl:
                     ProtoWriter.WriteInt32(27, dest);
                     break;
-                case LorriTra.DataModel.SkillType.BACK_SMASH:
+                case LorriTra.DataModel.SkillType.HardWorker:
                     ProtoWriter.WriteInt32(25, dest);
                     break;
-                case LorriTra.DataModel.SkillType.AMORTIZATIONS_AND_STOPS_BALL:
+                case LorriTra.DataModel.SkillType.EagerForPlaying:
                     ProtoWriter.WriteInt32(28, dest);
                     break;
-                case LorriTra.DataModel.SkillType.CONCENTRATION:
+                case LorriTra.DataModel.SkillType._NEGATIVE_STATES:
                     ProtoWriter.WriteInt32(50, dest);
                     break;
-                case LorriTra.DataModel.SkillType.COOLNESS:
+                case LorriTra.DataModel.SkillType._POSITIVE_STATES:
                     ProtoWriter.WriteInt32(51, dest);
                     break;
                 // Any value with no mapped wire number, such as a cast integer, makes the write
@@ -418,64 +418,64 @@ public sealed partial class ProtoSerializer : TypeModel
                     switch(var_println3e13fb36051f475e9fc7e9d32cc3e29631dfbfa2)
                     {
                         case 1:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.SERVING;
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Serve;
                             break;
                         case 2:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.BACKHAND;
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Return;
                             break;
                         case 3:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.TOP_SPIN;
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Forehand;
                             break;
                         case 4:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.SLICE;
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Backhand;
                             break;
                         case 5:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.CUT_SHOTS;
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Technique;
                             break;
                         case 9:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.TRICKY_HITS;
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Volley;
                             break;
                         case 12:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.MOVE_AROUND_THE_COURT;
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Power;
                             break;
                         case 13:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.SPEED;
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Speed;
                             break;
                         case 14:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.AGILITY;
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Endurance;
                             break;
                         case 15:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.SHORT_BALLS_IN_FRONT_OF_THE_NET;
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Footwork;
                             break;
                         case 17:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.BALLS_FLYING_TO_THE_DUST;
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Recovery;
                             break;
                         case 18:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.PERSISTENCE_IN_OPPONENT;
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Explosiveness;
                             break;
                         case 26:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.FOREHAND_LOB;
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Focus;
                             break;
                         case 22:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.BACKHAND_LOB;
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.FightingSpirit;
                             break;
                         case 23:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.POINTS_AT_THE_NET;
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Momentum;
                             break;
                         case 27:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.OVERHEAD_SMASH;
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.PressureControl;
                             break;
                         case 25:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.BACK_SMASH;
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.HardWorker;
                             break;
                         case 28:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.AMORTIZATIONS_AND_STOPS_BALL;
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.EagerForPlaying;
                             break;
                         case 50:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.CONCENTRATION;
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType._NEGATIVE_STATES;
                             break;
                         case 51:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.COOLNESS;
+                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType._POSITIVE_STATES;
                             break;
                         default:
                             // ThrowEnumException throws a protobuf-net exception for a number with
@@ -705,10 +705,10 @@ public sealed partial class ProtoSerializer : TypeModel
         // values throw.
         switch(instance)
         {
-            case LorriTra.DataModel.MatchPlayerTarget.PLAYER:
+            case LorriTra.DataModel.MatchPlayerTarget.Self:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case LorriTra.DataModel.MatchPlayerTarget.SINGLE_OPPONENT:
+            case LorriTra.DataModel.MatchPlayerTarget.Other:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
@@ -730,10 +730,10 @@ public sealed partial class ProtoSerializer : TypeModel
         switch(tag)
         {
             case 1:
-                result = LorriTra.DataModel.MatchPlayerTarget.PLAYER;
+                result = LorriTra.DataModel.MatchPlayerTarget.Self;
                 break;
             case 2:
-                result = LorriTra.DataModel.MatchPlayerTarget.SINGLE_OPPONENT;
+                result = LorriTra.DataModel.MatchPlayerTarget.Other;
                 break;
             // Any other number, including 0, throws. The default assignment after the throw only
             // satisfies the definite-assignment rule.

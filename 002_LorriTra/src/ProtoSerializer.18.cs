@@ -7,11 +7,11 @@ public sealed partial class ProtoSerializer : TypeModel {
 					if(obj==null) ProtoBuf.ProtoReader.NoteObject(obj=new LorriTra.DataModel.MatchTacticCardCondition(), reader);
 					int val = reader.ReadInt32();
 					switch(val) {
-						case (int)LorriTra.DataModel.MatchTacticCardClass.ConditionType.Round: obj.conditionType = LorriTra.DataModel.MatchTacticCardClass.ConditionType.Round; break;
-						case (int)LorriTra.DataModel.MatchTacticCardClass.ConditionType.LocationDistance: obj.conditionType = LorriTra.DataModel.MatchTacticCardClass.ConditionType.LocationDistance; break;
-						case (int)LorriTra.DataModel.MatchTacticCardClass.ConditionType.Timeout: obj.conditionType = LorriTra.DataModel.MatchTacticCardClass.ConditionType.Timeout; break;
-						case (int)LorriTra.DataModel.MatchTacticCardClass.ConditionType.PlayerInState: obj.conditionType = LorriTra.DataModel.MatchTacticCardClass.ConditionType.PlayerInState; break;
-						case (int)LorriTra.DataModel.MatchTacticCardClass.ConditionType.RoundScoreDifference: obj.conditionType = LorriTra.DataModel.MatchTacticCardClass.ConditionType.RoundScoreDifference; break;
+						case (int)LorriTra.DataModel.MatchTacticCardClass.ConditionType.PlayerStateValue: obj.conditionType = LorriTra.DataModel.MatchTacticCardClass.ConditionType.PlayerStateValue; break;
+						case (int)LorriTra.DataModel.MatchTacticCardClass.ConditionType.PlayerEnergyLevel: obj.conditionType = LorriTra.DataModel.MatchTacticCardClass.ConditionType.PlayerEnergyLevel; break;
+						case (int)LorriTra.DataModel.MatchTacticCardClass.ConditionType.PlayerLeading: obj.conditionType = LorriTra.DataModel.MatchTacticCardClass.ConditionType.PlayerLeading; break;
+						case (int)LorriTra.DataModel.MatchTacticCardClass.ConditionType.PlayerStatesCount: obj.conditionType = LorriTra.DataModel.MatchTacticCardClass.ConditionType.PlayerStatesCount; break;
+						case (int)LorriTra.DataModel.MatchTacticCardClass.ConditionType.KeyTime: obj.conditionType = LorriTra.DataModel.MatchTacticCardClass.ConditionType.KeyTime; break;
 						default: reader.ThrowEnumException(typeof(LorriTra.DataModel.MatchTacticCardClass.ConditionType), val); break;
 					}
 					break; }
@@ -19,8 +19,8 @@ public sealed partial class ProtoSerializer : TypeModel {
 					if(obj==null) ProtoBuf.ProtoReader.NoteObject(obj=new LorriTra.DataModel.MatchTacticCardCondition(), reader);
 					int val = reader.ReadInt32();
 					switch(val) {
-						case (int)LorriTra.DataModel.MatchPlayerTarget.Player1: obj.player1 = LorriTra.DataModel.MatchPlayerTarget.Player1; break;
-						case (int)LorriTra.DataModel.MatchPlayerTarget.Player2: obj.player1 = LorriTra.DataModel.MatchPlayerTarget.Player2; break;
+						case (int)LorriTra.DataModel.MatchPlayerTarget.Self: obj.player1 = LorriTra.DataModel.MatchPlayerTarget.Self; break;
+						case (int)LorriTra.DataModel.MatchPlayerTarget.Other: obj.player1 = LorriTra.DataModel.MatchPlayerTarget.Other; break;
 						default: reader.ThrowEnumException(typeof(LorriTra.DataModel.MatchPlayerTarget), val); break;
 					}
 					break; }
@@ -33,12 +33,12 @@ public sealed partial class ProtoSerializer : TypeModel {
 					if(obj==null) ProtoBuf.ProtoReader.NoteObject(obj=new LorriTra.DataModel.MatchTacticCardCondition(), reader);
 					int val = reader.ReadInt32();
 					switch(val) {
-						case (int)LorriTra.DataModel.ComparisonOperator.EqualsTo: obj.@operator = LorriTra.DataModel.ComparisonOperator.EqualsTo; break;
-						case (int)LorriTra.DataModel.ComparisonOperator.LessThanOrEqual: obj.@operator = LorriTra.DataModel.ComparisonOperator.LessThanOrEqual; break;
-						case (int)LorriTra.DataModel.ComparisonOperator.LessThan: obj.@operator = LorriTra.DataModel.ComparisonOperator.LessThan; break;
-						case (int)LorriTra.DataModel.ComparisonOperator.GreaterThanOrEqual: obj.@operator = LorriTra.DataModel.ComparisonOperator.GreaterThanOrEqual; break;
+						case (int)LorriTra.DataModel.ComparisonOperator.None: obj.@operator = LorriTra.DataModel.ComparisonOperator.None; break;
 						case (int)LorriTra.DataModel.ComparisonOperator.GreaterThan: obj.@operator = LorriTra.DataModel.ComparisonOperator.GreaterThan; break;
-						case (int)LorriTra.DataModel.ComparisonOperator.Between: obj.@operator = LorriTra.DataModel.ComparisonOperator.Between; break;
+						case (int)LorriTra.DataModel.ComparisonOperator.GreaterOrEqual: obj.@operator = LorriTra.DataModel.ComparisonOperator.GreaterOrEqual; break;
+						case (int)LorriTra.DataModel.ComparisonOperator.Equal: obj.@operator = LorriTra.DataModel.ComparisonOperator.Equal; break;
+						case (int)LorriTra.DataModel.ComparisonOperator.LesserOrEqual: obj.@operator = LorriTra.DataModel.ComparisonOperator.LesserOrEqual; break;
+						case (int)LorriTra.DataModel.ComparisonOperator.LesserThan: obj.@operator = LorriTra.DataModel.ComparisonOperator.LesserThan; break;
 						default: reader.ThrowEnumException(typeof(LorriTra.DataModel.ComparisonOperator), val); break;
 					}
 					break; }
@@ -66,8 +66,8 @@ public sealed partial class ProtoSerializer : TypeModel {
 					if(obj==null) ProtoBuf.ProtoReader.NoteObject(obj=new LorriTra.DataModel.MatchTacticCardCondition(), reader);
 					int val = reader.ReadInt32();
 					switch(val) {
-						case (int)LorriTra.DataModel.MatchKeyMoment.PointOpenning: obj.keyMoment = LorriTra.DataModel.MatchKeyMoment.PointOpenning; break;
-						case (int)LorriTra.DataModel.MatchKeyMoment.RoundEnd: obj.keyMoment = LorriTra.DataModel.MatchKeyMoment.RoundEnd; break;
+						case (int)LorriTra.DataModel.MatchKeyMoment.TieBreak: obj.keyMoment = LorriTra.DataModel.MatchKeyMoment.TieBreak; break;
+						case (int)LorriTra.DataModel.MatchKeyMoment.FinalSet: obj.keyMoment = LorriTra.DataModel.MatchKeyMoment.FinalSet; break;
 						default: reader.ThrowEnumException(typeof(LorriTra.DataModel.MatchKeyMoment), val); break;
 					}
 					break; }

@@ -670,16 +670,16 @@ public sealed partial class ProtoSerializer : TypeModel {
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch(obj)
 		{
-			case global::LorriTra.DataModel.OrderStats.None:
+			case global::LorriTra.DataModel.OrderStats.RankEvolution:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				return;
-			case global::LorriTra.DataModel.OrderStats.BestToWorst:
+			case global::LorriTra.DataModel.OrderStats.WinLossRatio:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				return;
-			case global::LorriTra.DataModel.OrderStats.WorstToBest:
+			case global::LorriTra.DataModel.OrderStats.TennisStats:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				return;
-			case global::LorriTra.DataModel.OrderStats.Random:
+			case global::LorriTra.DataModel.OrderStats.MostFaced:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				return;
 			default:
@@ -698,13 +698,13 @@ public sealed partial class ProtoSerializer : TypeModel {
 		switch(x)
 		{
 			case 0:
-				return global::LorriTra.DataModel.OrderStats.None;
+				return global::LorriTra.DataModel.OrderStats.RankEvolution;
 			case 1:
-				return global::LorriTra.DataModel.OrderStats.BestToWorst;
+				return global::LorriTra.DataModel.OrderStats.WinLossRatio;
 			case 2:
-				return global::LorriTra.DataModel.OrderStats.WorstToBest;
+				return global::LorriTra.DataModel.OrderStats.TennisStats;
 			case 3:
-				return global::LorriTra.DataModel.OrderStats.Random;
+				return global::LorriTra.DataModel.OrderStats.MostFaced;
 			default:
 				// Any number outside 0 to 3 is reported through ThrowEnumException together with
 				// the enum type and the raw value read.

@@ -40,7 +40,7 @@ public sealed partial class ProtoSerializer : TypeModel
         SlotPortrait slot = instance.playerPortraitSlot;
         // SlotPortrait_0 is the skipped default, so its case in the switch below is never reached
         // from here; it only keeps the mapping complete.
-        if (slot != SlotPortrait.SlotPortrait_0)
+        if (slot != SlotPortrait.NOSLOT)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // The wire number comes from this table, not from the enum's underlying value, so
@@ -49,57 +49,57 @@ public sealed partial class ProtoSerializer : TypeModel
             // 3.
             switch (slot)
             {
-                case SlotPortrait.SlotPortrait_0: ProtoWriter.WriteInt32(0, writer); break;
-                case SlotPortrait.SlotPortrait_1: ProtoWriter.WriteInt32(1, writer); break;
-                case SlotPortrait.SlotPortrait_2: ProtoWriter.WriteInt32(2, writer); break;
-                case SlotPortrait.SlotPortrait_3: ProtoWriter.WriteInt32(3, writer); break;
-                case SlotPortrait.SlotPortrait_4: ProtoWriter.WriteInt32(4, writer); break;
-                case SlotPortrait.SlotPortrait_5: ProtoWriter.WriteInt32(5, writer); break;
-                case SlotPortrait.SlotPortrait_6: ProtoWriter.WriteInt32(6, writer); break;
-                case SlotPortrait.SlotPortrait_7: ProtoWriter.WriteInt32(7, writer); break;
-                case SlotPortrait.SlotPortrait_8: ProtoWriter.WriteInt32(8, writer); break;
-                case SlotPortrait.SlotPortrait_9: ProtoWriter.WriteInt32(9, writer); break;
-                case SlotPortrait.SlotPortrait_10: ProtoWriter.WriteInt32(10, writer); break;
-                case SlotPortrait.SlotPortrait_11: ProtoWriter.WriteInt32(11, writer); break;
-                case SlotPortrait.SlotPortrait_12: ProtoWriter.WriteInt32(12, writer); break;
-                case SlotPortrait.SlotPortrait_13: ProtoWriter.WriteInt32(13, writer); break;
-                case SlotPortrait.SlotPortrait_14: ProtoWriter.WriteInt32(14, writer); break;
-                case SlotPortrait.SlotPortrait_15: ProtoWriter.WriteInt32(15, writer); break;
-                case SlotPortrait.SlotPortrait_16: ProtoWriter.WriteInt32(16, writer); break;
-                case SlotPortrait.SlotPortrait_17: ProtoWriter.WriteInt32(17, writer); break;
-                case SlotPortrait.SlotPortrait_18: ProtoWriter.WriteInt32(18, writer); break;
-                case SlotPortrait.SlotPortrait_19: ProtoWriter.WriteInt32(19, writer); break;
+                case SlotPortrait.NOSLOT: ProtoWriter.WriteInt32(0, writer); break;
+                case SlotPortrait.FACE: ProtoWriter.WriteInt32(1, writer); break;
+                case SlotPortrait.EYES: ProtoWriter.WriteInt32(2, writer); break;
+                case SlotPortrait.NOSE: ProtoWriter.WriteInt32(3, writer); break;
+                case SlotPortrait.MOUTH: ProtoWriter.WriteInt32(4, writer); break;
+                case SlotPortrait.FACIAL_HAIR: ProtoWriter.WriteInt32(5, writer); break;
+                case SlotPortrait.HAIR_BACK: ProtoWriter.WriteInt32(6, writer); break;
+                case SlotPortrait.HAIR_FRONT: ProtoWriter.WriteInt32(7, writer); break;
+                case SlotPortrait.MORPHOLOGY: ProtoWriter.WriteInt32(8, writer); break;
+                case SlotPortrait.EARS: ProtoWriter.WriteInt32(9, writer); break;
+                case SlotPortrait.JAW: ProtoWriter.WriteInt32(10, writer); break;
+                case SlotPortrait.JERSEY: ProtoWriter.WriteInt32(11, writer); break;
+                case SlotPortrait.HEADBAND: ProtoWriter.WriteInt32(12, writer); break;
+                case SlotPortrait.SUNGLASSES: ProtoWriter.WriteInt32(13, writer); break;
+                case SlotPortrait.NECKLACE: ProtoWriter.WriteInt32(14, writer); break;
+                case SlotPortrait.FACIAL_TATOO: ProtoWriter.WriteInt32(15, writer); break;
+                case SlotPortrait.NECK_TATOO: ProtoWriter.WriteInt32(16, writer); break;
+                case SlotPortrait.EYEBROWS: ProtoWriter.WriteInt32(17, writer); break;
+                case SlotPortrait.TENNIS_CAP: ProtoWriter.WriteInt32(18, writer); break;
+                case SlotPortrait.EARRINGS: ProtoWriter.WriteInt32(19, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, slot); break;
             }
         }
         ColorPortrait color = instance.playerPortraitColor;
         // White_FFFFFF is wire value 0 and acts as the omitted default. The same table appears in
         // the button-order writer and must stay in step with the Read mapping for field 3.
-        if (color != ColorPortrait.White_FFFFFF)
+        if (color != ColorPortrait.NOCOLOR)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             switch (color)
             {
-                case ColorPortrait.White_FFFFFF: ProtoWriter.WriteInt32(0, writer); break;
-                case ColorPortrait.Grey_CCCCCC: ProtoWriter.WriteInt32(1, writer); break;
-                case ColorPortrait.MediumGrey_808080: ProtoWriter.WriteInt32(2, writer); break;
-                case ColorPortrait.Mahogany_4F1E1B: ProtoWriter.WriteInt32(3, writer); break;
-                case ColorPortrait.Chocolate_3C2F2F: ProtoWriter.WriteInt32(4, writer); break;
-                case ColorPortrait.SoftBrown_744A3E: ProtoWriter.WriteInt32(5, writer); break;
-                case ColorPortrait.BrownRose_735550: ProtoWriter.WriteInt32(6, writer); break;
-                case ColorPortrait.Vanilla_FFD966: ProtoWriter.WriteInt32(7, writer); break;
-                case ColorPortrait.Ginger_EAAA4D: ProtoWriter.WriteInt32(8, writer); break;
-                case ColorPortrait.Caramelo_A57134: ProtoWriter.WriteInt32(9, writer); break;
-                case ColorPortrait.CremeBrulee_793F35: ProtoWriter.WriteInt32(10, writer); break;
-                case ColorPortrait.WarmWhite_FFF2CC: ProtoWriter.WriteInt32(11, writer); break;
-                case ColorPortrait.White_eeeeee: ProtoWriter.WriteInt32(12, writer); break;
-                case ColorPortrait.LightGrey_cccccc: ProtoWriter.WriteInt32(13, writer); break;
-                case ColorPortrait.Grey_999999: ProtoWriter.WriteInt32(14, writer); break;
-                case ColorPortrait.Black_222222: ProtoWriter.WriteInt32(15, writer); break;
-                case ColorPortrait.Cyan_cfe2f3: ProtoWriter.WriteInt32(16, writer); break;
-                case ColorPortrait.GreenStrong_188038: ProtoWriter.WriteInt32(17, writer); break;
-                case ColorPortrait.GreenWeak_d1b9e8: ProtoWriter.WriteInt32(18, writer); break;
-                case ColorPortrait.BlueBird_1b67fd: ProtoWriter.WriteInt32(19, writer); break;
+                case ColorPortrait.NOCOLOR: ProtoWriter.WriteInt32(0, writer); break;
+                case ColorPortrait.YELLOWSKIN: ProtoWriter.WriteInt32(1, writer); break;
+                case ColorPortrait.WHITESKIN: ProtoWriter.WriteInt32(2, writer); break;
+                case ColorPortrait.REDSKIN: ProtoWriter.WriteInt32(3, writer); break;
+                case ColorPortrait.BROWNSKIN: ProtoWriter.WriteInt32(4, writer); break;
+                case ColorPortrait.BLACKSKIN: ProtoWriter.WriteInt32(5, writer); break;
+                case ColorPortrait.BLONDLIGHTHAIR: ProtoWriter.WriteInt32(6, writer); break;
+                case ColorPortrait.BLONDHAIR: ProtoWriter.WriteInt32(7, writer); break;
+                case ColorPortrait.REDHAIR: ProtoWriter.WriteInt32(8, writer); break;
+                case ColorPortrait.BROWNHAIR: ProtoWriter.WriteInt32(9, writer); break;
+                case ColorPortrait.BLACKHAIR: ProtoWriter.WriteInt32(10, writer); break;
+                case ColorPortrait.BLUEEYES: ProtoWriter.WriteInt32(11, writer); break;
+                case ColorPortrait.GREENEYES: ProtoWriter.WriteInt32(12, writer); break;
+                case ColorPortrait.BROWNEYES: ProtoWriter.WriteInt32(13, writer); break;
+                case ColorPortrait.BLACKEYES: ProtoWriter.WriteInt32(14, writer); break;
+                case ColorPortrait.YELLOWACCESSORY: ProtoWriter.WriteInt32(15, writer); break;
+                case ColorPortrait.GREENACCESSORY: ProtoWriter.WriteInt32(16, writer); break;
+                case ColorPortrait.BLUEACCESSORY: ProtoWriter.WriteInt32(17, writer); break;
+                case ColorPortrait.ORANGEACCESSORY: ProtoWriter.WriteInt32(18, writer); break;
+                case ColorPortrait.REDACCESSORY: ProtoWriter.WriteInt32(19, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, color); break;
             }
         }
@@ -120,26 +120,26 @@ public sealed partial class ProtoSerializer : TypeModel
         DefaultEntryPortrait isDefault = instance.isDefault;
         // False maps to 0 and is omitted, so only True ever reaches the wire, as value 1 under
         // field 7.
-        if (isDefault != DefaultEntryPortrait.False)
+        if (isDefault != DefaultEntryPortrait.OTHER)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             switch (isDefault)
             {
-                case DefaultEntryPortrait.False: ProtoWriter.WriteInt32(0, writer); break;
-                case DefaultEntryPortrait.True: ProtoWriter.WriteInt32(1, writer); break;
+                case DefaultEntryPortrait.OTHER: ProtoWriter.WriteInt32(0, writer); break;
+                case DefaultEntryPortrait.ISDEFAULT: ProtoWriter.WriteInt32(1, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, isDefault); break;
             }
         }
         BodyItemState itemState = instance.itemState;
         // normal is 0 and omitted, while hidden and selectable go out as 1 and 2 under field 8.
-        if (itemState != BodyItemState.normal)
+        if (itemState != BodyItemState.IS_UNLOCK)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             switch (itemState)
             {
-                case BodyItemState.normal: ProtoWriter.WriteInt32(0, writer); break;
-                case BodyItemState.hidden: ProtoWriter.WriteInt32(1, writer); break;
-                case BodyItemState.selectable: ProtoWriter.WriteInt32(2, writer); break;
+                case BodyItemState.IS_UNLOCK: ProtoWriter.WriteInt32(0, writer); break;
+                case BodyItemState.IS_LOCK: ProtoWriter.WriteInt32(1, writer); break;
+                case BodyItemState.IS_HIDE: ProtoWriter.WriteInt32(2, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, itemState); break;
             }
         }
@@ -200,26 +200,26 @@ public sealed partial class ProtoSerializer : TypeModel
                     // being cast to an undefined enum value.
                     switch (value)
                     {
-                        case 0: instance.playerPortraitSlot = SlotPortrait.SlotPortrait_0; break;
-                        case 1: instance.playerPortraitSlot = SlotPortrait.SlotPortrait_1; break;
-                        case 2: instance.playerPortraitSlot = SlotPortrait.SlotPortrait_2; break;
-                        case 3: instance.playerPortraitSlot = SlotPortrait.SlotPortrait_3; break;
-                        case 4: instance.playerPortraitSlot = SlotPortrait.SlotPortrait_4; break;
-                        case 5: instance.playerPortraitSlot = SlotPortrait.SlotPortrait_5; break;
-                        case 6: instance.playerPortraitSlot = SlotPortrait.SlotPortrait_6; break;
-                        case 7: instance.playerPortraitSlot = SlotPortrait.SlotPortrait_7; break;
-                        case 8: instance.playerPortraitSlot = SlotPortrait.SlotPortrait_8; break;
-                        case 9: instance.playerPortraitSlot = SlotPortrait.SlotPortrait_9; break;
-                        case 10: instance.playerPortraitSlot = SlotPortrait.SlotPortrait_10; break;
-                        case 11: instance.playerPortraitSlot = SlotPortrait.SlotPortrait_11; break;
-                        case 12: instance.playerPortraitSlot = SlotPortrait.SlotPortrait_12; break;
-                        case 13: instance.playerPortraitSlot = SlotPortrait.SlotPortrait_13; break;
-                        case 14: instance.playerPortraitSlot = SlotPortrait.SlotPortrait_14; break;
-                        case 15: instance.playerPortraitSlot = SlotPortrait.SlotPortrait_15; break;
-                        case 16: instance.playerPortraitSlot = SlotPortrait.SlotPortrait_16; break;
-                        case 17: instance.playerPortraitSlot = SlotPortrait.SlotPortrait_17; break;
-                        case 18: instance.playerPortraitSlot = SlotPortrait.SlotPortrait_18; break;
-                        case 19: instance.playerPortraitSlot = SlotPortrait.SlotPortrait_19; break;
+                        case 0: instance.playerPortraitSlot = SlotPortrait.NOSLOT; break;
+                        case 1: instance.playerPortraitSlot = SlotPortrait.FACE; break;
+                        case 2: instance.playerPortraitSlot = SlotPortrait.EYES; break;
+                        case 3: instance.playerPortraitSlot = SlotPortrait.NOSE; break;
+                        case 4: instance.playerPortraitSlot = SlotPortrait.MOUTH; break;
+                        case 5: instance.playerPortraitSlot = SlotPortrait.FACIAL_HAIR; break;
+                        case 6: instance.playerPortraitSlot = SlotPortrait.HAIR_BACK; break;
+                        case 7: instance.playerPortraitSlot = SlotPortrait.HAIR_FRONT; break;
+                        case 8: instance.playerPortraitSlot = SlotPortrait.MORPHOLOGY; break;
+                        case 9: instance.playerPortraitSlot = SlotPortrait.EARS; break;
+                        case 10: instance.playerPortraitSlot = SlotPortrait.JAW; break;
+                        case 11: instance.playerPortraitSlot = SlotPortrait.JERSEY; break;
+                        case 12: instance.playerPortraitSlot = SlotPortrait.HEADBAND; break;
+                        case 13: instance.playerPortraitSlot = SlotPortrait.SUNGLASSES; break;
+                        case 14: instance.playerPortraitSlot = SlotPortrait.NECKLACE; break;
+                        case 15: instance.playerPortraitSlot = SlotPortrait.FACIAL_TATOO; break;
+                        case 16: instance.playerPortraitSlot = SlotPortrait.NECK_TATOO; break;
+                        case 17: instance.playerPortraitSlot = SlotPortrait.EYEBROWS; break;
+                        case 18: instance.playerPortraitSlot = SlotPortrait.TENNIS_CAP; break;
+                        case 19: instance.playerPortraitSlot = SlotPortrait.EARRINGS; break;
                         default: reader.ThrowEnumException(typeof(SlotPortrait), value); break;
                     }
                     break;
@@ -231,26 +231,26 @@ public sealed partial class ProtoSerializer : TypeModel
                     int value = reader.ReadInt32();
                     switch (value)
                     {
-                        case 0: instance.playerPortraitColor = ColorPortrait.White_FFFFFF; break;
-                        case 1: instance.playerPortraitColor = ColorPortrait.Grey_CCCCCC; break;
-                        case 2: instance.playerPortraitColor = ColorPortrait.MediumGrey_808080; break;
-                        case 3: instance.playerPortraitColor = ColorPortrait.Mahogany_4F1E1B; break;
-                        case 4: instance.playerPortraitColor = ColorPortrait.Chocolate_3C2F2F; break;
-                        case 5: instance.playerPortraitColor = ColorPortrait.SoftBrown_744A3E; break;
-                        case 6: instance.playerPortraitColor = ColorPortrait.BrownRose_735550; break;
-                        case 7: instance.playerPortraitColor = ColorPortrait.Vanilla_FFD966; break;
-                        case 8: instance.playerPortraitColor = ColorPortrait.Ginger_EAAA4D; break;
-                        case 9: instance.playerPortraitColor = ColorPortrait.Caramelo_A57134; break;
-                        case 10: instance.playerPortraitColor = ColorPortrait.CremeBrulee_793F35; break;
-                        case 11: instance.playerPortraitColor = ColorPortrait.WarmWhite_FFF2CC; break;
-                        case 12: instance.playerPortraitColor = ColorPortrait.White_eeeeee; break;
-                        case 13: instance.playerPortraitColor = ColorPortrait.LightGrey_cccccc; break;
-                        case 14: instance.playerPortraitColor = ColorPortrait.Grey_999999; break;
-                        case 15: instance.playerPortraitColor = ColorPortrait.Black_222222; break;
-                        case 16: instance.playerPortraitColor = ColorPortrait.Cyan_cfe2f3; break;
-                        case 17: instance.playerPortraitColor = ColorPortrait.GreenStrong_188038; break;
-                        case 18: instance.playerPortraitColor = ColorPortrait.GreenWeak_d1b9e8; break;
-                        case 19: instance.playerPortraitColor = ColorPortrait.BlueBird_1b67fd; break;
+                        case 0: instance.playerPortraitColor = ColorPortrait.NOCOLOR; break;
+                        case 1: instance.playerPortraitColor = ColorPortrait.YELLOWSKIN; break;
+                        case 2: instance.playerPortraitColor = ColorPortrait.WHITESKIN; break;
+                        case 3: instance.playerPortraitColor = ColorPortrait.REDSKIN; break;
+                        case 4: instance.playerPortraitColor = ColorPortrait.BROWNSKIN; break;
+                        case 5: instance.playerPortraitColor = ColorPortrait.BLACKSKIN; break;
+                        case 6: instance.playerPortraitColor = ColorPortrait.BLONDLIGHTHAIR; break;
+                        case 7: instance.playerPortraitColor = ColorPortrait.BLONDHAIR; break;
+                        case 8: instance.playerPortraitColor = ColorPortrait.REDHAIR; break;
+                        case 9: instance.playerPortraitColor = ColorPortrait.BROWNHAIR; break;
+                        case 10: instance.playerPortraitColor = ColorPortrait.BLACKHAIR; break;
+                        case 11: instance.playerPortraitColor = ColorPortrait.BLUEEYES; break;
+                        case 12: instance.playerPortraitColor = ColorPortrait.GREENEYES; break;
+                        case 13: instance.playerPortraitColor = ColorPortrait.BROWNEYES; break;
+                        case 14: instance.playerPortraitColor = ColorPortrait.BLACKEYES; break;
+                        case 15: instance.playerPortraitColor = ColorPortrait.YELLOWACCESSORY; break;
+                        case 16: instance.playerPortraitColor = ColorPortrait.GREENACCESSORY; break;
+                        case 17: instance.playerPortraitColor = ColorPortrait.BLUEACCESSORY; break;
+                        case 18: instance.playerPortraitColor = ColorPortrait.ORANGEACCESSORY; break;
+                        case 19: instance.playerPortraitColor = ColorPortrait.REDACCESSORY; break;
                         default: reader.ThrowEnumException(typeof(ColorPortrait), value); break;
                     }
                     break;
@@ -275,8 +275,8 @@ public sealed partial class ProtoSerializer : TypeModel
                     int value = reader.ReadInt32();
                     switch (value)
                     {
-                        case 0: instance.isDefault = DefaultEntryPortrait.False; break;
-                        case 1: instance.isDefault = DefaultEntryPortrait.True; break;
+                        case 0: instance.isDefault = DefaultEntryPortrait.OTHER; break;
+                        case 1: instance.isDefault = DefaultEntryPortrait.ISDEFAULT; break;
                         // Only 0 and 1 are accepted; any other integer throws.
                         default: reader.ThrowEnumException(typeof(DefaultEntryPortrait), value); break;
                     }
@@ -287,9 +287,9 @@ public sealed partial class ProtoSerializer : TypeModel
                     int value = reader.ReadInt32();
                     switch (value)
                     {
-                        case 0: instance.itemState = BodyItemState.normal; break;
-                        case 1: instance.itemState = BodyItemState.hidden; break;
-                        case 2: instance.itemState = BodyItemState.selectable; break;
+                        case 0: instance.itemState = BodyItemState.IS_UNLOCK; break;
+                        case 1: instance.itemState = BodyItemState.IS_LOCK; break;
+                        case 2: instance.itemState = BodyItemState.IS_HIDE; break;
                         // Values 0 to 2 are the only accepted states; anything else throws.
                         default: reader.ThrowEnumException(typeof(BodyItemState), value); break;
                     }
@@ -367,31 +367,31 @@ public sealed partial class ProtoSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(PlayerPortraitButtonOrder), instance.GetType());
         }
         ColorPortrait color = instance.playerPortraitColorButton;
-        if (color != ColorPortrait.White_FFFFFF)
+        if (color != ColorPortrait.NOCOLOR)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (color)
             {
-                case ColorPortrait.White_FFFFFF: ProtoWriter.WriteInt32(0, writer); break;
-                case ColorPortrait.Grey_CCCCCC: ProtoWriter.WriteInt32(1, writer); break;
-                case ColorPortrait.MediumGrey_808080: ProtoWriter.WriteInt32(2, writer); break;
-                case ColorPortrait.Mahogany_4F1E1B: ProtoWriter.WriteInt32(3, writer); break;
-                case ColorPortrait.Chocolate_3C2F2F: ProtoWriter.WriteInt32(4, writer); break;
-                case ColorPortrait.SoftBrown_744A3E: ProtoWriter.WriteInt32(5, writer); break;
-                case ColorPortrait.BrownRose_735550: ProtoWriter.WriteInt32(6, writer); break;
-                case ColorPortrait.Vanilla_FFD966: ProtoWriter.WriteInt32(7, writer); break;
-                case ColorPortrait.Ginger_EAAA4D: ProtoWriter.WriteInt32(8, writer); break;
-                case ColorPortrait.Caramelo_A57134: ProtoWriter.WriteInt32(9, writer); break;
-                case ColorPortrait.CremeBrulee_793F35: ProtoWriter.WriteInt32(10, writer); break;
-                case ColorPortrait.WarmWhite_FFF2CC: ProtoWriter.WriteInt32(11, writer); break;
-                case ColorPortrait.White_eeeeee: ProtoWriter.WriteInt32(12, writer); break;
-                case ColorPortrait.LightGrey_cccccc: ProtoWriter.WriteInt32(13, writer); break;
-                case ColorPortrait.Grey_999999: ProtoWriter.WriteInt32(14, writer); break;
-                case ColorPortrait.Black_222222: ProtoWriter.WriteInt32(15, writer); break;
-                case ColorPortrait.Cyan_cfe2f3: ProtoWriter.WriteInt32(16, writer); break;
-                case ColorPortrait.GreenStrong_188038: ProtoWriter.WriteInt32(17, writer); break;
-                case ColorPortrait.GreenWeak_d1b9e8: ProtoWriter.WriteInt32(18, writer); break;
-                case ColorPortrait.BlueBird_1b67fd: ProtoWriter.WriteInt32(19, writer); break;
+                case ColorPortrait.NOCOLOR: ProtoWriter.WriteInt32(0, writer); break;
+                case ColorPortrait.YELLOWSKIN: ProtoWriter.WriteInt32(1, writer); break;
+                case ColorPortrait.WHITESKIN: ProtoWriter.WriteInt32(2, writer); break;
+                case ColorPortrait.REDSKIN: ProtoWriter.WriteInt32(3, writer); break;
+                case ColorPortrait.BROWNSKIN: ProtoWriter.WriteInt32(4, writer); break;
+                case ColorPortrait.BLACKSKIN: ProtoWriter.WriteInt32(5, writer); break;
+                case ColorPortrait.BLONDLIGHTHAIR: ProtoWriter.WriteInt32(6, writer); break;
+                case ColorPortrait.BLONDHAIR: ProtoWriter.WriteInt32(7, writer); break;
+                case ColorPortrait.REDHAIR: ProtoWriter.WriteInt32(8, writer); break;
+                case ColorPortrait.BROWNHAIR: ProtoWriter.WriteInt32(9, writer); break;
+                case ColorPortrait.BLACKHAIR: ProtoWriter.WriteInt32(10, writer); break;
+                case ColorPortrait.BLUEEYES: ProtoWriter.WriteInt32(11, writer); break;
+                case ColorPortrait.GREENEYES: ProtoWriter.WriteInt32(12, writer); break;
+                case ColorPortrait.BROWNEYES: ProtoWriter.WriteInt32(13, writer); break;
+                case ColorPortrait.BLACKEYES: ProtoWriter.WriteInt32(14, writer); break;
+                case ColorPortrait.YELLOWACCESSORY: ProtoWriter.WriteInt32(15, writer); break;
+                case ColorPortrait.GREENACCESSORY: ProtoWriter.WriteInt32(16, writer); break;
+                case ColorPortrait.BLUEACCESSORY: ProtoWriter.WriteInt32(17, writer); break;
+                case ColorPortrait.ORANGEACCESSORY: ProtoWriter.WriteInt32(18, writer); break;
+                case ColorPortrait.REDACCESSORY: ProtoWriter.WriteInt32(19, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, color); break;
             }
         }

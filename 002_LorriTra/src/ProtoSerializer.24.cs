@@ -457,18 +457,18 @@ public sealed partial class ProtoSerializer : TypeModel
             }
             {
                 global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand val6 = value.backHand;
-                // ShieldSlot1 is the default for backHand and produces no bytes; only ShieldSlot2
+                // OneHanded is the default for backHand and produces no bytes; only TwoHanded
                 // or an undeclared value reaches the switch below.
-                if (val6 != (global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.ShieldSlot1) 
+                if (val6 != (global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.OneHanded) 
                 {
                     ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                     switch (val6)
                     {
-                        case (global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.ShieldSlot1:
-                            ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.ShieldSlot1, dest);
+                        case (global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.OneHanded:
+                            ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.OneHanded, dest);
                             break;
-                        case (global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.ShieldSlot2:
-                            ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.ShieldSlot2, dest);
+                        case (global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.TwoHanded:
+                            ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.TwoHanded, dest);
                             break;
                         default:
                             // An undeclared BackHand value aborts the write with an exception,
@@ -623,14 +623,14 @@ public sealed partial class ProtoSerializer : TypeModel
                         global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand val30 = default(global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand);
                         switch (enumVal29)
                         {
-                            case (int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.ShieldSlot1:
-                                val30 = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.ShieldSlot1;
+                            case (int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.OneHanded:
+                                val30 = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.OneHanded;
                                 break;
-                            case (int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.ShieldSlot2:
-                                val30 = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.ShieldSlot2;
+                            case (int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.TwoHanded:
+                                val30 = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.TwoHanded;
                                 break;
                             default:
-                                // As for MainHand, only ShieldSlot1 and ShieldSlot2 are accepted;
+                                // As for MainHand, only OneHanded and TwoHanded are accepted;
                                 // any other number raises an exception and stops the read.
                                 source.ThrowEnumException(typeof(global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand), enumVal29);
                                 break;
@@ -709,18 +709,18 @@ public sealed partial class ProtoSerializer : TypeModel
     
         /// <summary>
         /// Writes a BackHand on its own, as field 1. Unlike the field writer above, it does not
-        /// skip the default, so ShieldSlot1 is written explicitly as its number.
+        /// skip the default, so OneHanded is written explicitly as its number.
         /// </summary>
         private static void Write(global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand value, ProtoWriter dest)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
-                case (global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.ShieldSlot1:
-                    ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.ShieldSlot1, dest);
+                case (global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.OneHanded:
+                    ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.OneHanded, dest);
                     break;
-                case (global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.ShieldSlot2:
-                    ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.ShieldSlot2, dest);
+                case (global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.TwoHanded:
+                    ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.TwoHanded, dest);
                     break;
                 default:
                     // Values that are not declared members of BackHand throw here, so no raw
@@ -739,10 +739,10 @@ public sealed partial class ProtoSerializer : TypeModel
             global::System.Int32 enumValue131 = source.ReadInt32();
             switch (enumValue131)
             {
-                case (int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.ShieldSlot1:
-                    return global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.ShieldSlot1;
-                case (int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.ShieldSlot2:
-                    return global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.ShieldSlot2;
+                case (int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.OneHanded:
+                    return global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.OneHanded;
+                case (int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.TwoHanded:
+                    return global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.TwoHanded;
                 default:
                     // An undeclared number raises an exception here, so the method never returns
                     // an undeclared BackHand.

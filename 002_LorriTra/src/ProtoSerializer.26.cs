@@ -228,21 +228,21 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoWriter.WriteInt32(servingTeamIndex, dest);
         }
         ServiceResult serviceResult = value.serviceResult;
-        if (serviceResult != ServiceResult.NONE)
+        if (serviceResult != ServiceResult.Ace)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             switch (serviceResult)
             {
-                case ServiceResult.NONE:
+                case ServiceResult.Ace:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case ServiceResult.FirstService:
+                case ServiceResult.DoubleFault:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case ServiceResult.SecondService:
+                case ServiceResult.FirstService:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case ServiceResult.FaultOnFirstSecondService:
+                case ServiceResult.SecondService:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
                 default:
@@ -267,7 +267,7 @@ public sealed partial class ProtoSerializer : TypeModel
 
     private static PointLog Read(PointLog value, ProtoReader source)
     {
-        ServiceResult serviceResult = ServiceResult.NONE;
+        ServiceResult serviceResult = ServiceResult.Ace;
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
@@ -352,16 +352,16 @@ public sealed partial class ProtoSerializer : TypeModel
                     switch (serviceResultValue)
                     {
                         case 0:
-                            serviceResult = ServiceResult.NONE;
+                            serviceResult = ServiceResult.Ace;
                             break;
                         case 1:
-                            serviceResult = ServiceResult.FirstService;
+                            serviceResult = ServiceResult.DoubleFault;
                             break;
                         case 2:
-                            serviceResult = ServiceResult.SecondService;
+                            serviceResult = ServiceResult.FirstService;
                             break;
                         case 3:
-                            serviceResult = ServiceResult.FaultOnFirstSecondService;
+                            serviceResult = ServiceResult.SecondService;
                             break;
                         default:
                             source.ThrowEnumException(typeof(ServiceResult), serviceResultValue);

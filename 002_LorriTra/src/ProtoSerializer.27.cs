@@ -489,19 +489,19 @@ public sealed partial class ProtoSerializer : TypeModel {
 
 		global::LorriTra.DataModel.ProfileType num = value;
 
-		if (num == global::LorriTra.DataModel.ProfileType.PROFILE_NAMES) {
+		if (num == global::LorriTra.DataModel.ProfileType.NONE) {
 			ProtoWriter.WriteInt32(0, dest);
 
 			return;
 		}
 
-		if (num == global::LorriTra.DataModel.ProfileType.PROFILE_HEIGHTS) {
+		if (num == global::LorriTra.DataModel.ProfileType.PLAYABLE) {
 			ProtoWriter.WriteInt32(1, dest);
 			
 			return;
 		}
 
-		if (num == global::LorriTra.DataModel.ProfileType.PROFILE_WEIGHTS) {
+		if (num == global::LorriTra.DataModel.ProfileType.NONPLAYABLE) {
 			ProtoWriter.WriteInt32(2, dest);
 
 			return;
@@ -516,11 +516,11 @@ public sealed partial class ProtoSerializer : TypeModel {
 		int num = source.ReadInt32();
 
 		if (num == 0) {
-			result = global::LorriTra.DataModel.ProfileType.PROFILE_NAMES;
+			result = global::LorriTra.DataModel.ProfileType.NONE;
 		} else if (num == 1) {
-			result = global::LorriTra.DataModel.ProfileType.PROFILE_HEIGHTS;
+			result = global::LorriTra.DataModel.ProfileType.PLAYABLE;
 		} else if (num == 2) {
-			result = global::LorriTra.DataModel.ProfileType.PROFILE_WEIGHTS;
+			result = global::LorriTra.DataModel.ProfileType.NONPLAYABLE;
 		} else {
 			source.ThrowEnumException(typeof(global::LorriTra.DataModel.ProfileType), num);
 		}

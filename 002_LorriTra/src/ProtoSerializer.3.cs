@@ -124,19 +124,19 @@ public sealed partial class ProtoSerializer : TypeModel{
 			LorriTra.DataModel.AudioType value = obj.type;
 			// TIMBRE is the default member and is never written. A record whose type is TIMBRE
 			// therefore has no field 7, and Read keeps the object's initial type.
-			if(value != LorriTra.DataModel.AudioType.TIMBRE){
+			if(value != LorriTra.DataModel.AudioType.MUSIC){
 				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				// Each member is mapped to an explicit wire integer (TIMBRE 0, MUSIC 1, SFX 2), so
 				// the wire values depend only on this switch and not on the enum's declared
 				// values.
 				switch (value) {
-					case LorriTra.DataModel.AudioType.TIMBRE:
+					case LorriTra.DataModel.AudioType.MUSIC:
 						ProtoWriter.WriteInt32(0, writer);
 						break;
-					case LorriTra.DataModel.AudioType.MUSIC:
+					case LorriTra.DataModel.AudioType.SFX:
 						ProtoWriter.WriteInt32(1, writer);
 						break;
-					case LorriTra.DataModel.AudioType.SFX:
+					case LorriTra.DataModel.AudioType.SFX_AMBIANCE:
 						ProtoWriter.WriteInt32(2, writer);
 						break;
 					default:
@@ -240,13 +240,13 @@ public sealed partial class ProtoSerializer : TypeModel{
 					// of being stored as raw numbers.
 					switch (intValue) {
 						case 0:
-							audioType = LorriTra.DataModel.AudioType.TIMBRE;
-							break;
-						case 1:
 							audioType = LorriTra.DataModel.AudioType.MUSIC;
 							break;
-						case 2:
+						case 1:
 							audioType = LorriTra.DataModel.AudioType.SFX;
+							break;
+						case 2:
+							audioType = LorriTra.DataModel.AudioType.SFX_AMBIANCE;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(LorriTra.DataModel.AudioType), intValue);
@@ -291,13 +291,13 @@ public sealed partial class ProtoSerializer : TypeModel{
 	private static void Write(LorriTra.DataModel.AudioType value, ProtoWriter writer){
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value) {
-			case LorriTra.DataModel.AudioType.TIMBRE:
+			case LorriTra.DataModel.AudioType.MUSIC:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case LorriTra.DataModel.AudioType.MUSIC:
+			case LorriTra.DataModel.AudioType.SFX:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case LorriTra.DataModel.AudioType.SFX:
+			case LorriTra.DataModel.AudioType.SFX_AMBIANCE:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
 			default:
@@ -317,13 +317,13 @@ public sealed partial class ProtoSerializer : TypeModel{
 		int rawValue = reader.ReadInt32();
 			switch (rawValue) {
 				case 0:
-					result = LorriTra.DataModel.AudioType.TIMBRE;
-					break;
-				case 1:
 					result = LorriTra.DataModel.AudioType.MUSIC;
 					break;
-				case 2:
+				case 1:
 					result = LorriTra.DataModel.AudioType.SFX;
+					break;
+				case 2:
+					result = LorriTra.DataModel.AudioType.SFX_AMBIANCE;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(LorriTra.DataModel.AudioType), rawValue);

@@ -19,71 +19,71 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 break;
             // Wire numbers are not contiguous: only 1–5, 9, 12–15, 17, 18, 22, 23, 25–28, 50 and
             // 51 are produced, and these are the only ones the reader accepts.
-            case LorriTra.DataModel.SkillType.HERO_ATTRIBUTE:
+            case LorriTra.DataModel.SkillType.Serve:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                 break;
-            case LorriTra.DataModel.SkillType.HERO_LEVEL:
+            case LorriTra.DataModel.SkillType.Return:
                 ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                 break;
-            case LorriTra.DataModel.SkillType.HERO_DEATH_COUNT:
+            case LorriTra.DataModel.SkillType.Forehand:
                 ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                 break;
-            case LorriTra.DataModel.SkillType.HERO_STUN_COUNT:
+            case LorriTra.DataModel.SkillType.Backhand:
                 ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                 break;
-            case LorriTra.DataModel.SkillType.HERO_WEIGHT_COUNT:
+            case LorriTra.DataModel.SkillType.Technique:
                 ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                 break;
             // Example: HERO_ATTACK_COUNT is written as header byte 0x08 (field 1 shifted left by
             // 3, wire type 0) followed by the single varint byte 0x09.
-            case LorriTra.DataModel.SkillType.HERO_ATTACK_COUNT:
+            case LorriTra.DataModel.SkillType.Volley:
                 ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
                 break;
-            case LorriTra.DataModel.SkillType.HERO_SECOND_WIND_COUNT:
+            case LorriTra.DataModel.SkillType.Power:
                 ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
                 break;
-            case LorriTra.DataModel.SkillType.HERO_SECOND_WIND_REPUTATION_COUNT:
+            case LorriTra.DataModel.SkillType.Speed:
                 ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
                 break;
-            case LorriTra.DataModel.SkillType.HERO_SURVIVAL_COUNT:
+            case LorriTra.DataModel.SkillType.Endurance:
                 ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
                 break;
-            case LorriTra.DataModel.SkillType.HERO_SURVIVAL_REPUTATION_COUNT:
+            case LorriTra.DataModel.SkillType.Footwork:
                 ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
                 break;
-            case LorriTra.DataModel.SkillType.HERO_RECOVERY:
+            case LorriTra.DataModel.SkillType.Recovery:
                 ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
                 break;
-            case LorriTra.DataModel.SkillType.HERO_RECOVERY_ATTACK_POWER:
+            case LorriTra.DataModel.SkillType.Explosiveness:
                 ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
                 break;
             // Cases are not in wire-number order (26 comes before 22 and 23), which does not
             // matter for a switch, but a new member needs a number not already used in this list
             // or the Read switch will not compile.
-            case LorriTra.DataModel.SkillType.GAME_HERO_BACKSTAB_ATTACK_BUFF:
+            case LorriTra.DataModel.SkillType.Focus:
                 ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
                 break;
-            case LorriTra.DataModel.SkillType.GAME_HERO_CRIT_BUFF:
+            case LorriTra.DataModel.SkillType.FightingSpirit:
                 ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
                 break;
-            case LorriTra.DataModel.SkillType.GAME_HERO_CRIT_FOR_ATTACK_BUFF:
+            case LorriTra.DataModel.SkillType.Momentum:
                 ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
                 break;
-            case LorriTra.DataModel.SkillType.GAME_HERO_SNEAK_ATTACK_BUFF:
+            case LorriTra.DataModel.SkillType.PressureControl:
                 ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
                 break;
-            case LorriTra.DataModel.SkillType.GAME_HERO_SPRINT_ATTACK_BUFF:
+            case LorriTra.DataModel.SkillType.HardWorker:
                 ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
                 break;
-            case LorriTra.DataModel.SkillType.GAME_HERO_ALLOW_CANCEL_ATTACK:
+            case LorriTra.DataModel.SkillType.EagerForPlaying:
                 ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
                 break;
             // Values 50 and 51 are still below 128, so every SkillType fits in one varint byte
             // after the header.
-            case LorriTra.DataModel.SkillType.SKILLGROUP_PASSIVES:
+            case LorriTra.DataModel.SkillType._NEGATIVE_STATES:
                 ProtoBuf.ProtoWriter.WriteInt32((int)50, writer);
                 break;
-            case LorriTra.DataModel.SkillType.SKILLGROUP_SPECIALS:
+            case LorriTra.DataModel.SkillType._POSITIVE_STATES:
                 ProtoBuf.ProtoWriter.WriteInt32((int)51, writer);
                 break;
         }
@@ -109,66 +109,66 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 reader.ThrowEnumException(typeof(LorriTra.DataModel.SkillType), field);
                 break;
             case 1:
-                result = LorriTra.DataModel.SkillType.HERO_ATTRIBUTE;
+                result = LorriTra.DataModel.SkillType.Serve;
                 break;
             case 2:
-                result = LorriTra.DataModel.SkillType.HERO_LEVEL;
+                result = LorriTra.DataModel.SkillType.Return;
                 break;
             case 3:
-                result = LorriTra.DataModel.SkillType.HERO_DEATH_COUNT;
+                result = LorriTra.DataModel.SkillType.Forehand;
                 break;
             case 4:
-                result = LorriTra.DataModel.SkillType.HERO_STUN_COUNT;
+                result = LorriTra.DataModel.SkillType.Backhand;
                 break;
             case 5:
-                result = LorriTra.DataModel.SkillType.HERO_WEIGHT_COUNT;
+                result = LorriTra.DataModel.SkillType.Technique;
                 break;
             // Example: reading 9 yields HERO_ATTACK_COUNT, matching the Write case that emits 9.
             case 9:
-                result = LorriTra.DataModel.SkillType.HERO_ATTACK_COUNT;
+                result = LorriTra.DataModel.SkillType.Volley;
                 break;
             case 12:
-                result = LorriTra.DataModel.SkillType.HERO_SECOND_WIND_COUNT;
+                result = LorriTra.DataModel.SkillType.Power;
                 break;
             case 13:
-                result = LorriTra.DataModel.SkillType.HERO_SECOND_WIND_REPUTATION_COUNT;
+                result = LorriTra.DataModel.SkillType.Speed;
                 break;
             case 14:
-                result = LorriTra.DataModel.SkillType.HERO_SURVIVAL_COUNT;
+                result = LorriTra.DataModel.SkillType.Endurance;
                 break;
             case 15:
-                result = LorriTra.DataModel.SkillType.HERO_SURVIVAL_REPUTATION_COUNT;
+                result = LorriTra.DataModel.SkillType.Footwork;
                 break;
             case 17:
-                result = LorriTra.DataModel.SkillType.HERO_RECOVERY;
+                result = LorriTra.DataModel.SkillType.Recovery;
                 break;
             case 18:
-                result = LorriTra.DataModel.SkillType.HERO_RECOVERY_ATTACK_POWER;
+                result = LorriTra.DataModel.SkillType.Explosiveness;
                 break;
             // The gaps (for example 24) have no case and so reach the default branch and throw.
             case 26:
-                result = LorriTra.DataModel.SkillType.GAME_HERO_BACKSTAB_ATTACK_BUFF;
+                result = LorriTra.DataModel.SkillType.Focus;
                 break;
             case 22:
-                result = LorriTra.DataModel.SkillType.GAME_HERO_CRIT_BUFF;
+                result = LorriTra.DataModel.SkillType.FightingSpirit;
                 break;
             case 23:
-                result = LorriTra.DataModel.SkillType.GAME_HERO_CRIT_FOR_ATTACK_BUFF;
+                result = LorriTra.DataModel.SkillType.Momentum;
                 break;
             case 27:
-                result = LorriTra.DataModel.SkillType.GAME_HERO_SNEAK_ATTACK_BUFF;
+                result = LorriTra.DataModel.SkillType.PressureControl;
                 break;
             case 25:
-                result = LorriTra.DataModel.SkillType.GAME_HERO_SPRINT_ATTACK_BUFF;
+                result = LorriTra.DataModel.SkillType.HardWorker;
                 break;
             case 28:
-                result = LorriTra.DataModel.SkillType.GAME_HERO_ALLOW_CANCEL_ATTACK;
+                result = LorriTra.DataModel.SkillType.EagerForPlaying;
                 break;
             case 50:
-                result = LorriTra.DataModel.SkillType.SKILLGROUP_PASSIVES;
+                result = LorriTra.DataModel.SkillType._NEGATIVE_STATES;
                 break;
             case 51:
-                result = LorriTra.DataModel.SkillType.SKILLGROUP_SPECIALS;
+                result = LorriTra.DataModel.SkillType._POSITIVE_STATES;
                 break;
         }
         // Reached only through one of the listed cases.
@@ -192,65 +192,65 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 break;
             // Wire value 0 is written explicitly, because this enum writer has no skip-if-default
             // check, unlike the int and string fields in the definition writers.
-            case LorriTra.DataModel.SlotPortrait.DRUID:
+            case LorriTra.DataModel.SlotPortrait.NOSLOT:
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                 break;
-            case LorriTra.DataModel.SlotPortrait.VALKYRIE:
+            case LorriTra.DataModel.SlotPortrait.FACE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                 break;
-            case LorriTra.DataModel.SlotPortrait.BARBARIAN:
+            case LorriTra.DataModel.SlotPortrait.EYES:
                 ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                 break;
-            case LorriTra.DataModel.SlotPortrait.RANGER:
+            case LorriTra.DataModel.SlotPortrait.NOSE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                 break;
             // Example: LOCKED becomes header byte 0x08 followed by varint 0x04.
-            case LorriTra.DataModel.SlotPortrait.LOCKED:
+            case LorriTra.DataModel.SlotPortrait.MOUTH:
                 ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                 break;
-            case LorriTra.DataModel.SlotPortrait.RANDOM:
+            case LorriTra.DataModel.SlotPortrait.FACIAL_HAIR:
                 ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                 break;
-            case LorriTra.DataModel.SlotPortrait.CARD_NORN:
+            case LorriTra.DataModel.SlotPortrait.HAIR_BACK:
                 ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                 break;
-            case LorriTra.DataModel.SlotPortrait.CARD_GRUMLOCK:
+            case LorriTra.DataModel.SlotPortrait.HAIR_FRONT:
                 ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                 break;
-            case LorriTra.DataModel.SlotPortrait.CARD_BELINDA:
+            case LorriTra.DataModel.SlotPortrait.MORPHOLOGY:
                 ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                 break;
-            case LorriTra.DataModel.SlotPortrait.CARD_MARTIC:
+            case LorriTra.DataModel.SlotPortrait.EARS:
                 ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
                 break;
-            case LorriTra.DataModel.SlotPortrait.CARD_VIVAS:
+            case LorriTra.DataModel.SlotPortrait.JAW:
                 ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
                 break;
-            case LorriTra.DataModel.SlotPortrait.CARD_LACA:
+            case LorriTra.DataModel.SlotPortrait.JERSEY:
                 ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
                 break;
-            case LorriTra.DataModel.SlotPortrait.CARD_AMPHINDA:
+            case LorriTra.DataModel.SlotPortrait.HEADBAND:
                 ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
                 break;
-            case LorriTra.DataModel.SlotPortrait.CARD_HORGAN:
+            case LorriTra.DataModel.SlotPortrait.SUNGLASSES:
                 ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
                 break;
-            case LorriTra.DataModel.SlotPortrait.CARD_ENEMY_ANCHI:
+            case LorriTra.DataModel.SlotPortrait.NECKLACE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
                 break;
-            case LorriTra.DataModel.SlotPortrait.CARD_ENEMY_ARBITER:
+            case LorriTra.DataModel.SlotPortrait.FACIAL_TATOO:
                 ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
                 break;
-            case LorriTra.DataModel.SlotPortrait.CARD_ENEMY_DENBURY:
+            case LorriTra.DataModel.SlotPortrait.NECK_TATOO:
                 ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
                 break;
-            case LorriTra.DataModel.SlotPortrait.CARD_ENEMY_CASSANDRA:
+            case LorriTra.DataModel.SlotPortrait.EYEBROWS:
                 ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
                 break;
-            case LorriTra.DataModel.SlotPortrait.CARD_ENEMY_ALERIC:
+            case LorriTra.DataModel.SlotPortrait.TENNIS_CAP:
                 ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
                 break;
-            case LorriTra.DataModel.SlotPortrait.CARD_ENEMY_GUSVALD:
+            case LorriTra.DataModel.SlotPortrait.EARRINGS:
                 ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
                 break;
         }
@@ -275,66 +275,66 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 break;
             // Wire 0 is a real value here (DRUID) and is handled like any other case.
             case 0:
-                result = LorriTra.DataModel.SlotPortrait.DRUID;
+                result = LorriTra.DataModel.SlotPortrait.NOSLOT;
                 break;
             case 1:
-                result = LorriTra.DataModel.SlotPortrait.VALKYRIE;
+                result = LorriTra.DataModel.SlotPortrait.FACE;
                 break;
             case 2:
-                result = LorriTra.DataModel.SlotPortrait.BARBARIAN;
+                result = LorriTra.DataModel.SlotPortrait.EYES;
                 break;
             case 3:
-                result = LorriTra.DataModel.SlotPortrait.RANGER;
+                result = LorriTra.DataModel.SlotPortrait.NOSE;
                 break;
             case 4:
-                result = LorriTra.DataModel.SlotPortrait.LOCKED;
+                result = LorriTra.DataModel.SlotPortrait.MOUTH;
                 break;
             case 5:
-                result = LorriTra.DataModel.SlotPortrait.RANDOM;
+                result = LorriTra.DataModel.SlotPortrait.FACIAL_HAIR;
                 break;
             case 6:
-                result = LorriTra.DataModel.SlotPortrait.CARD_NORN;
+                result = LorriTra.DataModel.SlotPortrait.HAIR_BACK;
                 break;
             case 7:
-                result = LorriTra.DataModel.SlotPortrait.CARD_GRUMLOCK;
+                result = LorriTra.DataModel.SlotPortrait.HAIR_FRONT;
                 break;
             case 8:
-                result = LorriTra.DataModel.SlotPortrait.CARD_BELINDA;
+                result = LorriTra.DataModel.SlotPortrait.MORPHOLOGY;
                 break;
             case 9:
-                result = LorriTra.DataModel.SlotPortrait.CARD_MARTIC;
+                result = LorriTra.DataModel.SlotPortrait.EARS;
                 break;
             case 10:
-                result = LorriTra.DataModel.SlotPortrait.CARD_VIVAS;
+                result = LorriTra.DataModel.SlotPortrait.JAW;
                 break;
             case 11:
-                result = LorriTra.DataModel.SlotPortrait.CARD_LACA;
+                result = LorriTra.DataModel.SlotPortrait.JERSEY;
                 break;
             case 12:
-                result = LorriTra.DataModel.SlotPortrait.CARD_AMPHINDA;
+                result = LorriTra.DataModel.SlotPortrait.HEADBAND;
                 break;
             case 13:
-                result = LorriTra.DataModel.SlotPortrait.CARD_HORGAN;
+                result = LorriTra.DataModel.SlotPortrait.SUNGLASSES;
                 break;
             case 14:
-                result = LorriTra.DataModel.SlotPortrait.CARD_ENEMY_ANCHI;
+                result = LorriTra.DataModel.SlotPortrait.NECKLACE;
                 break;
             case 15:
-                result = LorriTra.DataModel.SlotPortrait.CARD_ENEMY_ARBITER;
+                result = LorriTra.DataModel.SlotPortrait.FACIAL_TATOO;
                 break;
             case 16:
-                result = LorriTra.DataModel.SlotPortrait.CARD_ENEMY_DENBURY;
+                result = LorriTra.DataModel.SlotPortrait.NECK_TATOO;
                 break;
             case 17:
-                result = LorriTra.DataModel.SlotPortrait.CARD_ENEMY_CASSANDRA;
+                result = LorriTra.DataModel.SlotPortrait.EYEBROWS;
                 break;
             case 18:
-                result = LorriTra.DataModel.SlotPortrait.CARD_ENEMY_ALERIC;
+                result = LorriTra.DataModel.SlotPortrait.TENNIS_CAP;
                 break;
             case 19:
                 // 19 is the highest SlotPortrait number accepted; a new member needs a matching
                 // case here and in Write.
-                result = LorriTra.DataModel.SlotPortrait.CARD_ENEMY_GUSVALD;
+                result = LorriTra.DataModel.SlotPortrait.EARRINGS;
                 break;
         }
         return result;
@@ -440,34 +440,34 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 break;
             // Wire 0 is written explicitly, since there is no skip-if-default check for enums
             // here.
-            case LorriTra.DataModel.SocialconfigurationID.POINTS_PER_ACTION:
+            case LorriTra.DataModel.SocialconfigurationID.ID_SOCIAL_COLLECT_COOLDOWN:
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                 break;
-            case LorriTra.DataModel.SocialconfigurationID.POINTS_PER_REFERRAL:
+            case LorriTra.DataModel.SocialconfigurationID.ID_SOCIAL_REMIND_FRIEND_COOLDOWN:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                 break;
-            case LorriTra.DataModel.SocialconfigurationID.MAX_REFERRALS_PER_PLAYER:
+            case LorriTra.DataModel.SocialconfigurationID.ID_SOCIAL_ENCOURAGE_COOLDOWN:
                 ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                 break;
-            case LorriTra.DataModel.SocialconfigurationID.SND_COST:
+            case LorriTra.DataModel.SocialconfigurationID.ID_SOCIAL_HC_PERCENT_CHANCE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                 break;
-            case LorriTra.DataModel.SocialconfigurationID.HC_COST:
+            case LorriTra.DataModel.SocialconfigurationID.ID_SOCIAL_CLUB_CREATION_COST:
                 ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                 break;
-            case LorriTra.DataModel.SocialconfigurationID.FACEBOOK_APP_ID:
+            case LorriTra.DataModel.SocialconfigurationID.ID_SOCIAL_TENNIS_CLUB_LEVEL_AVAILABLE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                 break;
-            case LorriTra.DataModel.SocialconfigurationID.FACEBOOK_APP_NAME:
+            case LorriTra.DataModel.SocialconfigurationID.ID_SOCIAL_CLUB_REFRESH_COOLDOWN:
                 ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                 break;
-            case LorriTra.DataModel.SocialconfigurationID.REWARD_ID_SOCIAL_BASE:
+            case LorriTra.DataModel.SocialconfigurationID.ID_SOCIAL_ENCOURAGE_REFRESH_COOLDOWN:
                 ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                 break;
-            case LorriTra.DataModel.SocialconfigurationID.REWARD_ID_UPGRADE:
+            case LorriTra.DataModel.SocialconfigurationID.ID_SOCIAL_LEAVEMESSAGE_REFRESH_COOLDOWN:
                 ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                 break;
-            case LorriTra.DataModel.SocialconfigurationID.REWARD_ID_FIRST_LOGIN:
+            case LorriTra.DataModel.SocialconfigurationID.ID_SOCIAL_NOTIFICATION_REFRESH_RATE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
                 break;
         }
@@ -490,34 +490,34 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 break;
             // Example: reading 3 yields SND_COST, the member Write encodes as 3.
             case 0:
-                result = LorriTra.DataModel.SocialconfigurationID.POINTS_PER_ACTION;
+                result = LorriTra.DataModel.SocialconfigurationID.ID_SOCIAL_COLLECT_COOLDOWN;
                 break;
             case 1:
-                result = LorriTra.DataModel.SocialconfigurationID.POINTS_PER_REFERRAL;
+                result = LorriTra.DataModel.SocialconfigurationID.ID_SOCIAL_REMIND_FRIEND_COOLDOWN;
                 break;
             case 2:
-                result = LorriTra.DataModel.SocialconfigurationID.MAX_REFERRALS_PER_PLAYER;
+                result = LorriTra.DataModel.SocialconfigurationID.ID_SOCIAL_ENCOURAGE_COOLDOWN;
                 break;
             case 3:
-                result = LorriTra.DataModel.SocialconfigurationID.SND_COST;
+                result = LorriTra.DataModel.SocialconfigurationID.ID_SOCIAL_HC_PERCENT_CHANCE;
                 break;
             case 4:
-                result = LorriTra.DataModel.SocialconfigurationID.HC_COST;
+                result = LorriTra.DataModel.SocialconfigurationID.ID_SOCIAL_CLUB_CREATION_COST;
                 break;
             case 5:
-                result = LorriTra.DataModel.SocialconfigurationID.FACEBOOK_APP_ID;
+                result = LorriTra.DataModel.SocialconfigurationID.ID_SOCIAL_TENNIS_CLUB_LEVEL_AVAILABLE;
                 break;
             case 6:
-                result = LorriTra.DataModel.SocialconfigurationID.FACEBOOK_APP_NAME;
+                result = LorriTra.DataModel.SocialconfigurationID.ID_SOCIAL_CLUB_REFRESH_COOLDOWN;
                 break;
             case 7:
-                result = LorriTra.DataModel.SocialconfigurationID.REWARD_ID_SOCIAL_BASE;
+                result = LorriTra.DataModel.SocialconfigurationID.ID_SOCIAL_ENCOURAGE_REFRESH_COOLDOWN;
                 break;
             case 8:
-                result = LorriTra.DataModel.SocialconfigurationID.REWARD_ID_UPGRADE;
+                result = LorriTra.DataModel.SocialconfigurationID.ID_SOCIAL_LEAVEMESSAGE_REFRESH_COOLDOWN;
                 break;
             case 9:
-                result = LorriTra.DataModel.SocialconfigurationID.REWARD_ID_FIRST_LOGIN;
+                result = LorriTra.DataModel.SocialconfigurationID.ID_SOCIAL_NOTIFICATION_REFRESH_RATE;
                 break;
         }
         return result;

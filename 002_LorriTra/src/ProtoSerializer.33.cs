@@ -101,16 +101,16 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                             converted_type = default(global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType);
                             break;
                         case 1:
-                            converted_type = global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.SoftCurrency;
+                            converted_type = global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.SC;
                             break;
                         case 2:
-                            converted_type = global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.HardCurrency;
+                            converted_type = global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.ENERGY_DRINK;
                             break;
                         case 3:
-                            converted_type = global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.Chest;
+                            converted_type = global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.ENERGY_ILLIMITED;
                             break;
                         case 4:
-                            converted_type = global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.Energy;
+                            converted_type = global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.SPECIAL_CHEST;
                             break;
                         default:
                             // ThrowEnumException reports the unknown number together with the enum
@@ -155,16 +155,16 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             case default(global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType):
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.SoftCurrency:
+            case global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.SC:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.HardCurrency:
+            case global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.ENERGY_DRINK:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.Chest:
+            case global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.ENERGY_ILLIMITED:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.Energy:
+            case global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.SPECIAL_CHEST:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
             default:
@@ -185,13 +185,13 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             case 0:
                 return default(global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType);
             case 1:
-                return global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.SoftCurrency;
+                return global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.SC;
             case 2:
-                return global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.HardCurrency;
+                return global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.ENERGY_DRINK;
             case 3:
-                return global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.Chest;
+                return global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.ENERGY_ILLIMITED;
             case 4:
-                return global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.Energy;
+                return global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.SPECIAL_CHEST;
             default:
                 source.ThrowEnumException(typeof(global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType), enumValue);
                 return default(global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType);
@@ -206,7 +206,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
     {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value) {
-            case global::LorriTra.DataModel.StaffCategory.Staff:
+            case global::LorriTra.DataModel.StaffCategory.TENNIS_COACH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             case global::LorriTra.DataModel.StaffCategory.Cook:
@@ -238,7 +238,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         switch (enumValue)
         {
             case 1:
-                return global::LorriTra.DataModel.StaffCategory.Staff;
+                return global::LorriTra.DataModel.StaffCategory.TENNIS_COACH;
             case 2:
                 return global::LorriTra.DataModel.StaffCategory.Cook;
             case 4:
@@ -308,14 +308,14 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             var t__5 = value.gender;
             // Male is the omitted default. Female writes 2, and a value that is neither member
             // goes to ThrowEnumException.
-            if (t__5 != LorriTra.DataModel.Gender.Male)
+            if (t__5 != LorriTra.DataModel.Gender.MALE)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 switch (t__5) {
-                    case global::LorriTra.DataModel.Gender.Male:
+                    case global::LorriTra.DataModel.Gender.MALE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case global::LorriTra.DataModel.Gender.Female:
+                    case global::LorriTra.DataModel.Gender.FEMALE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
                     default:
@@ -390,11 +390,11 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             // Staff is the omitted default here. The other categories use the same 2, 4, 8, 16
             // numbers as the standalone category writer, repeated inline, so the two tables must
             // be changed together.
-            if (t__13 != LorriTra.DataModel.StaffCategory.Staff)
+            if (t__13 != LorriTra.DataModel.StaffCategory.TENNIS_COACH)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
                 switch (t__13) {
-                    case global::LorriTra.DataModel.StaffCategory.Staff:
+                    case global::LorriTra.DataModel.StaffCategory.TENNIS_COACH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
                     case global::LorriTra.DataModel.StaffCategory.Cook:
@@ -438,11 +438,11 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             // NextMatch is the omitted default. The wire numbers run from 1 to 9 and then from 16
             // to 20, so no member is written as 10 to 15; a member missing from this table throws
             // instead of being written.
-            if (t__16 != LorriTra.DataModel.UniqueBonusCategory.NextMatch)
+            if (t__16 != LorriTra.DataModel.UniqueBonusCategory.TENNIS_LEVEL_ALL_COURTS)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
                 switch (t__16) {
-                    case global::LorriTra.DataModel.UniqueBonusCategory.NextMatch:
+                    case global::LorriTra.DataModel.UniqueBonusCategory.TENNIS_LEVEL_ALL_COURTS:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
                     case global::LorriTra.DataModel.UniqueBonusCategory.AllMatches:

@@ -55,8 +55,8 @@ public sealed partial class ProtoSerializer : TypeModel {
 					// Only 1 (Male) and 2 (Female) are accepted. Any other number, including 0,
 					// goes to ThrowEnumException.
 					switch (___gender) {
-						case 1: __gender = global::LorriTra.DataModel.Gender.Male; break;
-						case 2: __gender = global::LorriTra.DataModel.Gender.Female; break;
+						case 1: __gender = global::LorriTra.DataModel.Gender.MALE; break;
+						case 2: __gender = global::LorriTra.DataModel.Gender.FEMALE; break;
 						default: reader.ThrowEnumException(typeof(global::LorriTra.DataModel.Gender), ___gender); break;
 					}
 					obj.gender = __gender;
@@ -97,11 +97,11 @@ public sealed partial class ProtoSerializer : TypeModel {
 					// such as 3 (1|2) matches no case and is rejected, so only a single category
 					// can be read.
 					switch (___category) {
-						case 1: __category = global::LorriTra.DataModel.StaffCategory.FrontDesk; break;
-						case 2: __category = global::LorriTra.DataModel.StaffCategory.Housekeeping; break;
-						case 4: __category = global::LorriTra.DataModel.StaffCategory.Maintenance; break;
-						case 8: __category = global::LorriTra.DataModel.StaffCategory.Security; break;
-						case 16: __category = global::LorriTra.DataModel.StaffCategory.Management; break;
+						case 1: __category = global::LorriTra.DataModel.StaffCategory.TENNIS_COACH; break;
+						case 2: __category = global::LorriTra.DataModel.StaffCategory.Cook; break;
+						case 4: __category = global::LorriTra.DataModel.StaffCategory.Manager; break;
+						case 8: __category = global::LorriTra.DataModel.StaffCategory.Countersingle; break;
+						case 16: __category = global::LorriTra.DataModel.StaffCategory.FloorAgent; break;
 						default: reader.ThrowEnumException(typeof(global::LorriTra.DataModel.StaffCategory), ___category); break;
 					}
 					obj.category = __category;
@@ -119,20 +119,20 @@ public sealed partial class ProtoSerializer : TypeModel {
 					// Accepted codes are 1 through 9 and 16 through 20. A stored 10 to 15, or 0,
 					// matches no case and throws.
 					switch (___uniqueBonusType) {
-						case 1: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.GuestSatisfaction; break;
-						case 2: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.FundGeneration; break;
-						case 3: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.ReduceResource; break;
-						case 4: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.HiringCost; break;
-						case 5: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.TutorialTimeSkip; break;
-						case 6: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.ReduceSatisfactionPenalty; break;
-						case 7: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.GuestAttraction; break;
-						case 8: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.GuestRetention; break;
-						case 9: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.MaintenanceDiscount; break;
-						case 16: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.NotDefine; break;
-						case 17: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.FundCost; break;
-						case 18: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.RewardFame; break;
-						case 19: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.RewardLevel; break;
-						case 20: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.ExploGauge; break;
+						case 1: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.TENNIS_LEVEL_ALL_COURTS; break;
+						case 2: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.AllMatches; break;
+						case 3: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.WaitTime; break;
+						case 4: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.NewTable; break;
+						case 5: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.OldGoers; break;
+						case 6: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.Cooking; break;
+						case 7: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.Organized; break;
+						case 8: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.Happiness; break;
+						case 9: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.VIP; break;
+						case 16: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.CardMastery; break;
+						case 17: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.Fashionista; break;
+						case 18: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.Welcome; break;
+						case 19: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.Neat; break;
+						case 20: __uniqueBonusType = global::LorriTra.DataModel.UniqueBonusCategory.ChestHunter; break;
 						default: reader.ThrowEnumException(typeof(global::LorriTra.DataModel.UniqueBonusCategory), ___uniqueBonusType); break;
 					}
 					// Assignment only happens after a successful mapping, so a rejected code never
@@ -184,14 +184,14 @@ public sealed partial class ProtoSerializer : TypeModel {
 		global::LorriTra.DataModel.StaffContractEconomicsType __type = obj.type;
 		// FixedCurrencyAmount (0) is the default and is omitted. A reader that finds field 1
 		// absent leaves obj.type at whatever value it already holds.
-		if (__type != global::LorriTra.DataModel.StaffContractEconomicsType.FixedCurrencyAmount) {
+		if (__type != global::LorriTra.DataModel.StaffContractEconomicsType.Terminate) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			global::LorriTra.DataModel.StaffContractEconomicsType tmp4 = __type;
 			// The switch runs on the raw integer, so a value cast into the enum outside 0 and 1
 			// reaches ThrowEnumException rather than being written. The field header has already
 			// been emitted by that point.
 			switch ((int)tmp4) {
-				case 0: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffContractEconomicsType.FixedCurrencyAmount, writer); break;
+				case 0: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffContractEconomicsType.Terminate, writer); break;
 				case 1: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffContractEconomicsType.PercentageCompanyGoals, writer); break;
 				default: ProtoWriter.ThrowEnumException(writer, tmp4); break;
 			}
@@ -221,7 +221,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					int ___type = reader.ReadInt32();
 					// Only 0 and 1 are valid. Any other number throws before obj.type is changed.
 					switch (___type) {
-						case 0: __type = global::LorriTra.DataModel.StaffContractEconomicsType.FixedCurrencyAmount; break;
+						case 0: __type = global::LorriTra.DataModel.StaffContractEconomicsType.Terminate; break;
 						case 1: __type = global::LorriTra.DataModel.StaffContractEconomicsType.PercentageCompanyGoals; break;
 						default: reader.ThrowEnumException(typeof(global::LorriTra.DataModel.StaffContractEconomicsType), ___type); break;
 					}
@@ -248,7 +248,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 	private static void Write(global::LorriTra.DataModel.StaffContractEconomicsType value, ProtoWriter writer) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch ((int)value) {
-			case 0: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffContractEconomicsType.FixedCurrencyAmount, writer); break;
+			case 0: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffContractEconomicsType.Terminate, writer); break;
 			case 1: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffContractEconomicsType.PercentageCompanyGoals, writer); break;
 			default: ProtoWriter.ThrowEnumException(writer, value); break;
 		}
@@ -263,7 +263,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		global::LorriTra.DataModel.StaffContractEconomicsType __value = default(global::LorriTra.DataModel.StaffContractEconomicsType);
 		int num = reader.ReadInt32();
 		switch (num) {
-			case 0: __value = global::LorriTra.DataModel.StaffContractEconomicsType.FixedCurrencyAmount; break;
+			case 0: __value = global::LorriTra.DataModel.StaffContractEconomicsType.Terminate; break;
 			case 1: __value = global::LorriTra.DataModel.StaffContractEconomicsType.PercentageCompanyGoals; break;
 			default: reader.ThrowEnumException(typeof(global::LorriTra.DataModel.StaffContractEconomicsType), num); break;
 		}
@@ -295,30 +295,30 @@ public sealed partial class ProtoSerializer : TypeModel {
 		global::LorriTra.DataModel.StaffInstance.Status __status = obj.status;
 		// NotHired is the skip value. A status of 0, which is not a declared value, is not
 		// NotHired, so it is written: it reaches the switch, matches no case and throws.
-		if (__status != global::LorriTra.DataModel.StaffInstance.Status.NotHired) {
+		if (__status != global::LorriTra.DataModel.StaffInstance.Status.Unavailable) {
 		// Field 3 as a varint gives the tag 24 (0x18). Hired is then written as 04, so the field
 		// is the two bytes 18 04.
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			global::LorriTra.DataModel.StaffInstance.Status tmp41 = __status;
 			switch ((int)tmp41) {
-				case 1: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.Status.NotHired, writer); break;
-				case 2: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.Status.OnGoingHire, writer); break;
-				case 4: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.Status.Hired, writer); break;
-				case 8: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.Status.Fired, writer); break;
+				case 1: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.Status.Unavailable, writer); break;
+				case 2: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.Status.OffDuty, writer); break;
+				case 4: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.Status.HiringInProcess, writer); break;
+				case 8: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.Status.Hired, writer); break;
 				default: ProtoWriter.ThrowEnumException(writer, tmp41); break;
 			}
 		}
 		global::LorriTra.DataModel.StaffCategory __category = obj.category;
 		// FrontDesk is omitted. Housekeeping produces the tag (4<<3)|0 = 32 (0x20) followed by 02.
-		if (__category != global::LorriTra.DataModel.StaffCategory.FrontDesk) {
+		if (__category != global::LorriTra.DataModel.StaffCategory.TENNIS_COACH) {
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			global::LorriTra.DataModel.StaffCategory tmp42 = __category;
 			switch ((int)tmp42) {
-				case 1: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffCategory.FrontDesk, writer); break;
-				case 2: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffCategory.Housekeeping, writer); break;
-				case 4: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffCategory.Maintenance, writer); break;
-				case 8: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffCategory.Security, writer); break;
-				case 16: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffCategory.Management, writer); break;
+				case 1: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffCategory.TENNIS_COACH, writer); break;
+				case 2: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffCategory.Cook, writer); break;
+				case 4: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffCategory.Manager, writer); break;
+				case 8: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffCategory.Countersingle, writer); break;
+				case 16: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffCategory.FloorAgent, writer); break;
 				default: ProtoWriter.ThrowEnumException(writer, tmp42); break;
 			}
 		}
@@ -381,10 +381,10 @@ public sealed partial class ProtoSerializer : TypeModel {
 					// Status codes are the powers of two 1, 2, 4 and 8. Any other value, including
 					// 0 or a combination such as 6, is rejected.
 					switch (___status) {
-						case 1: __status = global::LorriTra.DataModel.StaffInstance.Status.NotHired; break;
-						case 2: __status = global::LorriTra.DataModel.StaffInstance.Status.OnGoingHire; break;
-						case 4: __status = global::LorriTra.DataModel.StaffInstance.Status.Hired; break;
-						case 8: __status = global::LorriTra.DataModel.StaffInstance.Status.Fired; break;
+						case 1: __status = global::LorriTra.DataModel.StaffInstance.Status.Unavailable; break;
+						case 2: __status = global::LorriTra.DataModel.StaffInstance.Status.OffDuty; break;
+						case 4: __status = global::LorriTra.DataModel.StaffInstance.Status.HiringInProcess; break;
+						case 8: __status = global::LorriTra.DataModel.StaffInstance.Status.Hired; break;
 						default: reader.ThrowEnumException(typeof(global::LorriTra.DataModel.StaffInstance.Status), ___status); break;
 					}
 					obj.status = __status;
@@ -394,11 +394,11 @@ public sealed partial class ProtoSerializer : TypeModel {
 					// Uses the same category mapping as StaffClass field 13, so both types accept
 					// exactly the same five codes.
 					switch (___category) {
-						case 1: __category = global::LorriTra.DataModel.StaffCategory.FrontDesk; break;
-						case 2: __category = global::LorriTra.DataModel.StaffCategory.Housekeeping; break;
-						case 4: __category = global::LorriTra.DataModel.StaffCategory.Maintenance; break;
-						case 8: __category = global::LorriTra.DataModel.StaffCategory.Security; break;
-						case 16: __category = global::LorriTra.DataModel.StaffCategory.Management; break;
+						case 1: __category = global::LorriTra.DataModel.StaffCategory.TENNIS_COACH; break;
+						case 2: __category = global::LorriTra.DataModel.StaffCategory.Cook; break;
+						case 4: __category = global::LorriTra.DataModel.StaffCategory.Manager; break;
+						case 8: __category = global::LorriTra.DataModel.StaffCategory.Countersingle; break;
+						case 16: __category = global::LorriTra.DataModel.StaffCategory.FloorAgent; break;
 						default: reader.ThrowEnumException(typeof(global::LorriTra.DataModel.StaffCategory), ___category); break;
 					}
 					obj.category = __category;
@@ -447,8 +447,8 @@ public sealed partial class ProtoSerializer : TypeModel {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch ((int)value) {
 			case 0: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.NotificationStatus.None, writer); break;
-			case 1: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.NotificationStatus.Warning, writer); break;
-			case 2: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.NotificationStatus.Critical, writer); break;
+			case 1: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.NotificationStatus.CloseToEnd, writer); break;
+			case 2: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.NotificationStatus.Ended, writer); break;
 			default: ProtoWriter.ThrowEnumException(writer, value); break;
 		}
 	}
@@ -461,8 +461,8 @@ public sealed partial class ProtoSerializer : TypeModel {
 		int num = reader.ReadInt32();
 		switch (num) {
 			case 0: __value = global::LorriTra.DataModel.StaffInstance.NotificationStatus.None; break;
-			case 1: __value = global::LorriTra.DataModel.StaffInstance.NotificationStatus.Warning; break;
-			case 2: __value = global::LorriTra.DataModel.StaffInstance.NotificationStatus.Critical; break;
+			case 1: __value = global::LorriTra.DataModel.StaffInstance.NotificationStatus.CloseToEnd; break;
+			case 2: __value = global::LorriTra.DataModel.StaffInstance.NotificationStatus.Ended; break;
 			default: reader.ThrowEnumException(typeof(global::LorriTra.DataModel.StaffInstance.NotificationStatus), num); break;
 		}
 		return __value;
@@ -474,10 +474,10 @@ public sealed partial class ProtoSerializer : TypeModel {
 	private static void Write(global::LorriTra.DataModel.StaffInstance.Status value, ProtoWriter writer) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch ((int)value) {
-			case 1: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.Status.NotHired, writer); break;
-			case 2: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.Status.OnGoingHire, writer); break;
-			case 4: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.Status.Hired, writer); break;
-			case 8: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.Status.Fired, writer); break;
+			case 1: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.Status.Unavailable, writer); break;
+			case 2: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.Status.OffDuty, writer); break;
+			case 4: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.Status.HiringInProcess, writer); break;
+			case 8: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.Status.Hired, writer); break;
 			default: ProtoWriter.ThrowEnumException(writer, value); break;
 		}
 	}
@@ -490,10 +490,10 @@ public sealed partial class ProtoSerializer : TypeModel {
 		global::LorriTra.DataModel.StaffInstance.Status __value = default(global::LorriTra.DataModel.StaffInstance.Status);
 		int num = reader.ReadInt32();
 		switch (num) {
-			case 1: __value = global::LorriTra.DataModel.StaffInstance.Status.NotHired; break;
-			case 2: __value = global::LorriTra.DataModel.StaffInstance.Status.OnGoingHire; break;
-			case 4: __value = global::LorriTra.DataModel.StaffInstance.Status.Hired; break;
-			case 8: __value = global::LorriTra.DataModel.StaffInstance.Status.Fired; break;
+			case 1: __value = global::LorriTra.DataModel.StaffInstance.Status.Unavailable; break;
+			case 2: __value = global::LorriTra.DataModel.StaffInstance.Status.OffDuty; break;
+			case 4: __value = global::LorriTra.DataModel.StaffInstance.Status.HiringInProcess; break;
+			case 8: __value = global::LorriTra.DataModel.StaffInstance.Status.Hired; break;
 			default: reader.ThrowEnumException(typeof(global::LorriTra.DataModel.StaffInstance.Status), num); break;
 		}
 		return __value;

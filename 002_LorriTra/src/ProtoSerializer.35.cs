@@ -269,26 +269,26 @@ public sealed partial class ProtoSerializer : TypeModel
 		MatchTacticCardClass.ContextTriggerType type = a.type;
 		// OnSelected is treated as the default and is never written, so an absent field 1 means
 		// OnSelected on read.
-		if (type != MatchTacticCardClass.ContextTriggerType.OnSelected)
+		if (type != MatchTacticCardClass.ContextTriggerType.None)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			// Each enum member is mapped to a fixed wire number by comparison rather than by its
 			// underlying value, so reordering the enum does not change stored data. For example,
 			// OnRoundEnd is written as 3 and OnBossNodeCardSlain as 6.
 			MatchTacticCardClass.ContextTriggerType contextTriggerType = type;
-			if (contextTriggerType != MatchTacticCardClass.ContextTriggerType.OnSelected)
+			if (contextTriggerType != MatchTacticCardClass.ContextTriggerType.None)
 			{
-				if (contextTriggerType != MatchTacticCardClass.ContextTriggerType.OnActivated)
+				if (contextTriggerType != MatchTacticCardClass.ContextTriggerType.Surface)
 				{
-					if (contextTriggerType != MatchTacticCardClass.ContextTriggerType.OnActiveTurn)
+					if (contextTriggerType != MatchTacticCardClass.ContextTriggerType.TieBreak)
 					{
-						if (contextTriggerType != MatchTacticCardClass.ContextTriggerType.OnRoundEnd)
+						if (contextTriggerType != MatchTacticCardClass.ContextTriggerType.FinalSet)
 						{
-							if (contextTriggerType != MatchTacticCardClass.ContextTriggerType.OnDamageDealtFromHazard)
+							if (contextTriggerType != MatchTacticCardClass.ContextTriggerType.LowEnergy)
 							{
-								if (contextTriggerType != MatchTacticCardClass.ContextTriggerType.OnDamageDealtFromExploit)
+								if (contextTriggerType != MatchTacticCardClass.ContextTriggerType.LowTL)
 								{
-									if (contextTriggerType != MatchTacticCardClass.ContextTriggerType.OnBossNodeCardSlain)
+									if (contextTriggerType != MatchTacticCardClass.ContextTriggerType.HighTL)
 									{
 										// Any value outside the seven listed members throws
 										// instead of writing an undefined number.
@@ -372,7 +372,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	private static TacticContext Read(TacticContext a, ProtoReader b)
 	{
 		// Starts at OnSelected, matching the writer, which omits that value.
-		MatchTacticCardClass.ContextTriggerType contextTriggerType = MatchTacticCardClass.ContextTriggerType.OnSelected;
+		MatchTacticCardClass.ContextTriggerType contextTriggerType = MatchTacticCardClass.ContextTriggerType.None;
 		int num;
 		while ((num = b.ReadFieldHeader()) > 0)
 		{
@@ -393,25 +393,25 @@ public sealed partial class ProtoSerializer : TypeModel
 				switch (num2)
 				{
 				case 0:
-					contextTriggerType = MatchTacticCardClass.ContextTriggerType.OnSelected;
+					contextTriggerType = MatchTacticCardClass.ContextTriggerType.None;
 					break;
 				case 1:
-					contextTriggerType = MatchTacticCardClass.ContextTriggerType.OnActivated;
+					contextTriggerType = MatchTacticCardClass.ContextTriggerType.Surface;
 					break;
 				case 2:
-					contextTriggerType = MatchTacticCardClass.ContextTriggerType.OnActiveTurn;
+					contextTriggerType = MatchTacticCardClass.ContextTriggerType.TieBreak;
 					break;
 				case 3:
-					contextTriggerType = MatchTacticCardClass.ContextTriggerType.OnRoundEnd;
+					contextTriggerType = MatchTacticCardClass.ContextTriggerType.FinalSet;
 					break;
 				case 4:
-					contextTriggerType = MatchTacticCardClass.ContextTriggerType.OnDamageDealtFromHazard;
+					contextTriggerType = MatchTacticCardClass.ContextTriggerType.LowEnergy;
 					break;
 				case 5:
-					contextTriggerType = MatchTacticCardClass.ContextTriggerType.OnDamageDealtFromExploit;
+					contextTriggerType = MatchTacticCardClass.ContextTriggerType.LowTL;
 					break;
 				case 6:
-					contextTriggerType = MatchTacticCardClass.ContextTriggerType.OnBossNodeCardSlain;
+					contextTriggerType = MatchTacticCardClass.ContextTriggerType.HighTL;
 					break;
 				default:
 					// An unknown number throws rather than being kept as extension data, so a

@@ -145,8 +145,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     if (x0 != default(LorriTra.DataModel.TennisLevelModifierContext))
     { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(x0) {
-        case LorriTra.DataModel.TennisLevelModifierContext.Tournament: 
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)LorriTra.DataModel.TennisLevelModifierContext.Tournament, dest);
+        case LorriTra.DataModel.TennisLevelModifierContext.CONSTANT: 
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)LorriTra.DataModel.TennisLevelModifierContext.CONSTANT, dest);
         break;
         case LorriTra.DataModel.TennisLevelModifierContext.ChallengerTournament: 
           global::ProtoBuf.ProtoWriter.WriteInt32((int)LorriTra.DataModel.TennisLevelModifierContext.ChallengerTournament, dest);
@@ -205,7 +205,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
           switch (x0)
           {
             case 0:
-              tmp0 = LorriTra.DataModel.TennisLevelModifierContext.Tournament; break;
+              tmp0 = LorriTra.DataModel.TennisLevelModifierContext.CONSTANT; break;
             case 1:
               tmp0 = LorriTra.DataModel.TennisLevelModifierContext.ChallengerTournament; break;
             default:
@@ -277,8 +277,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
   private static void Write(LorriTra.DataModel.TennisLevelModifierContext obj, global::ProtoBuf.ProtoWriter dest)
   { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(obj) {
-        case LorriTra.DataModel.TennisLevelModifierContext.Tournament: 
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)LorriTra.DataModel.TennisLevelModifierContext.Tournament, dest);
+        case LorriTra.DataModel.TennisLevelModifierContext.CONSTANT: 
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)LorriTra.DataModel.TennisLevelModifierContext.CONSTANT, dest);
         break;
         case LorriTra.DataModel.TennisLevelModifierContext.ChallengerTournament: 
           global::ProtoBuf.ProtoWriter.WriteInt32((int)LorriTra.DataModel.TennisLevelModifierContext.ChallengerTournament, dest);
@@ -297,7 +297,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     switch (x0)
     {
       case 0:
-        result = LorriTra.DataModel.TennisLevelModifierContext.Tournament; break;
+        result = LorriTra.DataModel.TennisLevelModifierContext.CONSTANT; break;
       case 1:
         result = LorriTra.DataModel.TennisLevelModifierContext.ChallengerTournament; break;
       default:
@@ -400,8 +400,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
       // Undefined is the only value this switch accepts. Any other value raises an error rather
       // than writing its number.
       switch(x0) {
-        case LorriTra.DataModel.Time2CurrencyConfigurationType.Undefined: 
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)LorriTra.DataModel.Time2CurrencyConfigurationType.Undefined, dest);
+        case LorriTra.DataModel.Time2CurrencyConfigurationType.HCSpeedUp: 
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)LorriTra.DataModel.Time2CurrencyConfigurationType.HCSpeedUp, dest);
         break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x0);
@@ -436,7 +436,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
           switch (x0)
           {
             case 0:
-              tmp0 = LorriTra.DataModel.Time2CurrencyConfigurationType.Undefined; break;
+              tmp0 = LorriTra.DataModel.Time2CurrencyConfigurationType.HCSpeedUp; break;
             default:
               source.ThrowEnumException(typeof(LorriTra.DataModel.Time2CurrencyConfigurationType), x0); break;
           }
@@ -482,8 +482,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
   private static void Write(LorriTra.DataModel.Time2CurrencyConfigurationType obj, global::ProtoBuf.ProtoWriter dest)
   { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(obj) {
-        case LorriTra.DataModel.Time2CurrencyConfigurationType.Undefined: 
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)LorriTra.DataModel.Time2CurrencyConfigurationType.Undefined, dest);
+        case LorriTra.DataModel.Time2CurrencyConfigurationType.HCSpeedUp: 
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)LorriTra.DataModel.Time2CurrencyConfigurationType.HCSpeedUp, dest);
         break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
@@ -498,7 +498,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     switch (x0)
     {
       case 0:
-        result = LorriTra.DataModel.Time2CurrencyConfigurationType.Undefined; break;
+        result = LorriTra.DataModel.Time2CurrencyConfigurationType.HCSpeedUp; break;
       default:
         source.ThrowEnumException(typeof(LorriTra.DataModel.Time2CurrencyConfigurationType), x0); break;
     }

@@ -410,13 +410,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		// Wire values come from this switch, not from the enum's underlying numbers: Mind is 1,
 		// Mental 2, Physical 3; any other value throws.
 		switch (value) {
-			case LorriTra.DataModel.TrainingCategory.Mind:
+			case LorriTra.DataModel.TrainingCategory.Physical:
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case LorriTra.DataModel.TrainingCategory.Mental:
+			case LorriTra.DataModel.TrainingCategory.INDIVIDUAL:
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case LorriTra.DataModel.TrainingCategory.Physical:
+			case LorriTra.DataModel.TrainingCategory.OTHER:
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
 			default:
@@ -433,11 +433,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		// as 7 throws.
 		switch (num) {
 			case 1:
-				return LorriTra.DataModel.TrainingCategory.Mind;
-			case 2:
-				return LorriTra.DataModel.TrainingCategory.Mental;
-			case 3:
 				return LorriTra.DataModel.TrainingCategory.Physical;
+			case 2:
+				return LorriTra.DataModel.TrainingCategory.INDIVIDUAL;
+			case 3:
+				return LorriTra.DataModel.TrainingCategory.OTHER;
 			default:
 				source.ThrowEnumException(typeof(LorriTra.DataModel.TrainingCategory), num);
 				// This return is reached only if the throw call returns; it gives the method a
@@ -519,16 +519,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		LorriTra.DataModel.TrainingCategory category = value.category;
 		// Mind counts as the default and is not written, so a round trip keeps Mind only while the
 		// constructor leaves category at Mind; Mental is written as 2 and Physical as 3.
-		if (category != LorriTra.DataModel.TrainingCategory.Mind) {
+		if (category != LorriTra.DataModel.TrainingCategory.Physical) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
 			switch (category) {
-				case LorriTra.DataModel.TrainingCategory.Mind:
+				case LorriTra.DataModel.TrainingCategory.Physical:
 					ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case LorriTra.DataModel.TrainingCategory.Mental:
+				case LorriTra.DataModel.TrainingCategory.INDIVIDUAL:
 					ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
-				case LorriTra.DataModel.TrainingCategory.Physical:
+				case LorriTra.DataModel.TrainingCategory.OTHER:
 					ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
 				default:
@@ -575,10 +575,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		LorriTra.DataModel.TrainingEffectDisplay trainingEffectDisplay = value.trainingEffectDisplay;
 		// Default is not written; the other members map to 2, 3 and 4 in declaration order, and an
 		// undeclared value throws.
-		if (trainingEffectDisplay != LorriTra.DataModel.TrainingEffectDisplay.Default) {
+		if (trainingEffectDisplay != LorriTra.DataModel.TrainingEffectDisplay.TennisLevel) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
 			switch (trainingEffectDisplay) {
-				case LorriTra.DataModel.TrainingEffectDisplay.Default:
+				case LorriTra.DataModel.TrainingEffectDisplay.TennisLevel:
 					ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
 				case LorriTra.DataModel.TrainingEffectDisplay.OnePointIfGreaterThanZero:

@@ -20,25 +20,25 @@ public sealed partial class ProtoSerializer : TypeModel {
     global::LorriTra.DataModel.TrainingInstance.Status val2 = (obj).status;
     // UNKNOWN counts as the default and writes nothing. Any other value writes tag 24 (3<<3|0) and
     // then its mapped number, so IN_PROGRESS becomes the bytes 24, 4.
-    if (val2 != global::LorriTra.DataModel.TrainingInstance.Status.UNKNOWN) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); {
+    if (val2 != global::LorriTra.DataModel.TrainingInstance.Status.Unavailable) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); {
       global::LorriTra.DataModel.TrainingInstance.Status tmpEnumVal = val2;
       // This table sets the wire numbers UNKNOWN 1, AVAILABLE 2 and IN_PROGRESS 4. It must stay in
       // step with the standalone Status reader below. A value outside these members reaches
       // ThrowEnumException after the header has already been written.
       switch (tmpEnumVal) {
-        case global::LorriTra.DataModel.TrainingInstance.Status.UNKNOWN: ProtoWriter.WriteInt32((int)1, dest); break;
-        case global::LorriTra.DataModel.TrainingInstance.Status.AVAILABLE: ProtoWriter.WriteInt32((int)2, dest); break;
-        case global::LorriTra.DataModel.TrainingInstance.Status.IN_PROGRESS: ProtoWriter.WriteInt32((int)4, dest); break;
+        case global::LorriTra.DataModel.TrainingInstance.Status.Unavailable: ProtoWriter.WriteInt32((int)1, dest); break;
+        case global::LorriTra.DataModel.TrainingInstance.Status.InProgress: ProtoWriter.WriteInt32((int)2, dest); break;
+        case global::LorriTra.DataModel.TrainingInstance.Status.Available: ProtoWriter.WriteInt32((int)4, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, val2); break;
       }
     }}
     global::LorriTra.DataModel.TrainingCategory val3 = (obj).category;
     // WEEKLY is the skipped default. INDIVIDUAL writes tag 32 (field 4, varint) and then 2, and
     // OTHER writes 3.
-    if (val3 != global::LorriTra.DataModel.TrainingCategory.WEEKLY) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); {
+    if (val3 != global::LorriTra.DataModel.TrainingCategory.Physical) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); {
       global::LorriTra.DataModel.TrainingCategory tmpEnumVal = val3;
       switch (tmpEnumVal) {
-        case global::LorriTra.DataModel.TrainingCategory.WEEKLY: ProtoWriter.WriteInt32((int)1, dest); break;
+        case global::LorriTra.DataModel.TrainingCategory.Physical: ProtoWriter.WriteInt32((int)1, dest); break;
         case global::LorriTra.DataModel.TrainingCategory.INDIVIDUAL: ProtoWriter.WriteInt32((int)2, dest); break;
         case global::LorriTra.DataModel.TrainingCategory.OTHER: ProtoWriter.WriteInt32((int)3, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, val3); break;
@@ -86,16 +86,16 @@ public sealed partial class ProtoSerializer : TypeModel {
         // enum type and the number.
         case 3: if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingInstance(); ProtoReader.NoteObject(obj, source); }
         { global::LorriTra.DataModel.TrainingInstance.Status tmpSelectEnumValVariable = (global::LorriTra.DataModel.TrainingInstance.Status)source.ReadInt32();switch (tmpSelectEnumValVariable) {
-          case global::LorriTra.DataModel.TrainingInstance.Status.UNKNOWN: val2 = global::LorriTra.DataModel.TrainingInstance.Status.UNKNOWN; break;
-          case global::LorriTra.DataModel.TrainingInstance.Status.AVAILABLE: val2 = global::LorriTra.DataModel.TrainingInstance.Status.AVAILABLE; break;
-          case global::LorriTra.DataModel.TrainingInstance.Status.IN_PROGRESS: val2 = global::LorriTra.DataModel.TrainingInstance.Status.IN_PROGRESS; break;
+          case global::LorriTra.DataModel.TrainingInstance.Status.Unavailable: val2 = global::LorriTra.DataModel.TrainingInstance.Status.Unavailable; break;
+          case global::LorriTra.DataModel.TrainingInstance.Status.InProgress: val2 = global::LorriTra.DataModel.TrainingInstance.Status.InProgress; break;
+          case global::LorriTra.DataModel.TrainingInstance.Status.Available: val2 = global::LorriTra.DataModel.TrainingInstance.Status.Available; break;
           default: source.ThrowEnumException(typeof(global::LorriTra.DataModel.TrainingInstance.Status), (int)tmpSelectEnumValVariable); break;}}(obj).status = (global::LorriTra.DataModel.TrainingInstance.Status)val2;
         break;
         // Category is decoded the same way as status: val3 is set by the switch and then stored on
         // obj.
         case 4: if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingInstance(); ProtoReader.NoteObject(obj, source); }
         { global::LorriTra.DataModel.TrainingCategory tmpSelectEnumValVariable = (global::LorriTra.DataModel.TrainingCategory)source.ReadInt32();switch (tmpSelectEnumValVariable) {
-          case global::LorriTra.DataModel.TrainingCategory.WEEKLY: val3 = global::LorriTra.DataModel.TrainingCategory.WEEKLY; break;
+          case global::LorriTra.DataModel.TrainingCategory.Physical: val3 = global::LorriTra.DataModel.TrainingCategory.Physical; break;
           case global::LorriTra.DataModel.TrainingCategory.INDIVIDUAL: val3 = global::LorriTra.DataModel.TrainingCategory.INDIVIDUAL; break;
           case global::LorriTra.DataModel.TrainingCategory.OTHER: val3 = global::LorriTra.DataModel.TrainingCategory.OTHER; break;
           default: source.ThrowEnumException(typeof(global::LorriTra.DataModel.TrainingCategory), (int)tmpSelectEnumValVariable); break;}}(obj).category = (global::LorriTra.DataModel.TrainingCategory)val3;
@@ -131,9 +131,9 @@ public sealed partial class ProtoSerializer : TypeModel {
   static void Write(global::LorriTra.DataModel.TrainingInstance.Status obj, ProtoWriter dest) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch (obj) {
-      case global::LorriTra.DataModel.TrainingInstance.Status.UNKNOWN: ProtoWriter.WriteInt32((int)1, dest); break;
-      case global::LorriTra.DataModel.TrainingInstance.Status.AVAILABLE: ProtoWriter.WriteInt32((int)2, dest); break;
-      case global::LorriTra.DataModel.TrainingInstance.Status.IN_PROGRESS: ProtoWriter.WriteInt32((int)4, dest); break;
+      case global::LorriTra.DataModel.TrainingInstance.Status.Unavailable: ProtoWriter.WriteInt32((int)1, dest); break;
+      case global::LorriTra.DataModel.TrainingInstance.Status.InProgress: ProtoWriter.WriteInt32((int)2, dest); break;
+      case global::LorriTra.DataModel.TrainingInstance.Status.Available: ProtoWriter.WriteInt32((int)4, dest); break;
       default: ProtoWriter.ThrowEnumException(dest, obj); break;
     }
   }
@@ -146,9 +146,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     value = default(global::LorriTra.DataModel.TrainingInstance.Status);
     int tmpReadVal = source.ReadInt32();
     switch (tmpReadVal) {
-      case (int)1: value = global::LorriTra.DataModel.TrainingInstance.Status.UNKNOWN; break;
-      case (int)2: value = global::LorriTra.DataModel.TrainingInstance.Status.AVAILABLE; break;
-      case (int)4: value = global::LorriTra.DataModel.TrainingInstance.Status.IN_PROGRESS; break;
+      case (int)1: value = global::LorriTra.DataModel.TrainingInstance.Status.Unavailable; break;
+      case (int)2: value = global::LorriTra.DataModel.TrainingInstance.Status.InProgress; break;
+      case (int)4: value = global::LorriTra.DataModel.TrainingInstance.Status.Available; break;
       default: source.ThrowEnumException(typeof(global::LorriTra.DataModel.TrainingInstance.Status), tmpReadVal); break;
     }
     return value;
@@ -391,13 +391,13 @@ public sealed partial class ProtoSerializer : TypeModel {
     global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context val0 = (obj).context;
     // LIBRARY, mapped to 0, is the skipped default. The other members map to 1, 2 and 3, so
     // BATTLE_END writes tag 8 (field 1, varint) and then 3.
-    if (val0 != global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.LIBRARY) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); {
+    if (val0 != global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.None) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); {
       global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context tmpEnumVal = val0;
       switch (tmpEnumVal) {
-        case global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.LIBRARY: ProtoWriter.WriteInt32((int)0, dest); break;
-        case global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.MAIN_MENU: ProtoWriter.WriteInt32((int)1, dest); break;
-        case global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.WORLD_SCREEN: ProtoWriter.WriteInt32((int)2, dest); break;
-        case global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.BATTLE_END: ProtoWriter.WriteInt32((int)3, dest); break;
+        case global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.None: ProtoWriter.WriteInt32((int)0, dest); break;
+        case global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.TimeLeft: ProtoWriter.WriteInt32((int)1, dest); break;
+        case global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.TimeLeftFull: ProtoWriter.WriteInt32((int)2, dest); break;
+        case global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.TimeLeftHoursMax: ProtoWriter.WriteInt32((int)3, dest); break;
         // A context outside the four named members throws after the field header has been written.
         default: ProtoWriter.ThrowEnumException(dest, val0); break;
       }

@@ -82,9 +82,9 @@ public sealed partial class ProtoSerializer : TypeModel {
   /// </summary>
   private static void Write(global::LorriTra.DataModel.BodyItemState value, ProtoWriter dest) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    if (value == global::LorriTra.DataModel.BodyItemState.ACTUAL) ProtoWriter.WriteInt32(0, dest);
-    else if (value == global::LorriTra.DataModel.BodyItemState.REQUIRED) ProtoWriter.WriteInt32(1, dest);
-    else if (value == global::LorriTra.DataModel.BodyItemState.OTHER) ProtoWriter.WriteInt32(2, dest);
+    if (value == global::LorriTra.DataModel.BodyItemState.IS_UNLOCK) ProtoWriter.WriteInt32(0, dest);
+    else if (value == global::LorriTra.DataModel.BodyItemState.IS_LOCK) ProtoWriter.WriteInt32(1, dest);
+    else if (value == global::LorriTra.DataModel.BodyItemState.IS_HIDE) ProtoWriter.WriteInt32(2, dest);
     else ProtoWriter.ThrowEnumException(dest, value);
   }
   /// <summary>
@@ -94,9 +94,9 @@ public sealed partial class ProtoSerializer : TypeModel {
   private static global::LorriTra.DataModel.BodyItemState Read(global::LorriTra.DataModel.BodyItemState value, ProtoReader source) {
     int num = source.ReadInt32();
     switch(num) {
-      case 0: value = global::LorriTra.DataModel.BodyItemState.ACTUAL; break;
-      case 1: value = global::LorriTra.DataModel.BodyItemState.REQUIRED; break;
-      case 2: value = global::LorriTra.DataModel.BodyItemState.OTHER; break;
+      case 0: value = global::LorriTra.DataModel.BodyItemState.IS_UNLOCK; break;
+      case 1: value = global::LorriTra.DataModel.BodyItemState.IS_LOCK; break;
+      case 2: value = global::LorriTra.DataModel.BodyItemState.IS_HIDE; break;
       default: source.ThrowEnumException(typeof(global::LorriTra.DataModel.BodyItemState), num); break;
     }
     return value;

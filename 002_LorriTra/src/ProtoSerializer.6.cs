@@ -259,83 +259,83 @@ public sealed partial class ProtoSerializer : TypeModel {
 
 	private static void Write(LorriTra.DataModel.ColorPortrait value, global::ProtoBuf.ProtoWriter dest) {
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		if (value == LorriTra.DataModel.ColorPortrait.Undefined)
+		if (value == LorriTra.DataModel.ColorPortrait.NOCOLOR)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (value == LorriTra.DataModel.ColorPortrait.Green_Rank0)
+		else if (value == LorriTra.DataModel.ColorPortrait.YELLOWSKIN)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (value == LorriTra.DataModel.ColorPortrait.Green_Rank1)
+		else if (value == LorriTra.DataModel.ColorPortrait.WHITESKIN)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (value == LorriTra.DataModel.ColorPortrait.Green_Rank2)
+		else if (value == LorriTra.DataModel.ColorPortrait.REDSKIN)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 		}
-		else if (value == LorriTra.DataModel.ColorPortrait.Yellow_Rank3)
+		else if (value == LorriTra.DataModel.ColorPortrait.BROWNSKIN)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 		}
-		else if (value == LorriTra.DataModel.ColorPortrait.Yellow_Rank4)
+		else if (value == LorriTra.DataModel.ColorPortrait.BLACKSKIN)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 		}
-		else if (value == LorriTra.DataModel.ColorPortrait.Yellow_Rank5)
+		else if (value == LorriTra.DataModel.ColorPortrait.BLONDLIGHTHAIR)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 		}
-		else if (value == LorriTra.DataModel.ColorPortrait.Yellow_Rank6)
+		else if (value == LorriTra.DataModel.ColorPortrait.BLONDHAIR)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 		}
-		else if (value == LorriTra.DataModel.ColorPortrait.Silver_Rank7)
+		else if (value == LorriTra.DataModel.ColorPortrait.REDHAIR)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 		}
-		else if (value == LorriTra.DataModel.ColorPortrait.Silver_Rank8)
+		else if (value == LorriTra.DataModel.ColorPortrait.BROWNHAIR)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 		}
-		else if (value == LorriTra.DataModel.ColorPortrait.Silver_Rank9)
+		else if (value == LorriTra.DataModel.ColorPortrait.BLACKHAIR)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 		}
-		else if (value == LorriTra.DataModel.ColorPortrait.Silver_Rank10)
+		else if (value == LorriTra.DataModel.ColorPortrait.BLUEEYES)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 		}
-		else if (value == LorriTra.DataModel.ColorPortrait.Gold_Rank11)
+		else if (value == LorriTra.DataModel.ColorPortrait.GREENEYES)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 		}
-		else if (value == LorriTra.DataModel.ColorPortrait.Gold_Rank12)
+		else if (value == LorriTra.DataModel.ColorPortrait.BROWNEYES)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 		}
-		else if (value == LorriTra.DataModel.ColorPortrait.Gold_Rank13)
+		else if (value == LorriTra.DataModel.ColorPortrait.BLACKEYES)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 		}
-		else if (value == LorriTra.DataModel.ColorPortrait.Gold_Rank14)
+		else if (value == LorriTra.DataModel.ColorPortrait.YELLOWACCESSORY)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 		}
-		else if (value == LorriTra.DataModel.ColorPortrait.Gold_Rank15)
+		else if (value == LorriTra.DataModel.ColorPortrait.GREENACCESSORY)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 		}
-		else if (value == LorriTra.DataModel.ColorPortrait.Gold_Rank16)
+		else if (value == LorriTra.DataModel.ColorPortrait.BLUEACCESSORY)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
 		}
-		else if (value == LorriTra.DataModel.ColorPortrait.Gold_Rank17)
+		else if (value == LorriTra.DataModel.ColorPortrait.ORANGEACCESSORY)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
 		}
-		else if (value == LorriTra.DataModel.ColorPortrait.Gold_Rank18)
+		else if (value == LorriTra.DataModel.ColorPortrait.REDACCESSORY)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
 		}
@@ -349,111 +349,111 @@ public sealed partial class ProtoSerializer : TypeModel {
 		int intValue = source.ReadInt32();
 		if (intValue == 0)
 		{
-			return LorriTra.DataModel.ColorPortrait.Undefined;
+			return LorriTra.DataModel.ColorPortrait.NOCOLOR;
 		}
 		if (intValue == 1)
 		{
-			return LorriTra.DataModel.ColorPortrait.Green_Rank0;
+			return LorriTra.DataModel.ColorPortrait.YELLOWSKIN;
 		}
 		if (intValue == 2)
 		{
-			return LorriTra.DataModel.ColorPortrait.Green_Rank1;
+			return LorriTra.DataModel.ColorPortrait.WHITESKIN;
 		}
 		if (intValue == 3)
 		{
-			return LorriTra.DataModel.ColorPortrait.Green_Rank2;
+			return LorriTra.DataModel.ColorPortrait.REDSKIN;
 		}
 		if (intValue == 4)
 		{
-			return LorriTra.DataModel.ColorPortrait.Yellow_Rank3;
+			return LorriTra.DataModel.ColorPortrait.BROWNSKIN;
 		}
 		if (intValue == 5)
 		{
-			return LorriTra.DataModel.ColorPortrait.Yellow_Rank4;
+			return LorriTra.DataModel.ColorPortrait.BLACKSKIN;
 		}
 		if (intValue == 6)
 		{
-			return LorriTra.DataModel.ColorPortrait.Yellow_Rank5;
+			return LorriTra.DataModel.ColorPortrait.BLONDLIGHTHAIR;
 		}
 		if (intValue == 7)
 		{
-			return LorriTra.DataModel.ColorPortrait.Yellow_Rank6;
+			return LorriTra.DataModel.ColorPortrait.BLONDHAIR;
 		}
 		if (intValue == 8)
 		{
-			return LorriTra.DataModel.ColorPortrait.Silver_Rank7;
+			return LorriTra.DataModel.ColorPortrait.REDHAIR;
 		}
 		if (intValue == 9)
 		{
-			return LorriTra.DataModel.ColorPortrait.Silver_Rank8;
+			return LorriTra.DataModel.ColorPortrait.BROWNHAIR;
 		}
 		if (intValue == 10)
 		{
-			return LorriTra.DataModel.ColorPortrait.Silver_Rank9;
+			return LorriTra.DataModel.ColorPortrait.BLACKHAIR;
 		}
 		if (intValue == 11)
 		{
-			return LorriTra.DataModel.ColorPortrait.Silver_Rank10;
+			return LorriTra.DataModel.ColorPortrait.BLUEEYES;
 		}
 		if (intValue == 12)
 		{
-			return LorriTra.DataModel.ColorPortrait.Gold_Rank11;
+			return LorriTra.DataModel.ColorPortrait.GREENEYES;
 		}
 		if (intValue == 13)
 		{
-			return LorriTra.DataModel.ColorPortrait.Gold_Rank12;
+			return LorriTra.DataModel.ColorPortrait.BROWNEYES;
 		}
 		if (intValue == 14)
 		{
-			return LorriTra.DataModel.ColorPortrait.Gold_Rank13;
+			return LorriTra.DataModel.ColorPortrait.BLACKEYES;
 		}
 		if (intValue == 15)
 		{
-			return LorriTra.DataModel.ColorPortrait.Gold_Rank14;
+			return LorriTra.DataModel.ColorPortrait.YELLOWACCESSORY;
 		}
 		if (intValue == 16)
 		{
-			return LorriTra.DataModel.ColorPortrait.Gold_Rank15;
+			return LorriTra.DataModel.ColorPortrait.GREENACCESSORY;
 		}
 		if (intValue == 17)
 		{
-			return LorriTra.DataModel.ColorPortrait.Gold_Rank16;
+			return LorriTra.DataModel.ColorPortrait.BLUEACCESSORY;
 		}
 		if (intValue == 18)
 		{
-			return LorriTra.DataModel.ColorPortrait.Gold_Rank17;
+			return LorriTra.DataModel.ColorPortrait.ORANGEACCESSORY;
 		}
 		if (intValue != 19)
 		{
 			source.ThrowEnumException(typeof(LorriTra.DataModel.ColorPortrait), intValue);
 			return default(LorriTra.DataModel.ColorPortrait);
 		}
-		return LorriTra.DataModel.ColorPortrait.Gold_Rank18;
+		return LorriTra.DataModel.ColorPortrait.REDACCESSORY;
 	}
 
 	private static void Write(LorriTra.DataModel.ComparisonOperator value, global::ProtoBuf.ProtoWriter dest) {
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		if (value == LorriTra.DataModel.ComparisonOperator.CO_Equal)
+		if (value == LorriTra.DataModel.ComparisonOperator.None)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (value == LorriTra.DataModel.ComparisonOperator.CO_Different)
+		else if (value == LorriTra.DataModel.ComparisonOperator.GreaterThan)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (value == LorriTra.DataModel.ComparisonOperator.CO_LessOrEqual)
+		else if (value == LorriTra.DataModel.ComparisonOperator.GreaterOrEqual)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (value == LorriTra.DataModel.ComparisonOperator.CO_Less)
+		else if (value == LorriTra.DataModel.ComparisonOperator.Equal)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 		}
-		else if (value == LorriTra.DataModel.ComparisonOperator.CO_GreaterOrEqual)
+		else if (value == LorriTra.DataModel.ComparisonOperator.LesserOrEqual)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 		}
-		else if (value == LorriTra.DataModel.ComparisonOperator.CO_Greater)
+		else if (value == LorriTra.DataModel.ComparisonOperator.LesserThan)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 		}
@@ -467,30 +467,30 @@ public sealed partial class ProtoSerializer : TypeModel {
 		int intValue = source.ReadInt32();
 		if (intValue == 0)
 		{
-			return LorriTra.DataModel.ComparisonOperator.CO_Equal;
+			return LorriTra.DataModel.ComparisonOperator.None;
 		}
 		if (intValue == 1)
 		{
-			return LorriTra.DataModel.ComparisonOperator.CO_Different;
+			return LorriTra.DataModel.ComparisonOperator.GreaterThan;
 		}
 		if (intValue == 2)
 		{
-			return LorriTra.DataModel.ComparisonOperator.CO_LessOrEqual;
+			return LorriTra.DataModel.ComparisonOperator.GreaterOrEqual;
 		}
 		if (intValue == 3)
 		{
-			return LorriTra.DataModel.ComparisonOperator.CO_Less;
+			return LorriTra.DataModel.ComparisonOperator.Equal;
 		}
 		if (intValue == 4)
 		{
-			return LorriTra.DataModel.ComparisonOperator.CO_GreaterOrEqual;
+			return LorriTra.DataModel.ComparisonOperator.LesserOrEqual;
 		}
 		if (intValue != 5)
 		{
 			source.ThrowEnumException(typeof(LorriTra.DataModel.ComparisonOperator), intValue);
 			return default(LorriTra.DataModel.ComparisonOperator);
 		}
-		return LorriTra.DataModel.ComparisonOperator.CO_Greater;
+		return LorriTra.DataModel.ComparisonOperator.LesserThan;
 	}
 
 	private static void Write(LorriTra.DataModel.ConfigurationVersion value, global::ProtoBuf.ProtoWriter dest) {

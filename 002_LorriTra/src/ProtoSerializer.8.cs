@@ -241,9 +241,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     switch((LorriTra.DataModel.GameState.NTUECheckPoint)obj)
     {
-      case LorriTra.DataModel.GameState.NTUECheckPoint.WelcomeScreen: ProtoWriter.WriteInt32(1, writer); break;
-      case LorriTra.DataModel.GameState.NTUECheckPoint.GameMastery: ProtoWriter.WriteInt32(2, writer); break;
-      case LorriTra.DataModel.GameState.NTUECheckPoint.Completed: ProtoWriter.WriteInt32(3, writer); break;
+      case LorriTra.DataModel.GameState.NTUECheckPoint.NoNTUE: ProtoWriter.WriteInt32(1, writer); break;
+      case LorriTra.DataModel.GameState.NTUECheckPoint.NTUEBegan: ProtoWriter.WriteInt32(2, writer); break;
+      case LorriTra.DataModel.GameState.NTUECheckPoint.PlayerCreated: ProtoWriter.WriteInt32(3, writer); break;
       default: ProtoWriter.ThrowEnumException(writer, obj); break;
     }
   }
@@ -255,9 +255,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     int enumValue = reader.ReadInt32();
     switch(enumValue)
     {
-      case 1: value = LorriTra.DataModel.GameState.NTUECheckPoint.WelcomeScreen; break;
-      case 2: value = LorriTra.DataModel.GameState.NTUECheckPoint.GameMastery; break;
-      case 3: value = LorriTra.DataModel.GameState.NTUECheckPoint.Completed; break;
+      case 1: value = LorriTra.DataModel.GameState.NTUECheckPoint.NoNTUE; break;
+      case 2: value = LorriTra.DataModel.GameState.NTUECheckPoint.NTUEBegan; break;
+      case 3: value = LorriTra.DataModel.GameState.NTUECheckPoint.PlayerCreated; break;
       // Any other number, including 0, throws instead of returning the default member.
       default: reader.ThrowEnumException(typeof(LorriTra.DataModel.GameState.NTUECheckPoint), enumValue); break;
     }

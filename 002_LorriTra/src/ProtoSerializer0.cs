@@ -87,10 +87,10 @@ public sealed partial class ProtoSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (enumType)
         {
-            case ServiceResult.Success: ProtoWriter.WriteInt32(0, writer); break;
-            case ServiceResult.Network: ProtoWriter.WriteInt32(1, writer); break;
-            case ServiceResult.Status: ProtoWriter.WriteInt32(2, writer); break;
-            case ServiceResult.Response: ProtoWriter.WriteInt32(3, writer); break;
+            case ServiceResult.Ace: ProtoWriter.WriteInt32(0, writer); break;
+            case ServiceResult.DoubleFault: ProtoWriter.WriteInt32(1, writer); break;
+            case ServiceResult.FirstService: ProtoWriter.WriteInt32(2, writer); break;
+            case ServiceResult.SecondService: ProtoWriter.WriteInt32(3, writer); break;
             default:
                 ProtoWriter.ThrowEnumException(writer, enumType); break;
         }
@@ -107,10 +107,10 @@ public sealed partial class ProtoSerializer : TypeModel
         int value = reader.ReadInt32();
         switch (value)
         {
-            case 0: result = ServiceResult.Success; break;
-            case 1: result = ServiceResult.Network; break;
-            case 2: result = ServiceResult.Status; break;
-            case 3: result = ServiceResult.Response; break;
+            case 0: result = ServiceResult.Ace; break;
+            case 1: result = ServiceResult.DoubleFault; break;
+            case 2: result = ServiceResult.FirstService; break;
+            case 3: result = ServiceResult.SecondService; break;
             default:
                 reader.ThrowEnumException(typeof(ServiceResult), value); break;
         }

@@ -193,34 +193,34 @@ private static global::LorriTra.DataModel.DontAskAgainProbability Read(global::L
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
-            case global::LorriTra.DataModel.EarningType.KNOW_SOMEONE:
+            case global::LorriTra.DataModel.EarningType.BASE_REWARD:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case global::LorriTra.DataModel.EarningType.KNOW_MORE:
+            case global::LorriTra.DataModel.EarningType.RESULT_REWARD:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case global::LorriTra.DataModel.EarningType.FAN:
+            case global::LorriTra.DataModel.EarningType.RANK_DIFFERENCE_REWARD:
                 ProtoWriter.WriteInt32(4, dest);
                 break;
-            case global::LorriTra.DataModel.EarningType.SPONSOR:
+            case global::LorriTra.DataModel.EarningType.ROUND_REWARD:
                 ProtoWriter.WriteInt32(8, dest);
                 break;
-            case global::LorriTra.DataModel.EarningType.SELFIE:
+            case global::LorriTra.DataModel.EarningType.STAFF_SALARY:
                 ProtoWriter.WriteInt32(15, dest);
                 break;
-            case global::LorriTra.DataModel.EarningType.HAVE_SE:
+            case global::LorriTra.DataModel.EarningType.UNIQUE_ENTRY:
                 ProtoWriter.WriteInt32(16, dest);
                 break;
-            case global::LorriTra.DataModel.EarningType.GIVE_ENERGY:
+            case global::LorriTra.DataModel.EarningType.MATCH_EXPERIENCE_REWARD:
                 ProtoWriter.WriteInt32(32, dest);
                 break;
-            case global::LorriTra.DataModel.EarningType.TOURNAMENT:
+            case global::LorriTra.DataModel.EarningType.MATCH_SOFT_CURRENCY_REWARD:
                 ProtoWriter.WriteInt32(64, dest);
                 break;
-            case global::LorriTra.DataModel.EarningType.SOCIAL5X_EARNINGS:
+            case global::LorriTra.DataModel.EarningType.TOURNAMENT_HARD_CURRENCY_REWARD:
                 ProtoWriter.WriteInt32(128, dest);
                 break;
-            case global::LorriTra.DataModel.EarningType.ANY_SOCIAL:
+            case global::LorriTra.DataModel.EarningType.LEVELUP_HARD_CURRENCY_REWARD:
                 ProtoWriter.WriteInt32(240, dest);
                 break;
             default:
@@ -241,34 +241,34 @@ private static global::LorriTra.DataModel.DontAskAgainProbability Read(global::L
         switch (num)
         {
             case 1:
-                result = global::LorriTra.DataModel.EarningType.KNOW_SOMEONE;
+                result = global::LorriTra.DataModel.EarningType.BASE_REWARD;
                 break;
             case 2:
-                result = global::LorriTra.DataModel.EarningType.KNOW_MORE;
+                result = global::LorriTra.DataModel.EarningType.RESULT_REWARD;
                 break;
             case 4:
-                result = global::LorriTra.DataModel.EarningType.FAN;
+                result = global::LorriTra.DataModel.EarningType.RANK_DIFFERENCE_REWARD;
                 break;
             case 8:
-                result = global::LorriTra.DataModel.EarningType.SPONSOR;
+                result = global::LorriTra.DataModel.EarningType.ROUND_REWARD;
                 break;
             case 15:
-                result = global::LorriTra.DataModel.EarningType.SELFIE;
+                result = global::LorriTra.DataModel.EarningType.STAFF_SALARY;
                 break;
             case 16:
-                result = global::LorriTra.DataModel.EarningType.HAVE_SE;
+                result = global::LorriTra.DataModel.EarningType.UNIQUE_ENTRY;
                 break;
             case 32:
-                result = global::LorriTra.DataModel.EarningType.GIVE_ENERGY;
+                result = global::LorriTra.DataModel.EarningType.MATCH_EXPERIENCE_REWARD;
                 break;
             case 64:
-                result = global::LorriTra.DataModel.EarningType.TOURNAMENT;
+                result = global::LorriTra.DataModel.EarningType.MATCH_SOFT_CURRENCY_REWARD;
                 break;
             case 128:
-                result = global::LorriTra.DataModel.EarningType.SOCIAL5X_EARNINGS;
+                result = global::LorriTra.DataModel.EarningType.TOURNAMENT_HARD_CURRENCY_REWARD;
                 break;
             case 240:
-                result = global::LorriTra.DataModel.EarningType.ANY_SOCIAL;
+                result = global::LorriTra.DataModel.EarningType.LEVELUP_HARD_CURRENCY_REWARD;
                 break;
             default:
                 source.ThrowEnumException(typeof(global::LorriTra.DataModel.EarningType), num);

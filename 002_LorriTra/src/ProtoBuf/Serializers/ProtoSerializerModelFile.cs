@@ -1021,9 +1021,9 @@
 							int tmpEnumValue = reader.ReadInt32();
 							switch (tmpEnumValue)
 							{
-								case 1: tmp50 = global::LorriTra.DataModel.GameState.NTUECheckPoint.NTUE_BEGIN; break;
-								case 2: tmp50 = global::LorriTra.DataModel.GameState.NTUECheckPoint.NTUE_TOURNAMENT_WON; break;
-								case 3: tmp50 = global::LorriTra.DataModel.GameState.NTUECheckPoint.NTUE_END; break;
+								case 1: tmp50 = global::LorriTra.DataModel.GameState.NTUECheckPoint.NoNTUE; break;
+								case 2: tmp50 = global::LorriTra.DataModel.GameState.NTUECheckPoint.NTUEBegan; break;
+								case 3: tmp50 = global::LorriTra.DataModel.GameState.NTUECheckPoint.PlayerCreated; break;
 								default:
 									reader.ThrowEnumException(typeof(global::LorriTra.DataModel.GameState.NTUECheckPoint), tmpEnumValue);
 									break;

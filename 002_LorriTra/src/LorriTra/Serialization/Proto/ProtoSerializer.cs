@@ -38,10 +38,10 @@
                         switch(gameTypeValue)
                         {
                             case 0:
-                                gameType = global::LorriTra.DataModel.GameLog.GameType.RegularMatch;
+                                gameType = global::LorriTra.DataModel.GameLog.GameType.Normal;
                                 break;
                             case 1:
-                                gameType = global::LorriTra.DataModel.GameLog.GameType.Training;
+                                gameType = global::LorriTra.DataModel.GameLog.GameType.TieBreak;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::LorriTra.DataModel.GameLog.GameType), gameTypeValue);
@@ -169,10 +169,10 @@
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(value)
             {
-                case global::LorriTra.DataModel.GameLog.GameType.RegularMatch:
+                case global::LorriTra.DataModel.GameLog.GameType.Normal:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::LorriTra.DataModel.GameLog.GameType.Training:
+                case global::LorriTra.DataModel.GameLog.GameType.TieBreak:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
@@ -191,10 +191,10 @@
             switch(wireValue)
             {
                 case 0:
-                    result = global::LorriTra.DataModel.GameLog.GameType.RegularMatch;
+                    result = global::LorriTra.DataModel.GameLog.GameType.Normal;
                     break;
                 case 1:
-                    result = global::LorriTra.DataModel.GameLog.GameType.Training;
+                    result = global::LorriTra.DataModel.GameLog.GameType.TieBreak;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::LorriTra.DataModel.GameLog.GameType), wireValue);
@@ -606,18 +606,18 @@
             // Complete to 3. NotStarted is the default and is filtered out by the check above, so
             // from here only 2 and 3 reach the output. An undefined value raises an enum exception
             // after the header is written.
-            if (__value52 != global::LorriTra.DataModel.GameState.NTUECheckPoint.NotStarted)
+            if (__value52 != global::LorriTra.DataModel.GameState.NTUECheckPoint.NoNTUE)
             {
                 ProtoWriter.WriteFieldHeader(53, WireType.Variant, dest);
                 switch(__value52)
                 {
-                    case global::LorriTra.DataModel.GameState.NTUECheckPoint.NotStarted:
+                    case global::LorriTra.DataModel.GameState.NTUECheckPoint.NoNTUE:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case global::LorriTra.DataModel.GameState.NTUECheckPoint.Training:
+                    case global::LorriTra.DataModel.GameState.NTUECheckPoint.NTUEBegan:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case global::LorriTra.DataModel.GameState.NTUECheckPoint.Complete:
+                    case global::LorriTra.DataModel.GameState.NTUECheckPoint.PlayerCreated:
                         ProtoWriter.WriteInt32(3, dest);
                         break;
                     default:
