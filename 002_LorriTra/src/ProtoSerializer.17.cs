@@ -853,4 +853,296 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			return obj;
 		}
+		/// <summary>
+		/// Writes a bare ConditionType as field 1, always, even for PlayerStateValue; the enum has no
+		/// member at 0, so 0 and any other undeclared number throw.
+		/// </summary>
+		private static void Write(LorriTra.DataModel.MatchTacticCardClass.ConditionType obj, global::ProtoBuf.ProtoWriter dest)
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+			switch (obj)
+			{
+			case LorriTra.DataModel.MatchTacticCardClass.ConditionType.PlayerStateValue: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+			case LorriTra.DataModel.MatchTacticCardClass.ConditionType.PlayerEnergyLevel: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+			case LorriTra.DataModel.MatchTacticCardClass.ConditionType.PlayerLeading: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+			case LorriTra.DataModel.MatchTacticCardClass.ConditionType.PlayerStatesCount: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+			case LorriTra.DataModel.MatchTacticCardClass.ConditionType.KeyTime: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+			default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
+			}
+		}
+		/// <summary>
+		/// Reads the varint of a bare ConditionType (the caller has read the header) and maps it back.
+		/// </summary>
+		private static LorriTra.DataModel.MatchTacticCardClass.ConditionType Read(LorriTra.DataModel.MatchTacticCardClass.ConditionType obj, global::ProtoBuf.ProtoReader source)
+		{
+			int num = source.ReadInt32();
+			switch (num)
+			{
+			case 1: return LorriTra.DataModel.MatchTacticCardClass.ConditionType.PlayerStateValue;
+			case 2: return LorriTra.DataModel.MatchTacticCardClass.ConditionType.PlayerEnergyLevel;
+			case 3: return LorriTra.DataModel.MatchTacticCardClass.ConditionType.PlayerLeading;
+			case 4: return LorriTra.DataModel.MatchTacticCardClass.ConditionType.PlayerStatesCount;
+			case 5: return LorriTra.DataModel.MatchTacticCardClass.ConditionType.KeyTime;
+			default:
+				source.ThrowEnumException(typeof(LorriTra.DataModel.MatchTacticCardClass.ConditionType), num);
+				return default(LorriTra.DataModel.MatchTacticCardClass.ConditionType);
+			}
+		}
+		/// <summary>
+		/// Writes a ContextTrigger: the trigger kind (left out at None), surface id, staff category,
+		/// one field-4 entry per feedback text id, duration, energy level and target.
+		/// </summary>
+		private static void Write(LorriTra.DataModel.MatchTacticCardClass.ContextTrigger obj, global::ProtoBuf.ProtoWriter dest)
+		{
+			Type type = ((object)obj).GetType();
+			if (type != typeof(LorriTra.DataModel.MatchTacticCardClass.ContextTrigger))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.MatchTacticCardClass.ContextTrigger), type);
+			}
+			LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType trigger = obj.trigger;
+			if (trigger != LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.None)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+				switch (trigger)
+				{
+				case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.None: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+				case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.Surface: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+				case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.TieBreak: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+				case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.FinalSet: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+				case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.LowEnergy: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+				case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.LowTL: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+				case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.HighTL: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+				default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, trigger); break;
+				}
+			}
+			string text = obj.surfaceId;
+			if (text != null && text != "")
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(text, dest);
+			}
+			int num = obj.feedbackStaffCategory;
+			if (num != 0)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			}
+			List<string> list = obj.feedbackTextId;
+			if (list != null)
+			{
+				foreach (string current in list)
+				{
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
+					global::ProtoBuf.ProtoWriter.WriteString(current, dest);
+				}
+			}
+			if ((num = obj.duration) != 0)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			}
+			if ((num = obj.energyLevel) != 0)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			}
+			if ((text = obj.target) != null && text != "")
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(text, dest);
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+		}
+		/// <summary>
+		/// Reads a ContextTrigger field by field; feedback text ids are added to the get-only list.
+		/// </summary>
+		private static LorriTra.DataModel.MatchTacticCardClass.ContextTrigger Read(LorriTra.DataModel.MatchTacticCardClass.ContextTrigger obj, global::ProtoBuf.ProtoReader source)
+		{
+			int num;
+			while ((num = source.ReadFieldHeader()) > 0)
+			{
+				if (obj == null)
+				{
+					obj = new LorriTra.DataModel.MatchTacticCardClass.ContextTrigger();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				string text;
+				switch (num)
+				{
+				case 1:
+					int value = source.ReadInt32();
+					switch (value)
+					{
+					case 0: obj.trigger = LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.None; break;
+					case 1: obj.trigger = LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.Surface; break;
+					case 2: obj.trigger = LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.TieBreak; break;
+					case 3: obj.trigger = LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.FinalSet; break;
+					case 4: obj.trigger = LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.LowEnergy; break;
+					case 5: obj.trigger = LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.LowTL; break;
+					case 6: obj.trigger = LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.HighTL; break;
+					default: source.ThrowEnumException(typeof(LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType), value); break;
+					}
+					continue;
+				case 2:
+					if ((text = source.ReadString()) != null) obj.surfaceId = text;
+					continue;
+				case 3:
+					obj.feedbackStaffCategory = source.ReadInt32();
+					continue;
+				case 4:
+					List<string> list = obj.feedbackTextId;
+					int fieldNumber = source.FieldNumber;
+					do
+					{
+						list.Add(source.ReadString());
+					}
+					while (source.TryReadFieldHeader(fieldNumber));
+					continue;
+				case 5:
+					obj.duration = source.ReadInt32();
+					continue;
+				case 6:
+					obj.energyLevel = source.ReadInt32();
+					continue;
+				case 7:
+					if ((text = source.ReadString()) != null) obj.target = text;
+					continue;
+				default:
+					source.AppendExtensionData(obj);
+					continue;
+				}
+			}
+			if (obj == null)
+			{
+				obj = new LorriTra.DataModel.MatchTacticCardClass.ContextTrigger();
+				global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+			}
+			return obj;
+		}
+		/// <summary>
+		/// Writes a bare ContextTriggerType as field 1, always, None included.
+		/// </summary>
+		private static void Write(LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType obj, global::ProtoBuf.ProtoWriter dest)
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+			switch (obj)
+			{
+			case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.None: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+			case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.Surface: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+			case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.TieBreak: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+			case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.FinalSet: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+			case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.LowEnergy: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+			case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.LowTL: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+			case LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.HighTL: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+			default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
+			}
+		}
+		/// <summary>
+		/// Reads the varint of a bare ContextTriggerType (the caller has read the header).
+		/// </summary>
+		private static LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType Read(LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType obj, global::ProtoBuf.ProtoReader source)
+		{
+			int num = source.ReadInt32();
+			switch (num)
+			{
+			case 0: return LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.None;
+			case 1: return LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.Surface;
+			case 2: return LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.TieBreak;
+			case 3: return LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.FinalSet;
+			case 4: return LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.LowEnergy;
+			case 5: return LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.LowTL;
+			case 6: return LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType.HighTL;
+			default:
+				source.ThrowEnumException(typeof(LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType), num);
+				return default(LorriTra.DataModel.MatchTacticCardClass.ContextTriggerType);
+			}
+		}
+		/// <summary>
+		/// Writes an Effect: probability (field 1), usedEnergy zigzag-encoded (field 5), targetPlayer
+		/// left out at its default Self (field 6) and tennisLevelOffset as a Fixed32 float (field 7).
+		/// </summary>
+		private static void Write(LorriTra.DataModel.MatchTacticCardClass.Effect obj, global::ProtoBuf.ProtoWriter dest)
+		{
+			Type type = ((object)obj).GetType();
+			if (type != typeof(LorriTra.DataModel.MatchTacticCardClass.Effect))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.MatchTacticCardClass.Effect), type);
+			}
+			int num = obj.probability;
+			if (num != 0)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			}
+			if ((num = obj.usedEnergy) != 0)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.SignedVariant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			}
+			LorriTra.DataModel.MatchPlayerTarget targetPlayer = obj.targetPlayer;
+			if (targetPlayer != LorriTra.DataModel.MatchPlayerTarget.Self)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+				switch (targetPlayer)
+				{
+				case LorriTra.DataModel.MatchPlayerTarget.Self: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+				case LorriTra.DataModel.MatchPlayerTarget.Other: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+				default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, targetPlayer); break;
+				}
+			}
+			float tennisLevelOffset = obj.tennisLevelOffset;
+			if (tennisLevelOffset != 0f)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Fixed32, dest);
+				global::ProtoBuf.ProtoWriter.WriteSingle(tennisLevelOffset, dest);
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+		}
+		/// <summary>
+		/// Reads an Effect field by field; fields 2 to 4 are not in the contract and so are kept as
+		/// extension data like any other unknown field.
+		/// </summary>
+		private static LorriTra.DataModel.MatchTacticCardClass.Effect Read(LorriTra.DataModel.MatchTacticCardClass.Effect obj, global::ProtoBuf.ProtoReader source)
+		{
+			int num;
+			while ((num = source.ReadFieldHeader()) > 0)
+			{
+				if (obj == null)
+				{
+					obj = new LorriTra.DataModel.MatchTacticCardClass.Effect();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				switch (num)
+				{
+				case 1:
+					obj.probability = source.ReadInt32();
+					continue;
+				case 5:
+					source.Hint(global::ProtoBuf.WireType.SignedVariant);
+					obj.usedEnergy = source.ReadInt32();
+					continue;
+				case 6:
+					int value = source.ReadInt32();
+					switch (value)
+					{
+					case 1: obj.targetPlayer = LorriTra.DataModel.MatchPlayerTarget.Self; break;
+					case 2: obj.targetPlayer = LorriTra.DataModel.MatchPlayerTarget.Other; break;
+					default: source.ThrowEnumException(typeof(LorriTra.DataModel.MatchPlayerTarget), value); break;
+					}
+					continue;
+				case 7:
+					obj.tennisLevelOffset = source.ReadSingle();
+					continue;
+				default:
+					source.AppendExtensionData(obj);
+					continue;
+				}
+			}
+			if (obj == null)
+			{
+				obj = new LorriTra.DataModel.MatchTacticCardClass.Effect();
+				global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+			}
+			return obj;
+		}
 }

@@ -1,5 +1,80 @@
 using ProtoBuf.Meta;
 public sealed partial class ProtoSerializer : TypeModel {
+	static void Write(LorriTra.DataModel.MatchTacticCardCondition obj, ProtoBuf.ProtoWriter writer) {
+		if(obj.GetType() != typeof(LorriTra.DataModel.MatchTacticCardCondition)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.MatchTacticCardCondition), obj.GetType());
+		}
+		LorriTra.DataModel.MatchTacticCardClass.ConditionType conditionType = obj.conditionType;
+		if(conditionType != LorriTra.DataModel.MatchTacticCardClass.ConditionType.PlayerStateValue) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+			switch(conditionType) {
+				case LorriTra.DataModel.MatchTacticCardClass.ConditionType.PlayerStateValue: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+				case LorriTra.DataModel.MatchTacticCardClass.ConditionType.PlayerEnergyLevel: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+				case LorriTra.DataModel.MatchTacticCardClass.ConditionType.PlayerLeading: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+				case LorriTra.DataModel.MatchTacticCardClass.ConditionType.PlayerStatesCount: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+				case LorriTra.DataModel.MatchTacticCardClass.ConditionType.KeyTime: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+				default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, conditionType); break;
+			}
+		}
+		LorriTra.DataModel.MatchPlayerTarget player1 = obj.player1;
+		if(player1 != LorriTra.DataModel.MatchPlayerTarget.Self) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+			switch(player1) {
+				case LorriTra.DataModel.MatchPlayerTarget.Self: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+				case LorriTra.DataModel.MatchPlayerTarget.Other: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+				default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, player1); break;
+			}
+		}
+		string stateId = obj.stateId;
+		if(stateId!= null && !(stateId=="")) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(stateId, writer);
+		}
+		LorriTra.DataModel.ComparisonOperator @operator = obj.@operator;
+		if(@operator != LorriTra.DataModel.ComparisonOperator.Equal) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+			switch(@operator) {
+				case LorriTra.DataModel.ComparisonOperator.None: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+				case LorriTra.DataModel.ComparisonOperator.GreaterThan: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+				case LorriTra.DataModel.ComparisonOperator.GreaterOrEqual: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+				case LorriTra.DataModel.ComparisonOperator.Equal: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+				case LorriTra.DataModel.ComparisonOperator.LesserOrEqual: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+				case LorriTra.DataModel.ComparisonOperator.LesserThan: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+				default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, @operator); break;
+			}
+		}
+		// value, value2 and value3 are ZigZag: SignedVariant header, zigzag-encoded varint.
+		int value = obj.value;
+		if(value != (int)0) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.SignedVariant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)value, writer);
+		}
+		int value2 = obj.value2;
+		if(value2 != (int)0) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.SignedVariant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)value2, writer);
+		}
+		int value3 = obj.value3;
+		if(value3 != (int)0) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.SignedVariant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)value3, writer);
+		}
+		float weight = obj.weight;
+		if(weight != (float)0) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Fixed32, writer);
+			ProtoBuf.ProtoWriter.WriteSingle(weight, writer);
+		}
+		LorriTra.DataModel.MatchKeyMoment keyMoment = obj.keyMoment;
+		if(keyMoment != LorriTra.DataModel.MatchKeyMoment.TieBreak) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
+			switch(keyMoment) {
+				case LorriTra.DataModel.MatchKeyMoment.TieBreak: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+				case LorriTra.DataModel.MatchKeyMoment.FinalSet: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+				default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, keyMoment); break;
+			}
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
 	static LorriTra.DataModel.MatchTacticCardCondition Read(LorriTra.DataModel.MatchTacticCardCondition obj, ProtoBuf.ProtoReader reader) {
 		while(reader.ReadFieldHeader() > 0) {
 			switch(reader.FieldNumber) {

@@ -776,4 +776,507 @@ public sealed partial class ProtoSerializer : TypeModel
                     break;
             }
         }
+    
+        /// <summary>
+        /// Reads a standalone MainHand from the varint the caller has positioned on: 0 is Right and
+        /// 1 is Left; any other number throws.
+        /// </summary>
+        private static global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand Read(global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand value, ProtoReader source)
+        {
+            global::System.Int32 enumValue = source.ReadInt32();
+            switch (enumValue)
+            {
+                case 0:
+                    return global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Right;
+                case 1:
+                    return global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Left;
+                default:
+                    source.ThrowEnumException(typeof(global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand), enumValue);
+                    break;
+            }
+            return default(global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand);
+        }
+    
+        /// <summary>
+        /// Writes a PlayerEarning: the profile id (field 1) and the soft currency, hard currency and
+        /// experience details (fields 2 to 4) as sub-messages, each left out when null, then
+        /// collected (field 5) only when true.
+        /// </summary>
+        private static void Write(global::LorriTra.DataModel.PlayerProfile.PlayerEarning value, ProtoWriter dest)
+        {
+            if((object)value.GetType() != (object)typeof(global::LorriTra.DataModel.PlayerProfile.PlayerEarning)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.PlayerProfile.PlayerEarning), value.GetType());
+            {
+                global::LorriTra.DataModel.PlayerProfileId val1 = value.playerProfileId;
+                if ((object)val1 != null)
+                {
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                    SubItemToken token1 = ProtoWriter.StartSubItem(val1, dest);
+                    Write(val1, dest);
+                    ProtoWriter.EndSubItem(token1, dest);
+                }
+            }
+            {
+                global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail val2 = value.softCurrency;
+                if ((object)val2 != null)
+                {
+                    ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+                    SubItemToken token2 = ProtoWriter.StartSubItem(val2, dest);
+                    Write(val2, dest);
+                    ProtoWriter.EndSubItem(token2, dest);
+                }
+            }
+            {
+                global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail val3 = value.hardCurrency;
+                if ((object)val3 != null)
+                {
+                    ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+                    SubItemToken token3 = ProtoWriter.StartSubItem(val3, dest);
+                    Write(val3, dest);
+                    ProtoWriter.EndSubItem(token3, dest);
+                }
+            }
+            {
+                global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail val4 = value.experience;
+                if ((object)val4 != null)
+                {
+                    ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+                    SubItemToken token4 = ProtoWriter.StartSubItem(val4, dest);
+                    Write(val4, dest);
+                    ProtoWriter.EndSubItem(token4, dest);
+                }
+            }
+            {
+                global::System.Boolean val5 = value.collected;
+                if (val5)
+                {
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+                    ProtoWriter.WriteBoolean(val5, dest);
+                }
+            }
+            ProtoWriter.AppendExtensionData(value, dest);
+        }
+    
+        /// <summary>
+        /// Reads a PlayerEarning; a sub-message field that appears again merges into the object
+        /// already read for it.
+        /// </summary>
+        private static global::LorriTra.DataModel.PlayerProfile.PlayerEarning Read(global::LorriTra.DataModel.PlayerProfile.PlayerEarning value, ProtoReader source)
+        {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+            {
+                switch(fieldNumber)
+                {
+                    case 1:
+                        if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PlayerEarning(); ProtoReader.NoteObject(value, source); }
+                        SubItemToken token1 = ProtoReader.StartSubItem(source);
+                        global::LorriTra.DataModel.PlayerProfileId val1 = Read(value.playerProfileId, source);
+                        ProtoReader.EndSubItem(token1, source);
+                        if ((object)val1 != null) value.playerProfileId = val1;
+                        break;
+                    case 2:
+                        if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PlayerEarning(); ProtoReader.NoteObject(value, source); }
+                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail val2 = Read(value.softCurrency, source);
+                        ProtoReader.EndSubItem(token2, source);
+                        if ((object)val2 != null) value.softCurrency = val2;
+                        break;
+                    case 3:
+                        if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PlayerEarning(); ProtoReader.NoteObject(value, source); }
+                        SubItemToken token3 = ProtoReader.StartSubItem(source);
+                        global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail val3 = Read(value.hardCurrency, source);
+                        ProtoReader.EndSubItem(token3, source);
+                        if ((object)val3 != null) value.hardCurrency = val3;
+                        break;
+                    case 4:
+                        if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PlayerEarning(); ProtoReader.NoteObject(value, source); }
+                        SubItemToken token4 = ProtoReader.StartSubItem(source);
+                        global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail val4 = Read(value.experience, source);
+                        ProtoReader.EndSubItem(token4, source);
+                        if ((object)val4 != null) value.experience = val4;
+                        break;
+                    case 5:
+                        if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PlayerEarning(); ProtoReader.NoteObject(value, source); }
+                        value.collected = source.ReadBoolean();
+                        break;
+                    default:
+                        if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PlayerEarning(); ProtoReader.NoteObject(value, source); }
+                        source.AppendExtensionData(value);
+                        break;
+                }
+            }
+            if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PlayerEarning(); ProtoReader.NoteObject(value, source); }
+            return value;
+        }
+    
+        /// <summary>
+        /// Writes a PlayerEarningDetail as one field-1 sub-message per currency entry.
+        /// </summary>
+        private static void Write(global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail value, ProtoWriter dest)
+        {
+            if((object)value.GetType() != (object)typeof(global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail), value.GetType());
+            {
+                global::System.Collections.Generic.List<global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry> list1 = value.currency;
+                if (list1 != null)
+                {
+                    foreach (global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry item in list1)
+                    {
+                        ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                        SubItemToken token1 = ProtoWriter.StartSubItem(item, dest);
+                        Write(item, dest);
+                        ProtoWriter.EndSubItem(token1, dest);
+                    }
+                }
+            }
+            ProtoWriter.AppendExtensionData(value, dest);
+        }
+    
+        /// <summary>
+        /// Reads a PlayerEarningDetail, adding each field-1 entry to its currency list.
+        /// </summary>
+        private static global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail Read(global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail value, ProtoReader source)
+        {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+            {
+                switch(fieldNumber)
+                {
+                    case 1:
+                        if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail(); ProtoReader.NoteObject(value, source); }
+                        {
+                            // The list is get-only, so entries are added to it in place.
+                            global::System.Collections.Generic.List<global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry> list1 = value.currency;
+                            int num1 = source.FieldNumber;
+                            do
+                            {
+                                SubItemToken token1 = ProtoReader.StartSubItem(source);
+                                global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry item1 = Read((global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry)null, source);
+                                ProtoReader.EndSubItem(token1, source);
+                                list1.Add(item1);
+                            }
+                            while (source.TryReadFieldHeader(num1));
+                        }
+                        break;
+                    default:
+                        if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail(); ProtoReader.NoteObject(value, source); }
+                        source.AppendExtensionData(value);
+                        break;
+                }
+            }
+            if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail(); ProtoReader.NoteObject(value, source); }
+            return value;
+        }
+    
+        /// <summary>
+        /// Writes a PlayerEarningDetailEntry: key (field 1, left out at its default BASE_REWARD,
+        /// an undeclared EarningType throws), value and value2 (fields 2 and 3, left out at 0).
+        /// </summary>
+        private static void Write(global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry value, ProtoWriter dest)
+        {
+            if((object)value.GetType() != (object)typeof(global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry), value.GetType());
+            {
+                global::LorriTra.DataModel.EarningType val1 = value.key;
+                if (val1 != global::LorriTra.DataModel.EarningType.BASE_REWARD)
+                {
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+                    switch (val1)
+                    {
+                        case global::LorriTra.DataModel.EarningType.BASE_REWARD:
+                            ProtoWriter.WriteInt32(1, dest);
+                            break;
+                        case global::LorriTra.DataModel.EarningType.RESULT_REWARD:
+                            ProtoWriter.WriteInt32(2, dest);
+                            break;
+                        case global::LorriTra.DataModel.EarningType.RANK_DIFFERENCE_REWARD:
+                            ProtoWriter.WriteInt32(4, dest);
+                            break;
+                        case global::LorriTra.DataModel.EarningType.ROUND_REWARD:
+                            ProtoWriter.WriteInt32(8, dest);
+                            break;
+                        case global::LorriTra.DataModel.EarningType.STAFF_SALARY:
+                            ProtoWriter.WriteInt32(15, dest);
+                            break;
+                        case global::LorriTra.DataModel.EarningType.UNIQUE_ENTRY:
+                            ProtoWriter.WriteInt32(16, dest);
+                            break;
+                        case global::LorriTra.DataModel.EarningType.MATCH_EXPERIENCE_REWARD:
+                            ProtoWriter.WriteInt32(32, dest);
+                            break;
+                        case global::LorriTra.DataModel.EarningType.MATCH_SOFT_CURRENCY_REWARD:
+                            ProtoWriter.WriteInt32(64, dest);
+                            break;
+                        case global::LorriTra.DataModel.EarningType.TOURNAMENT_HARD_CURRENCY_REWARD:
+                            ProtoWriter.WriteInt32(128, dest);
+                            break;
+                        case global::LorriTra.DataModel.EarningType.LEVELUP_HARD_CURRENCY_REWARD:
+                            ProtoWriter.WriteInt32(240, dest);
+                            break;
+                        default:
+                            ProtoWriter.ThrowEnumException(dest, val1);
+                            break;
+                    }
+                }
+            }
+            {
+                global::System.Int32 val2 = value.value;
+                if (val2 != (global::System.Int32)0)
+                {
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+                    ProtoWriter.WriteInt32(val2, dest);
+                }
+            }
+            {
+                global::System.Int32 val3 = value.value2;
+                if (val3 != (global::System.Int32)0)
+                {
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+                    ProtoWriter.WriteInt32(val3, dest);
+                }
+            }
+            ProtoWriter.AppendExtensionData(value, dest);
+        }
+    
+        /// <summary>
+        /// Reads a PlayerEarningDetailEntry; an EarningType number the model does not declare throws.
+        /// </summary>
+        private static global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry Read(global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry value, ProtoReader source)
+        {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+            {
+                switch(fieldNumber)
+                {
+                    case 1:
+                        if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry(); ProtoReader.NoteObject(value, source); }
+                        {
+                            global::System.Int32 enumValue = source.ReadInt32();
+                            switch (enumValue)
+                            {
+                            case 1:
+                                value.key = global::LorriTra.DataModel.EarningType.BASE_REWARD;
+                                break;
+                            case 2:
+                                value.key = global::LorriTra.DataModel.EarningType.RESULT_REWARD;
+                                break;
+                            case 4:
+                                value.key = global::LorriTra.DataModel.EarningType.RANK_DIFFERENCE_REWARD;
+                                break;
+                            case 8:
+                                value.key = global::LorriTra.DataModel.EarningType.ROUND_REWARD;
+                                break;
+                            case 15:
+                                value.key = global::LorriTra.DataModel.EarningType.STAFF_SALARY;
+                                break;
+                            case 16:
+                                value.key = global::LorriTra.DataModel.EarningType.UNIQUE_ENTRY;
+                                break;
+                            case 32:
+                                value.key = global::LorriTra.DataModel.EarningType.MATCH_EXPERIENCE_REWARD;
+                                break;
+                            case 64:
+                                value.key = global::LorriTra.DataModel.EarningType.MATCH_SOFT_CURRENCY_REWARD;
+                                break;
+                            case 128:
+                                value.key = global::LorriTra.DataModel.EarningType.TOURNAMENT_HARD_CURRENCY_REWARD;
+                                break;
+                            case 240:
+                                value.key = global::LorriTra.DataModel.EarningType.LEVELUP_HARD_CURRENCY_REWARD;
+                                break;
+                            default:
+                                source.ThrowEnumException(typeof(global::LorriTra.DataModel.EarningType), enumValue);
+                                break;
+                            }
+                        }
+                        break;
+                    case 2:
+                        if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry(); ProtoReader.NoteObject(value, source); }
+                        value.value = source.ReadInt32();
+                        break;
+                    case 3:
+                        if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry(); ProtoReader.NoteObject(value, source); }
+                        value.value2 = source.ReadInt32();
+                        break;
+                    default:
+                        if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry(); ProtoReader.NoteObject(value, source); }
+                        source.AppendExtensionData(value);
+                        break;
+                }
+            }
+            if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry(); ProtoReader.NoteObject(value, source); }
+            return value;
+        }
+    
+        /// <summary>
+        /// Writes a PlayerProfileDB as one sub-message per profile: non-player profiles in field 1,
+        /// player profiles in field 2.
+        /// </summary>
+        private static void Write(global::LorriTra.DataModel.PlayerProfileDB value, ProtoWriter dest)
+        {
+            if((object)value.GetType() != (object)typeof(global::LorriTra.DataModel.PlayerProfileDB)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.PlayerProfileDB), value.GetType());
+            {
+                global::System.Collections.Generic.List<global::LorriTra.DataModel.PlayerProfile> list1 = value.npcs;
+                if (list1 != null)
+                {
+                    foreach (global::LorriTra.DataModel.PlayerProfile item in list1)
+                    {
+                        ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                        SubItemToken token1 = ProtoWriter.StartSubItem(item, dest);
+                        Write(item, dest);
+                        ProtoWriter.EndSubItem(token1, dest);
+                    }
+                }
+            }
+            {
+                global::System.Collections.Generic.List<global::LorriTra.DataModel.PlayerProfile> list2 = value.pcs;
+                if (list2 != null)
+                {
+                    foreach (global::LorriTra.DataModel.PlayerProfile item in list2)
+                    {
+                        ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+                        SubItemToken token2 = ProtoWriter.StartSubItem(item, dest);
+                        Write(item, dest);
+                        ProtoWriter.EndSubItem(token2, dest);
+                    }
+                }
+            }
+            ProtoWriter.AppendExtensionData(value, dest);
+        }
+    
+        /// <summary>
+        /// Reads a PlayerProfileDB, adding each profile to the npcs (field 1) or pcs (field 2) list.
+        /// </summary>
+        private static global::LorriTra.DataModel.PlayerProfileDB Read(global::LorriTra.DataModel.PlayerProfileDB value, ProtoReader source)
+        {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+            {
+                switch(fieldNumber)
+                {
+                    case 1:
+                        if(value == null) { value = new global::LorriTra.DataModel.PlayerProfileDB(); ProtoReader.NoteObject(value, source); }
+                        {
+                            // The list is get-only, so entries are added to it in place.
+                            global::System.Collections.Generic.List<global::LorriTra.DataModel.PlayerProfile> list1 = value.npcs;
+                            int num1 = source.FieldNumber;
+                            do
+                            {
+                                SubItemToken token1 = ProtoReader.StartSubItem(source);
+                                global::LorriTra.DataModel.PlayerProfile item1 = Read((global::LorriTra.DataModel.PlayerProfile)null, source);
+                                ProtoReader.EndSubItem(token1, source);
+                                list1.Add(item1);
+                            }
+                            while (source.TryReadFieldHeader(num1));
+                        }
+                        break;
+                    case 2:
+                        if(value == null) { value = new global::LorriTra.DataModel.PlayerProfileDB(); ProtoReader.NoteObject(value, source); }
+                        {
+                            // The list is get-only, so entries are added to it in place.
+                            global::System.Collections.Generic.List<global::LorriTra.DataModel.PlayerProfile> list2 = value.pcs;
+                            int num2 = source.FieldNumber;
+                            do
+                            {
+                                SubItemToken token2 = ProtoReader.StartSubItem(source);
+                                global::LorriTra.DataModel.PlayerProfile item2 = Read((global::LorriTra.DataModel.PlayerProfile)null, source);
+                                ProtoReader.EndSubItem(token2, source);
+                                list2.Add(item2);
+                            }
+                            while (source.TryReadFieldHeader(num2));
+                        }
+                        break;
+                    default:
+                        if(value == null) { value = new global::LorriTra.DataModel.PlayerProfileDB(); ProtoReader.NoteObject(value, source); }
+                        source.AppendExtensionData(value);
+                        break;
+                }
+            }
+            if(value == null) { value = new global::LorriTra.DataModel.PlayerProfileDB(); ProtoReader.NoteObject(value, source); }
+            return value;
+        }
+    
+        /// <summary>
+        /// Writes a PlayerProfileId: id (field 1, left out when null or empty) and type (field 2,
+        /// left out at NONE, the zero default of a member with no DefaultValue).
+        /// </summary>
+        private static void Write(global::LorriTra.DataModel.PlayerProfileId value, ProtoWriter dest)
+        {
+            if((object)value.GetType() != (object)typeof(global::LorriTra.DataModel.PlayerProfileId)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.PlayerProfileId), value.GetType());
+            {
+                global::System.String val1 = value.id;
+                if (val1 != null && val1 != (global::System.String)"")
+                {
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                    ProtoWriter.WriteString(val1, dest);
+                }
+            }
+            {
+                global::LorriTra.DataModel.ProfileType val2 = value.type;
+                if (val2 != global::LorriTra.DataModel.ProfileType.NONE)
+                {
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+                    switch (val2)
+                    {
+                        case global::LorriTra.DataModel.ProfileType.NONE:
+                            ProtoWriter.WriteInt32(0, dest);
+                            break;
+                        case global::LorriTra.DataModel.ProfileType.PLAYABLE:
+                            ProtoWriter.WriteInt32(1, dest);
+                            break;
+                        case global::LorriTra.DataModel.ProfileType.NONPLAYABLE:
+                            ProtoWriter.WriteInt32(2, dest);
+                            break;
+                        default:
+                            ProtoWriter.ThrowEnumException(dest, val2);
+                            break;
+                    }
+                }
+            }
+            ProtoWriter.AppendExtensionData(value, dest);
+        }
+    
+        /// <summary>
+        /// Reads a PlayerProfileId; a ProfileType number the model does not declare throws.
+        /// </summary>
+        private static global::LorriTra.DataModel.PlayerProfileId Read(global::LorriTra.DataModel.PlayerProfileId value, ProtoReader source)
+        {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+            {
+                switch(fieldNumber)
+                {
+                    case 1:
+                        if(value == null) { value = new global::LorriTra.DataModel.PlayerProfileId(); ProtoReader.NoteObject(value, source); }
+                        global::System.String val1 = source.ReadString();
+                        if (val1 != null) value.id = val1;
+                        break;
+                    case 2:
+                        if(value == null) { value = new global::LorriTra.DataModel.PlayerProfileId(); ProtoReader.NoteObject(value, source); }
+                        {
+                            global::System.Int32 enumValue = source.ReadInt32();
+                            switch (enumValue)
+                            {
+                            case 0:
+                                value.type = global::LorriTra.DataModel.ProfileType.NONE;
+                                break;
+                            case 1:
+                                value.type = global::LorriTra.DataModel.ProfileType.PLAYABLE;
+                                break;
+                            case 2:
+                                value.type = global::LorriTra.DataModel.ProfileType.NONPLAYABLE;
+                                break;
+                            default:
+                                source.ThrowEnumException(typeof(global::LorriTra.DataModel.ProfileType), enumValue);
+                                break;
+                            }
+                        }
+                        break;
+                    default:
+                        if(value == null) { value = new global::LorriTra.DataModel.PlayerProfileId(); ProtoReader.NoteObject(value, source); }
+                        source.AppendExtensionData(value);
+                        break;
+                }
+            }
+            if(value == null) { value = new global::LorriTra.DataModel.PlayerProfileId(); ProtoReader.NoteObject(value, source); }
+            return value;
+        }
     }

@@ -135,6 +135,47 @@ public sealed partial class ProtoSerializer : TypeModel {
 			return instance;
 		}
 
+		/// <summary>
+		/// Writes firstTab (field 1, left out at RECORD, the zero default of a member with no
+		/// DefaultValue), then one field-2 varint per stats entry and one field-3 varint per price,
+		/// unpacked; a null list writes nothing.
+		/// </summary>
+		private static void Write(PlayerProfileParameters instance, ProtoWriter writer) {
+			if (instance.GetType() != typeof(PlayerProfileParameters)) {
+				TypeModel.ThrowUnexpectedSubtype(typeof(PlayerProfileParameters), instance.GetType());
+			}
+			DefaultTab firstTab = instance.firstTab;
+			if (firstTab != DefaultTab.RECORD) {
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+				switch (firstTab) {
+				case DefaultTab.RECORD: ProtoWriter.WriteInt32(0, writer); break;
+				case DefaultTab.STATS: ProtoWriter.WriteInt32(1, writer); break;
+				default: ProtoWriter.ThrowEnumException(writer, firstTab); break;
+				}
+			}
+			List<OrderStats> orderStats = instance.orderStats;
+			if (orderStats != null) {
+				foreach (OrderStats stat in orderStats) {
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+					switch (stat) {
+					case OrderStats.RankEvolution: ProtoWriter.WriteInt32(0, writer); break;
+					case OrderStats.WinLossRatio: ProtoWriter.WriteInt32(1, writer); break;
+					case OrderStats.TennisStats: ProtoWriter.WriteInt32(2, writer); break;
+					case OrderStats.MostFaced: ProtoWriter.WriteInt32(3, writer); break;
+					default: ProtoWriter.ThrowEnumException(writer, stat); break;
+					}
+				}
+			}
+			List<int> priceEditName = instance.priceEditName;
+			if (priceEditName != null) {
+				foreach (int price in priceEditName) {
+					ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+					ProtoWriter.WriteInt32(price, writer);
+				}
+			}
+			ProtoWriter.AppendExtensionData(instance, writer);
+		}
+
 		private static void Write(PlayerStatistic instance, ProtoWriter writer) {
 			// Only the exact type is accepted; a subclass instance throws.
 			if (instance.GetType() != typeof(PlayerStatistic)) {

@@ -716,4 +716,368 @@ public sealed partial class ProtoSerializer : TypeModel {
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 	}
+
+	private static LorriTra.DataModel.CoverMagazine Read(LorriTra.DataModel.CoverMagazine value, global::ProtoBuf.ProtoReader source) {
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+			if (value == null) {
+				value = new LorriTra.DataModel.CoverMagazine();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
+			}
+			string text;
+			List<int> list;
+			switch (fieldNumber) {
+			case 1:
+				if ((text = source.ReadString()) != null) value.titleTopCoverMagazine = text;
+				continue;
+			case 2:
+				if ((text = source.ReadString()) != null) value.subtitleCoverMagazine = text;
+				continue;
+			case 3:
+				value.rankToUnlock = source.ReadInt32();
+				continue;
+			case 4: list = value.afterUnlockingRank; break;
+			case 5: list = value.afterUnlockingTournamentCategory; break;
+			case 6: list = value.afterWinningClayTournament; break;
+			case 7: list = value.afterWinningHardTournament; break;
+			case 8: list = value.afterWinningGrassTournament; break;
+			case 9: list = value.afterWinningIndoorTournament; break;
+			case 10: list = value.afterNewSeasonStart; break;
+			case 11:
+				if ((text = source.ReadString()) != null) value.titleBottomCoverMagazine = text;
+				continue;
+			case 12: list = value.ultimateInterview; break;
+			default:
+				source.AppendExtensionData(value);
+				continue;
+			}
+			// The int lists (fields 4 to 10 and 12) are get-only, so they are filled in place, in
+			// the unpacked form (one header per element) or in the packed form (one length-delimited
+			// block).
+			if (source.WireType == global::ProtoBuf.WireType.String) {
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) list.Add(source.ReadInt32());
+				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+			}
+			else {
+				int field = source.FieldNumber;
+				do { list.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(field));
+			}
+		}
+		if (value == null) {
+			value = new LorriTra.DataModel.CoverMagazine();
+			global::ProtoBuf.ProtoReader.NoteObject(value, source);
+		}
+		return value;
+	}
+
+	private static void Write(LorriTra.DataModel.DailyRewards value, global::ProtoBuf.ProtoWriter dest) {
+		if (((object)value).GetType() != typeof(LorriTra.DataModel.DailyRewards))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.DailyRewards), ((object)value).GetType());
+		}
+		string dailyRewardsId;
+		if ((dailyRewardsId = value.dailyRewardsId) != null && !(dailyRewardsId == ""))
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(dailyRewardsId, dest);
+		}
+		int intValue;
+		if ((intValue = value.dailyRewardsRank) != 0)
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
+		}
+		List<int> ints;
+		if ((ints = value.dailyRewardsSC) != null)
+		{
+			foreach (int item in ints)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
+			}
+		}
+		if ((ints = value.dailyRewardsHC) != null)
+		{
+			foreach (int item in ints)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
+			}
+		}
+		List<string> audioIDAppears;
+		if ((audioIDAppears = value.audioIDAppears) != null)
+		{
+			foreach (string item in audioIDAppears)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(item, dest);
+			}
+		}
+		List<string> audioIDInPosition;
+		if ((audioIDInPosition = value.audioIDInPosition) != null)
+		{
+			foreach (string item in audioIDInPosition)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(item, dest);
+			}
+		}
+		List<string> audioIDNextAppears;
+		if ((audioIDNextAppears = value.audioIDNextAppears) != null)
+		{
+			foreach (string item in audioIDNextAppears)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(item, dest);
+			}
+		}
+		List<string> audioIDNextInPosition;
+		if ((audioIDNextInPosition = value.audioIDNextInPosition) != null)
+		{
+			foreach (string item in audioIDNextInPosition)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(item, dest);
+			}
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+
+	private static LorriTra.DataModel.DailyRewards Read(LorriTra.DataModel.DailyRewards value, global::ProtoBuf.ProtoReader source) {
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+			if (value == null) {
+				value = new LorriTra.DataModel.DailyRewards();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
+			}
+			string text;
+			List<int> ints = null;
+			List<string> strings = null;
+			switch (fieldNumber) {
+			case 1:
+				if ((text = source.ReadString()) != null) value.dailyRewardsId = text;
+				continue;
+			case 2:
+				value.dailyRewardsRank = source.ReadInt32();
+				continue;
+			case 3: ints = value.dailyRewardsSC; break;
+			case 4: ints = value.dailyRewardsHC; break;
+			case 5: strings = value.audioIDAppears; break;
+			case 6: strings = value.audioIDInPosition; break;
+			case 7: strings = value.audioIDNextAppears; break;
+			case 8: strings = value.audioIDNextInPosition; break;
+			default:
+				source.AppendExtensionData(value);
+				continue;
+			}
+			// All six lists are get-only and filled in place. Strings have only the unpacked form;
+			// the int lists also accept a packed block.
+			int field = source.FieldNumber;
+			if (fieldNumber >= 5) {
+				do { strings.Add(source.ReadString()); } while (source.TryReadFieldHeader(field));
+			}
+			else if (source.WireType == global::ProtoBuf.WireType.String) {
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) ints.Add(source.ReadInt32());
+				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+			}
+			else {
+				do { ints.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(field));
+			}
+		}
+		if (value == null) {
+			value = new LorriTra.DataModel.DailyRewards();
+			global::ProtoBuf.ProtoReader.NoteObject(value, source);
+		}
+		return value;
+	}
+
+	private static void Write(LorriTra.DataModel.DefaultEntryPortrait value, global::ProtoBuf.ProtoWriter dest) {
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+		if (value == LorriTra.DataModel.DefaultEntryPortrait.OTHER)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+		}
+		else if (value == LorriTra.DataModel.DefaultEntryPortrait.ISDEFAULT)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+		}
+		else
+		{
+			global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
+		}
+	}
+
+	private static LorriTra.DataModel.DefaultEntryPortrait Read(LorriTra.DataModel.DefaultEntryPortrait value, global::ProtoBuf.ProtoReader source) {
+		int intValue = source.ReadInt32();
+		if (intValue == 0)
+		{
+			return LorriTra.DataModel.DefaultEntryPortrait.OTHER;
+		}
+		if (intValue != 1)
+		{
+			source.ThrowEnumException(typeof(LorriTra.DataModel.DefaultEntryPortrait), intValue);
+			return default(LorriTra.DataModel.DefaultEntryPortrait);
+		}
+		return LorriTra.DataModel.DefaultEntryPortrait.ISDEFAULT;
+	}
+
+	private static void Write(LorriTra.DataModel.DefaultTab value, global::ProtoBuf.ProtoWriter dest) {
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+		if (value == LorriTra.DataModel.DefaultTab.RECORD)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+		}
+		else if (value == LorriTra.DataModel.DefaultTab.STATS)
+		{
+			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+		}
+		else
+		{
+			global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
+		}
+	}
+
+	private static LorriTra.DataModel.DefaultTab Read(LorriTra.DataModel.DefaultTab value, global::ProtoBuf.ProtoReader source) {
+		int intValue = source.ReadInt32();
+		if (intValue == 0)
+		{
+			return LorriTra.DataModel.DefaultTab.RECORD;
+		}
+		if (intValue != 1)
+		{
+			source.ThrowEnumException(typeof(LorriTra.DataModel.DefaultTab), intValue);
+			return default(LorriTra.DataModel.DefaultTab);
+		}
+		return LorriTra.DataModel.DefaultTab.STATS;
+	}
+
+	private static void Write(LorriTra.DataModel.DisplayWeightAuthor value, global::ProtoBuf.ProtoWriter dest) {
+		if (((object)value).GetType() != typeof(LorriTra.DataModel.DisplayWeightAuthor))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.DisplayWeightAuthor), ((object)value).GetType());
+		}
+		string authorTypeId;
+		if ((authorTypeId = value.authorTypeId) != null && !(authorTypeId == ""))
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(authorTypeId, dest);
+		}
+		List<int> tournamentStars;
+		if ((tournamentStars = value.tournamentStars) != null)
+		{
+			foreach (int item in tournamentStars)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
+			}
+		}
+		List<int> tournamentRounds;
+		if ((tournamentRounds = value.tournamentRounds) != null)
+		{
+			foreach (int item in tournamentRounds)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
+			}
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+
+	private static LorriTra.DataModel.DisplayWeightAuthor Read(LorriTra.DataModel.DisplayWeightAuthor value, global::ProtoBuf.ProtoReader source) {
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+			if (value == null) {
+				value = new LorriTra.DataModel.DisplayWeightAuthor();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
+			}
+			string text;
+			List<int> list;
+			switch (fieldNumber) {
+			case 1:
+				if ((text = source.ReadString()) != null) value.authorTypeId = text;
+				continue;
+			case 2: list = value.tournamentStars; break;
+			case 3: list = value.tournamentRounds; break;
+			default:
+				source.AppendExtensionData(value);
+				continue;
+			}
+			// The get-only int list is filled in place, unpacked or packed.
+			if (source.WireType == global::ProtoBuf.WireType.String) {
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) list.Add(source.ReadInt32());
+				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+			}
+			else {
+				int field = source.FieldNumber;
+				do { list.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(field));
+			}
+		}
+		if (value == null) {
+			value = new LorriTra.DataModel.DisplayWeightAuthor();
+			global::ProtoBuf.ProtoReader.NoteObject(value, source);
+		}
+		return value;
+	}
+
+	private static void Write(LorriTra.DataModel.DisplayWeightAuthorNewRAnk value, global::ProtoBuf.ProtoWriter dest) {
+		if (((object)value).GetType() != typeof(LorriTra.DataModel.DisplayWeightAuthorNewRAnk))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.DisplayWeightAuthorNewRAnk), ((object)value).GetType());
+		}
+		string authorTypeId;
+		if ((authorTypeId = value.authorTypeId) != null && !(authorTypeId == ""))
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(authorTypeId, dest);
+		}
+		List<int> rankweights;
+		if ((rankweights = value.rankweights) != null)
+		{
+			foreach (int item in rankweights)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
+			}
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+
+	private static LorriTra.DataModel.DisplayWeightAuthorNewRAnk Read(LorriTra.DataModel.DisplayWeightAuthorNewRAnk value, global::ProtoBuf.ProtoReader source) {
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+			if (value == null) {
+				value = new LorriTra.DataModel.DisplayWeightAuthorNewRAnk();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
+			}
+			string text;
+			List<int> list;
+			switch (fieldNumber) {
+			case 1:
+				if ((text = source.ReadString()) != null) value.authorTypeId = text;
+				continue;
+			case 2: list = value.rankweights; break;
+			default:
+				source.AppendExtensionData(value);
+				continue;
+			}
+			// The get-only int list is filled in place, unpacked or packed.
+			if (source.WireType == global::ProtoBuf.WireType.String) {
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) list.Add(source.ReadInt32());
+				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+			}
+			else {
+				int field = source.FieldNumber;
+				do { list.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(field));
+			}
+		}
+		if (value == null) {
+			value = new LorriTra.DataModel.DisplayWeightAuthorNewRAnk();
+			global::ProtoBuf.ProtoReader.NoteObject(value, source);
+		}
+		return value;
+	}
 }
