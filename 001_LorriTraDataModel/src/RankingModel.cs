@@ -158,10 +158,10 @@ namespace LorriTra.DataModel
             
             //Player score Updates
             var profileRank = GetRank(profileId);
-            // Adds the season's tournament score to the running total. The rank is not recomputed
-            // here, so the week log records the rank set by the last UpdateRanking, or -1 for an
-            // entry added by SetScore since then.
-            profileRank.score += currentSeasonScore;
+            // Swaps the points this tournament gave last season for this season's. The rank is not
+            // recomputed here, so the week log records the rank set by the last UpdateRanking, or -1
+            // for an entry added by SetScore since then.
+            profileRank.score += currentSeasonScore - lastSeasonScore;
             // Writes a new week log, or overwrites the existing one, for this player, season and
             // week with the new total.
             LogRankingWeekScore(profileId, seasonNumber, weekNumber, profileRank.score, profileRank.rank);

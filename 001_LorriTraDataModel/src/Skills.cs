@@ -26,6 +26,7 @@ namespace LorriTra.DataModel {
 
         public void Import(List<Skill> toCopy) {
             skills.Clear();
+            m_Skills.Clear();
             for (var i = 0; i < toCopy.Count; i++) {
                 skills.Add(toCopy[i]);
                 m_Skills[toCopy[i].name] = i;
