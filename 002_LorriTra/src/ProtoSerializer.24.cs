@@ -434,9 +434,9 @@ public sealed partial class ProtoSerializer : TypeModel
             }
             {
                 global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand val5 = value.mainHand;
-                // Left is treated as the default and not written, so only Right takes up space; a
+                // Right is the default and not written, so only Left takes up space; a
                 // reader that sees no field 4 leaves mainHand unchanged.
-                if (val5 != (global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Left) 
+                if (val5 != (global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Right) 
                 {
                     ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                     // Mapping each declared member explicitly means an undeclared numeric value
@@ -755,7 +755,7 @@ public sealed partial class ProtoSerializer : TypeModel
         }
     
         /// <summary>
-        /// Writes a MainHand on its own, as field 1. Left is written explicitly as its number,
+        /// Writes a MainHand on its own, as field 1. Right is written explicitly as its number,
         /// whereas the PersonalInformation writer omits it.
         /// </summary>
         private static void Write(global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand value, ProtoWriter dest)

@@ -189,12 +189,12 @@ public sealed partial class ProtoSerializer : TypeModel {
 				ProtoWriter.WriteInt32(playerIndex, writer);
 			}
 			PlayerStatistic.StatisticType type = instance.type;
-			// Kind 1 is never written; any other kind must lie in 1 to 33, so 0 or 34 throws after
+			// Kind 1 is never written; any other kind must lie in 1 to 36, so 0 or 37 throws after
 			// the header is already written.
 			if ((int)type != 1) {
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				int typeValue = (int)type;
-				if (typeValue >= 1 && typeValue <= 33) {
+				if (typeValue >= 1 && typeValue <= 36) {
 					ProtoWriter.WriteInt32(typeValue, writer);
 				}
 				else {
@@ -234,8 +234,8 @@ public sealed partial class ProtoSerializer : TypeModel {
 					}
 					int num = reader.ReadInt32();
 					PlayerStatistic.StatisticType type = default(PlayerStatistic.StatisticType);
-					// Same 1 to 33 range as Write, so 0 throws here.
-					if (num >= 1 && num <= 33) {
+					// Same 1 to 36 range as Write, so 0 throws here.
+					if (num >= 1 && num <= 36) {
 						type = (PlayerStatistic.StatisticType)num;
 					}
 					else {
@@ -274,7 +274,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		private static void Write(PlayerStatistic.StatisticType value, ProtoWriter writer) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			int num = (int)value;
-			if (num >= 1 && num <= 33) {
+			if (num >= 1 && num <= 36) {
 				ProtoWriter.WriteInt32(num, writer);
 			}
 			else {

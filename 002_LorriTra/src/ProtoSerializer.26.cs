@@ -111,6 +111,15 @@ public sealed partial class ProtoSerializer : TypeModel
             case 33:
                 result = PlayerStatistic.StatisticType.YourForcedErrorStaysInRatePerPointOnErroneousShot;
                 break;
+            case 34:
+                result = PlayerStatistic.StatisticType.GameWon;
+                break;
+            case 35:
+                result = PlayerStatistic.StatisticType.TieBreakWon;
+                break;
+            case 36:
+                result = PlayerStatistic.StatisticType.SetWon;
+                break;
             default:
                 source.ThrowEnumException(typeof(PlayerStatistic.StatisticType), num);
                 break;

@@ -122,11 +122,11 @@ public sealed partial class ProtoSerializer : TypeModel{
 		}
 		{
 			LorriTra.DataModel.AudioType value = obj.type;
-			// TIMBRE is the default member and is never written. A record whose type is TIMBRE
+			// MUSIC is the default member and is never written. A record whose type is MUSIC
 			// therefore has no field 7, and Read keeps the object's initial type.
 			if(value != LorriTra.DataModel.AudioType.MUSIC){
 				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-				// Each member is mapped to an explicit wire integer (TIMBRE 0, MUSIC 1, SFX 2), so
+				// Each member is mapped to an explicit wire integer (MUSIC 0, SFX 1, SFX_AMBIANCE 2), so
 				// the wire values depend only on this switch and not on the enum's declared
 				// values.
 				switch (value) {
@@ -285,7 +285,7 @@ public sealed partial class ProtoSerializer : TypeModel{
 	}
 
 	/// <summary>
-	/// Writes a bare AudioType as field 1. Unlike the field inside AudioConfiguration, TIMBRE is
+	/// Writes a bare AudioType as field 1. Unlike the field inside AudioConfiguration, MUSIC is
 	/// not skipped here, so the header and a 0 are always emitted.
 	/// </summary>
 	private static void Write(LorriTra.DataModel.AudioType value, ProtoWriter writer){
