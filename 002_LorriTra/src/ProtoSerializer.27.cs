@@ -85,7 +85,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		int ethnicGroup = value.ethnicGroup;
 
 		if (ethnicGroup != 0) {
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
 			ProtoWriter.WriteInt32(ethnicGroup, dest);
 		}
 
@@ -93,7 +93,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 
 		if (itemWeights != null) {
 			foreach (int weight in itemWeights) {
-				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, dest);
 				ProtoWriter.WriteInt32(weight, dest);
 			}
 		}
@@ -113,6 +113,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					value = obj;
 				}
 
+				source.Hint(WireType.SignedVariant);
 				int ethnicGroup = source.ReadInt32();
 				
 				value.ethnicGroup = ethnicGroup;
@@ -138,12 +139,13 @@ public sealed partial class ProtoSerializer : TypeModel {
 					int fieldNumber = source.FieldNumber;
 
 					do {
+						source.Hint(WireType.SignedVariant);
 						list.Add(source.ReadInt32());
 					} while (source.TryReadFieldHeader(fieldNumber));
 				} else {
 					SubItemToken token = ProtoReader.StartSubItem(source);
 
-					while (ProtoReader.HasSubValue(WireType.Variant, source)) {
+					while (ProtoReader.HasSubValue(WireType.SignedVariant, source)) {
 						list.Add(source.ReadInt32());
 					}
 					ProtoReader.EndSubItem(token, source);
@@ -187,14 +189,14 @@ public sealed partial class ProtoSerializer : TypeModel {
 		int ethnicGroup = value.ethnicGroup;
 
 		if (ethnicGroup != 0) {
-			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, dest);
 			ProtoWriter.WriteInt32(ethnicGroup, dest);
 		}
 
 		int weight = value.weight;
 
 		if (weight != 0) {
-			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, dest);
 			ProtoWriter.WriteInt32(weight, dest);
 		}
 
@@ -230,6 +232,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					value = obj;
 				}
 
+				source.Hint(WireType.SignedVariant);
 				int ethnicGroup = source.ReadInt32();
 
 				value.ethnicGroup = ethnicGroup;
@@ -245,6 +248,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					value = obj;
 				}
 
+				source.Hint(WireType.SignedVariant);
 				int weight = source.ReadInt32();
 
 				value.weight = weight;
@@ -280,14 +284,14 @@ public sealed partial class ProtoSerializer : TypeModel {
 		int height = value.height;
 
 		if (height != 0) {
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
 			ProtoWriter.WriteInt32(height, dest);
 		}
 
 		int randomWeight = value.randomWeight;
 
 		if (randomWeight != 0) {
-			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, dest);
 			ProtoWriter.WriteInt32(randomWeight, dest);
 		}
 
@@ -305,6 +309,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					value = obj;
 				}
 
+				source.Hint(WireType.SignedVariant);
 				int height = source.ReadInt32();
 
 				value.height = height;
@@ -319,6 +324,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					value = obj;
 				}
 
+				source.Hint(WireType.SignedVariant);
 				int randomWeight = source.ReadInt32();
 
 				value.randomWeight = randomWeight;
@@ -360,7 +366,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		int ethnicGroup = value.ethnicGroup;
 
 		if (ethnicGroup != 0) {
-			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, dest);
 			ProtoWriter.WriteInt32(ethnicGroup, dest);
 		}
 
@@ -414,6 +420,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					value = obj;
 				}
 
+				source.Hint(WireType.SignedVariant);
 				int num = source.ReadInt32();
 
 				value.ethnicGroup = num;
@@ -536,21 +543,21 @@ public sealed partial class ProtoSerializer : TypeModel {
 		int height = value.height;
 
 		if (height != 0) {
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
 			ProtoWriter.WriteInt32(height, dest);
 		}
 
 		int minWeight = value.minWeight;
 
 		if (minWeight != 0) {
-			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, dest);
 			ProtoWriter.WriteInt32(minWeight, dest);
 		}
 
 		int maxWeight = value.maxWeight;
 
 		if (maxWeight != 0) {
-			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, dest);
 			ProtoWriter.WriteInt32(maxWeight, dest);
 		}
 
@@ -569,6 +576,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					value = obj;
 				}
 
+				source.Hint(WireType.SignedVariant);
 				int height = source.ReadInt32();
 
 				value.height = height;
@@ -584,6 +592,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					value = obj;
 				}
 
+				source.Hint(WireType.SignedVariant);
 				int minWeight = source.ReadInt32();
 
 				value.minWeight = minWeight;
@@ -598,6 +607,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					value = obj;
 				}
 
+				source.Hint(WireType.SignedVariant);
 				int maxWeight = source.ReadInt32();
 
 				value.maxWeight = maxWeight;
@@ -645,7 +655,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			try {
 				while (enumerator.MoveNext()) {
 					int interval = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+					ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, dest);
 					ProtoWriter.WriteInt32(interval, dest);
 				}
 			} finally {
@@ -656,14 +666,14 @@ public sealed partial class ProtoSerializer : TypeModel {
 		int loopNumber = value.loopNumber;
 
 		if (loopNumber != 0) {
-			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, dest);
 			ProtoWriter.WriteInt32(loopNumber, dest);
 		}
 
 		int loopTimeInterval = value.loopTimeInterval;
 
 		if (loopTimeInterval != 0) {
-			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.SignedVariant, dest);
 			ProtoWriter.WriteInt32(loopTimeInterval, dest);
 		}
 
@@ -725,12 +735,13 @@ public sealed partial class ProtoSerializer : TypeModel {
 					int num3 = source.FieldNumber;
 
 					do {
+						source.Hint(WireType.SignedVariant);
 						list.Add(source.ReadInt32());
 					} while (source.TryReadFieldHeader(num3));
 				} else {
 					SubItemToken token = ProtoReader.StartSubItem(source);
 
-					while (ProtoReader.HasSubValue(WireType.Variant, source)) {
+					while (ProtoReader.HasSubValue(WireType.SignedVariant, source)) {
 						list.Add(source.ReadInt32());
 					}
 
@@ -748,6 +759,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					value = obj3;
 				}
 
+				source.Hint(WireType.SignedVariant);
 				int num4 = source.ReadInt32();
 
 				value.loopNumber = num4;
@@ -763,6 +775,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					value = pushNotifReminderLoop;
 				}
 
+				source.Hint(WireType.SignedVariant);
 				int num5 = source.ReadInt32();
 
 				value.loopTimeInterval = num5;

@@ -28,18 +28,18 @@ public sealed partial class ProtoSerializer : TypeModel
             if ((object)obj.GetType() != (object)typeof(global::LorriTra.DataModel.RankingConfigurationEntry)) ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.RankingConfigurationEntry), obj.GetType());
             int rank = obj.rank;
             // A zero rank writes nothing, so on reading the field is absent and rank keeps
-            // whatever value a new entry starts with. For rank 300 the bytes are 08 (field 1,
-            // varint) followed by AC 02. A negative rank such as -1 is sign-extended to 64 bits
-            // and costs ten bytes.
+            // whatever value a new entry starts with. The rank is zigzag-encoded: for rank 300
+            // the bytes are 08 (field 1, varint) followed by D8 04. A negative rank such as -1
+            // is stored as 01 and costs one byte.
             if ((rank != 0))
             {
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
                 ProtoWriter.WriteInt32(rank, dest);
             }
             System.Collections.Generic.List<int> points = obj.points;
             // A null list and an empty list both write nothing, so a reader cannot tell them
             // apart. Elements are not filtered: points [5, 0, 7] produces three field-2 entries,
-            // 10 05, 10 00 and 10 07, each with its own header, which is the unpacked form.
+            // 10 0A, 10 00 and 10 0E (zigzag), each with its own header, which is the unpacked form.
             if ((points != null))
             {
                 System.Collections.Generic.List<int> list = points;
@@ -53,7 +53,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         int point = enumerator.Current;
                         {
-                            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+                            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, dest);
                             ProtoWriter.WriteInt32((int)point, dest);
                         }
                     }
@@ -93,6 +93,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         }
                         // The format allows field 1 to occur more than once. Each occurrence
                         // overwrites the previous one, so the last value wins.
+                        source.Hint(global::ProtoBuf.WireType.SignedVariant);
                         int rank = source.ReadInt32();
                         obj.rank = rank;
                         continue;
@@ -111,24 +112,25 @@ public sealed partial class ProtoSerializer : TypeModel
                         if (source.WireType != global::ProtoBuf.WireType.String)
                         {
                             // After the first value, TryReadFieldHeader consumes the next header
-                            // only when it is field 2 again. A run such as 10 05 10 00 10 07 is
+                            // only when it is field 2 again. A run such as 10 0A 10 00 10 0E is
                             // therefore read in one pass, yielding 5, 0 and 7, and any other
                             // header is left for the outer loop.
                             int fieldNumber = source.FieldNumber;
                             do
                             {
+                                source.Hint(global::ProtoBuf.WireType.SignedVariant);
                                 points.Add(source.ReadInt32());
                             }
                             while (source.TryReadFieldHeader((int)fieldNumber));
                         }
                         else
                         {
-                            // In the packed form one header covers the whole block. For 12 03 05
-                            // 00 07, the length 3 bounds the sub-item, and HasSubValue keeps
+                            // In the packed form one header covers the whole block. For 12 03 0A
+                            // 00 0E, the length 3 bounds the sub-item, and HasSubValue keeps
                             // returning true until those three bytes are used, again yielding 5, 0
                             // and 7.
                             global::ProtoBuf.SubItemToken subToken = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
+                            while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.SignedVariant, source))
                             {
                                 points.Add(source.ReadInt32());
                             }
@@ -169,7 +171,7 @@ public sealed partial class ProtoSerializer : TypeModel
             int rank = obj.rank;
             if ((rank != 0))
             {
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
                 ProtoWriter.WriteInt32(rank, dest);
             }
             global::LorriTra.DataModel.PlayerProfileId profileId = obj.profileId;
@@ -191,7 +193,7 @@ public sealed partial class ProtoSerializer : TypeModel
             // score read back the same way.
             if ((score != 0))
             {
-                ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+                ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, dest);
                 ProtoWriter.WriteInt32(score, dest);
             }
             ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
@@ -214,6 +216,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoReader.NoteObject((object)created, source);
                             obj = created;
                         }
+                        source.Hint(global::ProtoBuf.WireType.SignedVariant);
                         int rank = source.ReadInt32();
                         obj.rank = rank;
                         continue;
@@ -249,6 +252,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoReader.NoteObject((object)created, source);
                             obj = created;
                         }
+                        source.Hint(global::ProtoBuf.WireType.SignedVariant);
                         int score = source.ReadInt32();
                         obj.score = score;
                         continue;
