@@ -964,6 +964,8 @@ public sealed partial class ProtoSerializer : TypeModel
                 }
             }
             if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail(); ProtoReader.NoteObject(value, source); }
+            // Rebuilds the index by earning type that GetValue and AddValue look entries up in.
+            value.OnAfterDeserialize();
             return value;
         }
     
