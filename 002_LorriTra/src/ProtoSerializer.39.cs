@@ -51,6 +51,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(obj3, source);
 						value = obj3;
 					}
+					source.Hint(ProtoBuf.WireType.SignedVariant);
 					int num = source.ReadInt32();
 					value.seasonNumber = num;
 					continue;
@@ -79,6 +80,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(obj5, source);
 						value = obj5;
 					}
+					source.Hint(ProtoBuf.WireType.SignedVariant);
 					num = source.ReadInt32();
 					value.turnPassed = num;
 					continue;
@@ -88,6 +90,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(obj6, source);
 						value = obj6;
 					}
+					source.Hint(ProtoBuf.WireType.SignedVariant);
 					num = source.ReadInt32();
 					value.score = num;
 					continue;
@@ -407,8 +410,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static void Write(LorriTra.DataModel.TrainingCategory value, ProtoBuf.ProtoWriter dest) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		// Wire values come from this switch, not from the enum's underlying numbers: Mind is 1,
-		// Mental 2, Physical 3; any other value throws.
+		// Wire values come from this switch, which uses the model's numbers: Physical is 1,
+		// INDIVIDUAL 2, OTHER 3; any other value throws.
 		switch (value) {
 			case LorriTra.DataModel.TrainingCategory.Physical:
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
@@ -429,7 +432,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static LorriTra.DataModel.TrainingCategory Read(LorriTra.DataModel.TrainingCategory value, ProtoBuf.ProtoReader source) {
 		int num = source.ReadInt32();
-		// Maps the wire value back with the same table as Write: 2 gives Mental, and a value such
+		// Maps the wire value back with the same table as Write: 2 gives INDIVIDUAL, and a value such
 		// as 7 throws.
 		switch (num) {
 			case 1:
@@ -517,8 +520,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 			}
 		}
 		LorriTra.DataModel.TrainingCategory category = value.category;
-		// Mind counts as the default and is not written, so a round trip keeps Mind only while the
-		// constructor leaves category at Mind; Mental is written as 2 and Physical as 3.
+		// Physical, the model's default, is not written, so a reader that meets no field 10 keeps the
+		// constructor's Physical; INDIVIDUAL is written as 2 and OTHER as 3.
 		if (category != LorriTra.DataModel.TrainingCategory.Physical) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
 			switch (category) {
@@ -573,7 +576,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoBuf.ProtoWriter.WriteSingle(energyLossRateDelta, dest);
 		}
 		LorriTra.DataModel.TrainingEffectDisplay trainingEffectDisplay = value.trainingEffectDisplay;
-		// Default is not written; the other members map to 2, 3 and 4 in declaration order, and an
+		// TennisLevel is not written; the other members map to 2, 3 and 4 in declaration order, and an
 		// undeclared value throws.
 		if (trainingEffectDisplay != LorriTra.DataModel.TrainingEffectDisplay.TennisLevel) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);

@@ -18,11 +18,11 @@ public sealed partial class ProtoSerializer : TypeModel {
     global::System.String val1 = (obj).trainingClassId;
     if (val1 != null) if (val1 != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(val1, dest); }
     global::LorriTra.DataModel.TrainingInstance.Status val2 = (obj).status;
-    // UNKNOWN counts as the default and writes nothing. Any other value writes tag 24 (3<<3|0) and
-    // then its mapped number, so IN_PROGRESS becomes the bytes 24, 4.
+    // Unavailable counts as the default and writes nothing. Any other value writes tag 24 (3<<3|0)
+    // and then its mapped number, so Available becomes the bytes 24, 4.
     if (val2 != global::LorriTra.DataModel.TrainingInstance.Status.Unavailable) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); {
       global::LorriTra.DataModel.TrainingInstance.Status tmpEnumVal = val2;
-      // This table sets the wire numbers UNKNOWN 1, AVAILABLE 2 and IN_PROGRESS 4. It must stay in
+      // This table sets the wire numbers Unavailable 1, InProgress 2 and Available 4. It must stay in
       // step with the standalone Status reader below. A value outside these members reaches
       // ThrowEnumException after the header has already been written.
       switch (tmpEnumVal) {
@@ -33,7 +33,7 @@ public sealed partial class ProtoSerializer : TypeModel {
       }
     }}
     global::LorriTra.DataModel.TrainingCategory val3 = (obj).category;
-    // WEEKLY is the skipped default. INDIVIDUAL writes tag 32 (field 4, varint) and then 2, and
+    // Physical is the skipped default. INDIVIDUAL writes tag 32 (field 4, varint) and then 2, and
     // OTHER writes 3.
     if (val3 != global::LorriTra.DataModel.TrainingCategory.Physical) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); {
       global::LorriTra.DataModel.TrainingCategory tmpEnumVal = val3;
@@ -126,7 +126,7 @@ public sealed partial class ProtoSerializer : TypeModel {
   }
   /// <summary>
   /// Writes a bare Status as field 1 of its own message using the same 1/2/4 table. Unlike the
-  /// member writer, it writes the header even for UNKNOWN.
+  /// member writer, it writes the header even for Unavailable.
   /// </summary>
   static void Write(global::LorriTra.DataModel.TrainingInstance.Status obj, ProtoWriter dest) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -138,8 +138,8 @@ public sealed partial class ProtoSerializer : TypeModel {
     }
   }
   /// <summary>
-  /// This is the inverse of the writer above: 1 gives UNKNOWN, 2 gives AVAILABLE and 4 gives
-  /// IN_PROGRESS. The incoming value is ignored, and 3 or any other unmapped number throws through
+  /// This is the inverse of the writer above: 1 gives Unavailable, 2 gives InProgress and 4
+  /// gives Available. The incoming value is ignored, and 3 or any other unmapped number throws through
   /// ThrowEnumException.
   /// </summary>
   static global::LorriTra.DataModel.TrainingInstance.Status Read(global::LorriTra.DataModel.TrainingInstance.Status value, ProtoReader source) {
@@ -389,8 +389,8 @@ public sealed partial class ProtoSerializer : TypeModel {
   static void Write(LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration obj, ProtoWriter dest) {
     if (obj.GetType() != typeof(global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration), obj.GetType());
     global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context val0 = (obj).context;
-    // LIBRARY, mapped to 0, is the skipped default. The other members map to 1, 2 and 3, so
-    // BATTLE_END writes tag 8 (field 1, varint) and then 3.
+    // None, mapped to 0, is the skipped default. The other members map to 1, 2 and 3, so
+    // TimeLeftHoursMax writes tag 8 (field 1, varint) and then 3.
     if (val0 != global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.None) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); {
       global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context tmpEnumVal = val0;
       switch (tmpEnumVal) {

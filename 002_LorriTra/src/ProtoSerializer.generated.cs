@@ -46,12 +46,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		}
 		int num = obj.seasonNumber;
         if ((num != 0)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         int num2 = obj.weekNumber;
         if ((num2 != 0)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
         }
 		string value = obj.tournamentDefinitionId;
@@ -78,6 +78,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(next, reader);
 					obj = next;
 				}
+				reader.Hint(ProtoBuf.WireType.SignedVariant);
 				int num2 = reader.ReadInt32();
 				obj.seasonNumber = num2;
 			}
@@ -87,6 +88,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(next2, reader);
 					obj = next2;
 				}
+				reader.Hint(ProtoBuf.WireType.SignedVariant);
 				int num2 = reader.ReadInt32();
 				obj.weekNumber = num2;
 			}
@@ -220,17 +222,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         int num = obj.teamId;
         if ((num != 0)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         int num2 = obj.seed;
         if ((num2 != 0)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
         }
         int num3 = obj.distributedSeed;
         if ((num3 != 0)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.SignedVariant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
         }
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -260,7 +262,6 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(next3, reader);
 					obj = next3;
 				}
-				reader.Hint(ProtoBuf.WireType.SignedVariant);
 				int num2 = reader.ReadInt32();
 				obj.teamId = num2;
 			}
@@ -270,7 +271,6 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(next4, reader);
 					obj = next4;
 				}
-				reader.Hint(ProtoBuf.WireType.SignedVariant);
 				int num2 = reader.ReadInt32();
 				obj.seed = num2;
 			}
@@ -280,7 +280,6 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(next5, reader);
 					obj = next5;
 				}
-				reader.Hint(ProtoBuf.WireType.SignedVariant);
 				int num2 = reader.ReadInt32();
 				obj.distributedSeed = num2;
 			}
@@ -323,7 +322,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			System.Collections.Generic.List<int>.Enumerator enumerator = list.GetEnumerator();
 			while (enumerator.MoveNext()) {
 				int current = enumerator.Current;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(current, writer);
 			}
 		}
@@ -332,7 +331,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			System.Collections.Generic.List<int>.Enumerator enumerator2 = list2.GetEnumerator();
 			while (enumerator2.MoveNext()) {
 				int current2 = enumerator2.Current;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.SignedVariant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(current2, writer);
 			}
 		}
@@ -390,13 +389,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				if ((reader.WireType != ProtoBuf.WireType.String)) {
 					int fieldNumber = reader.FieldNumber;
 					do {
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						list.Add(reader.ReadInt32());
 					}
 					while (reader.TryReadFieldHeader(fieldNumber));
 				}
 				else {
 					ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
+					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.SignedVariant, reader)) {
 						list.Add(reader.ReadInt32());
 					}
 					ProtoBuf.ProtoReader.EndSubItem(token3, reader);
@@ -415,13 +415,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				if ((reader.WireType != ProtoBuf.WireType.String)) {
 					int fieldNumber2 = reader.FieldNumber;
 					do {
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						list2.Add(reader.ReadInt32());
 					}
 					while (reader.TryReadFieldHeader(fieldNumber2));
 				}
 				else {
 					ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(reader);
-					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
+					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.SignedVariant, reader)) {
 						list2.Add(reader.ReadInt32());
 					}
 					ProtoBuf.ProtoReader.EndSubItem(token4, reader);
@@ -464,32 +465,32 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         int num = obj.similarPlayer;
         if ((num != 0)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         int num2 = obj.similarPlayerTL;
         if ((num2 != 0)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
         }
         int num3 = obj.betterPlayer;
         if ((num3 != 0)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
         }
         int num4 = obj.betterPlayerTL;
         if ((num4 != 0)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
         }
         int num5 = obj.worsePlayer;
         if ((num5 != 0)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
         }
         int num6 = obj.worsePlayerTL;
         if ((num6 != 0)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
         }
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -515,6 +516,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(next2, reader);
 					obj = next2;
 				}
+				reader.Hint(ProtoBuf.WireType.SignedVariant);
 				int num2 = reader.ReadInt32();
 				obj.similarPlayer = num2;
 			}
@@ -524,6 +526,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(next3, reader);
 					obj = next3;
 				}
+				reader.Hint(ProtoBuf.WireType.SignedVariant);
 				int num2 = reader.ReadInt32();
 				obj.similarPlayerTL = num2;
 			}
@@ -533,6 +536,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(next4, reader);
 					obj = next4;
 				}
+				reader.Hint(ProtoBuf.WireType.SignedVariant);
 				int num2 = reader.ReadInt32();
 				obj.betterPlayer = num2;
 			}
@@ -542,6 +546,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(next5, reader);
 					obj = next5;
 				}
+				reader.Hint(ProtoBuf.WireType.SignedVariant);
 				int num2 = reader.ReadInt32();
 				obj.betterPlayerTL = num2;
 			}
@@ -551,6 +556,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(next6, reader);
 					obj = next6;
 				}
+				reader.Hint(ProtoBuf.WireType.SignedVariant);
 				int num2 = reader.ReadInt32();
 				obj.worsePlayer = num2;
 			}
@@ -560,6 +566,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(next7, reader);
 					obj = next7;
 				}
+				reader.Hint(ProtoBuf.WireType.SignedVariant);
 				int num2 = reader.ReadInt32();
 				obj.worsePlayerTL = num2;
 			}
@@ -597,7 +604,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         int num = obj.seasonNumber;
         if ((num != 0)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
 		LorriTra.DataModel.PlayerProfileId value3 = obj.profileId;
@@ -609,12 +616,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         int num2 = obj.turnPassed;
         if ((num2 != 0)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
         }
         int num3 = obj.score;
         if ((num3 != 0)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
         }
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
