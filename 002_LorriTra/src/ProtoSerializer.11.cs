@@ -1,6 +1,6 @@
 /*
  * Per-type protobuf wire serializers. Each Write emits a type's fields in ascending field-number
- * order and skips default values: zero, null, empty strings and the Undefined log type. Nested
+ * order and skips default values: zero, null, empty strings and LogType.CHEST_CONSUMPTION. Nested
  * objects are written as length-delimited sub-items by calling the matching Write overload between
  * StartSubItem and EndSubItem. Each Read loops over field headers until the reader reports the end
  * of the message, creates the target only when needed, and merges nested messages into existing
@@ -26,13 +26,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write(LorriTra.DataModel.GameStateLogs.Log obj, ProtoWriter writer) {
     object val;
     if((object)obj.GetType() != (object)typeof(LorriTra.DataModel.GameStateLogs.Log))     TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.GameStateLogs.Log), obj.GetType());
-    // Undefined is treated as the default and written as nothing, so after a round trip an
-    // Undefined log type depends on whatever value a freshly constructed Log holds when field 1 is
-    // absent.
+    // CHEST_CONSUMPTION is treated as the default and written as nothing, so after a round trip a
+    // CHEST_CONSUMPTION log type depends on whatever value a freshly constructed Log holds when
+    // field 1 is absent.
     if(obj.logType != LorriTra.DataModel.GameStateLogs.Log.LogType.CHEST_CONSUMPTION) {
       // Enum members are mapped to fixed wire numbers instead of their underlying values, so
-      // ChestOpening is always written as varint 2. An unlisted value, such as an integer cast to
-      // LogType, writes the header and then throws.
+      // TOURNAMENT_CHEST_ACQUIRED is always written as varint 2. An unlisted value, such as an
+      // integer cast to LogType, writes the header and then throws.
       switch(obj.logType) {
         case LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_COMPLETED : ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32((Int32)1, writer); break;
         case LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_CHEST_ACQUIRED : ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32((Int32)2, writer); break;
@@ -134,8 +134,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         // before its contents are filled.
         case 1: if(obj==null) {ProtoReader.NoteObject(obj = new LorriTra.DataModel.GameStateLogs.Log(), reader);}
                 int enumValue = reader.ReadInt32();
-                // Wire 0 maps to Undefined even though the writer above never emits it, so streams
-                // that explicitly carry 0 still load. A value of 4 or a negative number throws.
+                // Wire 0 maps to CHEST_CONSUMPTION even though the writer above never emits it, so
+                // streams that explicitly carry 0 still load. A value of 4 or a negative number
+                // throws.
                 switch(enumValue) {
                   case 0: _logType = LorriTra.DataModel.GameStateLogs.Log.LogType.CHEST_CONSUMPTION; break;
                   case 1: _logType = LorriTra.DataModel.GameStateLogs.Log.LogType.TOURNAMENT_COMPLETED; break;
@@ -238,8 +239,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     return obj;
   }
   /// <summary>
-  /// Unlike the Log writer, this standalone form always writes field 1 and encodes Undefined as 0,
-  /// because a bare enum value has no absent state.
+  /// Unlike the Log writer, this standalone form always writes field 1 and encodes
+  /// CHEST_CONSUMPTION as 0, because a bare enum value has no absent state.
   /// </summary>
   private static void Write(LorriTra.DataModel.GameStateLogs.Log.LogType obj, ProtoWriter writer) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -268,7 +269,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     return result;
   }
   /// <summary>
-  /// Only Female (1) and Male (2) have wire numbers. Any other value throws after the header has
+  /// Only MALE (1) and FEMALE (2) have wire numbers. Any other value throws after the header has
   /// been written.
   /// </summary>
   private static void Write(LorriTra.DataModel.Gender obj, ProtoWriter writer) {

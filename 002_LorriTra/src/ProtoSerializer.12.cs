@@ -388,13 +388,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			if (obj.GetType() != typeof(LorriTra.DataModel.InitialPlayerParameters.SkillValue))
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.InitialPlayerParameters.SkillValue), obj.GetType());
 			LorriTra.DataModel.SkillType st = obj.skillType;
-			// SkillType.None counts as the default and is not written, so a reader that sees no
+			// SkillType.Serve counts as the default and is not written, so a reader that sees no
 			// field 1 keeps the skillType the instance was built with.
 			if (st != LorriTra.DataModel.SkillType.Serve)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-				// Wire numbers are not consecutive (for example Fourth→5, Fifth→9, Sixth→12,
-				// Twelfth→26, Aggression→22). Any change to this table must be made in the same
+				// Wire numbers are not consecutive (for example Technique→5, Volley→9, Power→12,
+				// Focus→26, FightingSpirit→22). Any change to this table must be made in the same
 				// way in the Read chain for this type.
 				switch (st)
 				{
@@ -563,8 +563,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoReader.NoteObject(instance3, source);
 		obj = instance3;
 	}
-	// The raw wire number passes through the chain below. For example, 9 ends at x = Fifth and 51
-	// ends at RevengeSkillOne, while 6 is not in the table and goes to ThrowEnumException.
+	// The raw wire number passes through the chain below. For example, 9 ends at x = Volley and 51
+	// ends at _POSITIVE_STATES, while 6 is not in the table and goes to ThrowEnumException.
 	num2 = source.ReadInt32();
 	if (num2 != 1)
 	{
@@ -865,8 +865,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
 		/// <summary>
 		/// Reads one varint directly, with no field header and no use of obj, so the caller must
-		/// have placed the reader on the value. For example, 6 gives Water and 8 gives Grass; an
-		/// unmapped number goes to ThrowEnumException.
+		/// have placed the reader on the value. For example, 6 gives NEW_SEASON_START and
+		/// 8 gives ULTIMATE_INTERVIEW; an unmapped number goes to ThrowEnumException.
 		/// </summary>
 		private static LorriTra.DataModel.InterviewCondition Read(LorriTra.DataModel.InterviewCondition obj, ProtoBuf.ProtoReader source)
 		{
@@ -1052,8 +1052,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoReader.NoteObject(instance3, source);
 		obj = instance3;
 	}
-	// For example, a wire value of 3 leads to Darkness and 7 to Metal; any value outside 1–8 goes
-	// to ThrowEnumException.
+	// For example, a wire value of 3 leads to WINNING_HARD_TOURNAMENT and 7 to UNLOCKING_RANK; any
+	// value outside 1–8 goes to ThrowEnumException.
 	num2 = source.ReadInt32();
 	if (num2 != 1)
 	{

@@ -606,7 +606,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
   }
   /// <summary>
   /// Writes a MatchKeyMoment with field header 1 as Variant, then a wire number chosen by this
-  /// switch rather than taken from the enum's own numeric value: None becomes 1 and SetPoint
+  /// switch rather than taken from the enum's own numeric value: TieBreak becomes 1 and FinalSet
   /// becomes 2. Any other enum value, including an undefined cast integer, throws through
   /// ThrowEnumException instead of writing an unknown number.
   /// </summary>
@@ -620,9 +620,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
   }
   /// <summary>
   /// Reads only the enum's value, so the reader must already be positioned past the field header.
-  /// The incoming value parameter is ignored. Raw 1 maps to None and 2 to SetPoint. Any other raw
-  /// number, including 0, throws through ThrowEnumException, so a stream must carry one of the two
-  /// mapped numbers.
+  /// The incoming value parameter is ignored. Raw 1 maps to TieBreak and 2 to FinalSet. Any other
+  /// raw number, including 0, throws through ThrowEnumException, so a stream must carry one of the
+  /// two mapped numbers.
   /// </summary>
   private static LorriTra.DataModel.MatchKeyMoment Read(LorriTra.DataModel.MatchKeyMoment value, ProtoBuf.ProtoReader source) {
     var val = default(LorriTra.DataModel.MatchKeyMoment);

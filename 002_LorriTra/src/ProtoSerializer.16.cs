@@ -1,7 +1,7 @@
 /*
  * Converts match data to and from protocol-buffer bytes through protobuf-net's reader and writer,
  * with one typed Read or Write overload per model type. Each Write drops values left at their
- * default: null or empty strings, zero numbers, false, SERVING, and null or empty lists. Each Read
+ * default: null or empty strings, zero numbers, false, Serve, and null or empty lists. Each Read
  * loops over field headers, fills only the fields that appear, and keeps unknown fields as
  * extension data so the next Write can emit them again. Nested messages and list items go through
  * StartSubItem/EndSubItem and call the matching overload, so a MatchLog read pulls in the event,
@@ -219,8 +219,8 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoWriter.WriteString(mentalSkillLevelId, dest);
         }
         LorriTra.DataModel.SkillType var_printlne7ac5212110f4e599c9c7e4b89cfb2e8 = instance.skillType;
-        // SERVING counts as the default and is never written. A message without field 2 therefore
-        // leaves skillType at its constructed value when read. The SERVING case inside the switch
+        // Serve counts as the default and is never written. A message without field 2 therefore
+        // leaves skillType at its constructed value when read. The Serve case inside the switch
         // only runs if this check is changed.
         if (var_printlne7ac5212110f4e599c9c7e4b89cfb2e8 != LorriTra.DataModel.SkillType.Serve)
         {
@@ -268,7 +268,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 case LorriTra.DataModel.SkillType.Explosiveness:
                     ProtoWriter.WriteInt32(18, dest);
                     break;
-                // FOREHAND_LOB maps to 26 and BACKHAND_LOB to 22, so the wire numbers do not
+                // Focus maps to 26 and FightingSpirit to 22, so the wire numbers do not
                 // follow the order of the cases. Read must use the same pairs.
                 case LorriTra.DataModel.SkillType.Focus:
                     ProtoWriter.WriteInt32(26, dest);
@@ -409,11 +409,11 @@ public sealed partial class ProtoSerializer : TypeModel
                         ProtoReader.NoteObject(instance, source);
                     }
                     // No zigzag hint here because skillType was written as a plain varint.
-                    // Reading, for example, 0x0E gives 14, which maps to AGILITY.
+                    // Reading, for example, 0x0E gives 14, which maps to Endurance.
                     int var_println3e13fb36051f475e9fc7e9d32cc3e29631dfbfa2 = source.ReadInt32();
                     LorriTra.DataModel.SkillType var_println511e522b3e8242079ec5f777e835d0b631dfbfa2;
                     // This table must be the exact inverse of the one in Write, for example 9 to
-                    // TRICKY_HITS and 26 to FOREHAND_LOB. There is no case for 0, so a zero on the
+                    // Volley and 26 to Focus. There is no case for 0, so a zero on the
                     // wire throws.
                     switch(var_println3e13fb36051f475e9fc7e9d32cc3e29631dfbfa2)
                     {
@@ -701,7 +701,7 @@ public sealed partial class ProtoSerializer : TypeModel
     private static void Write(LorriTra.DataModel.MatchPlayerTarget instance, ProtoBuf.ProtoWriter dest)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        // PLAYER maps to 1 and SINGLE_OPPONENT to 2, so wire value 0 is never produced and other
+        // Self maps to 1 and Other to 2, so wire value 0 is never produced and other
         // values throw.
         switch(instance)
         {
@@ -724,8 +724,8 @@ public sealed partial class ProtoSerializer : TypeModel
     private static LorriTra.DataModel.MatchPlayerTarget Read(LorriTra.DataModel.MatchPlayerTarget instance, ProtoBuf.ProtoReader source)
     {
         LorriTra.DataModel.MatchPlayerTarget result;
-        // The value read here is the enum's wire number, not a field tag: 1 gives PLAYER and 2
-        // gives SINGLE_OPPONENT.
+        // The value read here is the enum's wire number, not a field tag: 1 gives Self and 2
+        // gives Other.
         int tag = source.ReadInt32();
         switch(tag)
         {

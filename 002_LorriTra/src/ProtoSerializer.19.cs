@@ -660,10 +660,10 @@ public sealed partial class ProtoSerializer : TypeModel {
 		return instance;
 	}
 	/// <summary>
-	/// Writes an OrderStats value as field 1, using a varint with fixed numbers: None 0,
-	/// BestToWorst 1, WorstToBest 2, Random 3. The header is written before the switch, so it is
-	/// already in the output even when an unmapped value such as (OrderStats)7 then throws through
-	/// ThrowEnumException.
+	/// Writes an OrderStats value as field 1, using a varint with fixed numbers: RankEvolution 0,
+	/// WinLossRatio 1, TennisStats 2, MostFaced 3. The header is written before the switch, so it
+	/// is already in the output even when an unmapped value such as (OrderStats)7 then throws
+	/// through ThrowEnumException.
 	/// </summary>
 	private static void Write(LorriTra.DataModel.OrderStats obj, global::ProtoBuf.ProtoWriter dest)
 	{

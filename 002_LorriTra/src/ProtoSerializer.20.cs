@@ -38,7 +38,7 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoWriter.WriteString(portraitId, writer);
         }
         SlotPortrait slot = instance.playerPortraitSlot;
-        // SlotPortrait_0 is the skipped default, so its case in the switch below is never reached
+        // NOSLOT is the skipped default, so its case in the switch below is never reached
         // from here; it only keeps the mapping complete.
         if (slot != SlotPortrait.NOSLOT)
         {
@@ -73,7 +73,7 @@ public sealed partial class ProtoSerializer : TypeModel
             }
         }
         ColorPortrait color = instance.playerPortraitColor;
-        // White_FFFFFF is wire value 0 and acts as the omitted default. The same table appears in
+        // NOCOLOR is wire value 0 and acts as the omitted default. The same table appears in
         // the button-order writer and must stay in step with the Read mapping for field 3.
         if (color != ColorPortrait.NOCOLOR)
         {
@@ -118,7 +118,7 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoWriter.WriteString(spriteName, writer);
         }
         DefaultEntryPortrait isDefault = instance.isDefault;
-        // False maps to 0 and is omitted, so only True ever reaches the wire, as value 1 under
+        // OTHER maps to 0 and is omitted, so only ISDEFAULT ever reaches the wire, as value 1 under
         // field 7.
         if (isDefault != DefaultEntryPortrait.OTHER)
         {
@@ -131,7 +131,7 @@ public sealed partial class ProtoSerializer : TypeModel
             }
         }
         BodyItemState itemState = instance.itemState;
-        // normal is 0 and omitted, while hidden and selectable go out as 1 and 2 under field 8.
+        // IS_UNLOCK is 0 and omitted, while IS_LOCK and IS_HIDE go out as 1 and 2 under field 8.
         if (itemState != BodyItemState.IS_UNLOCK)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
@@ -227,7 +227,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 case 3:
                 {
                     // Same numbering as the colour table in Write; value 12, for instance, becomes
-                    // White_eeeeee.
+                    // GREENEYES.
                     int value = reader.ReadInt32();
                     switch (value)
                     {

@@ -235,9 +235,9 @@ public sealed partial class ProtoSerializer : TypeModel{
 						obj = created;
 					}
 					intValue = reader.ReadInt32();
-					// Maps the wire integer back to the enum. A 2 becomes SFX, while a 5 reaches
-					// the default branch and throws, so unknown sound kinds are rejected instead
-					// of being stored as raw numbers.
+					// Maps the wire integer back to the enum. A 2 becomes SFX_AMBIANCE, while a 5
+					// reaches the default branch and throws, so unknown sound kinds are rejected
+					// instead of being stored as raw numbers.
 					switch (intValue) {
 						case 0:
 							audioType = LorriTra.DataModel.AudioType.MUSIC;

@@ -34,7 +34,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case LorriTra.DataModel.SkillType.Technique:
                 ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                 break;
-            // Example: HERO_ATTACK_COUNT is written as header byte 0x08 (field 1 shifted left by
+            // Example: Volley is written as header byte 0x08 (field 1 shifted left by
             // 3, wire type 0) followed by the single varint byte 0x09.
             case LorriTra.DataModel.SkillType.Volley:
                 ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
@@ -123,7 +123,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 5:
                 result = LorriTra.DataModel.SkillType.Technique;
                 break;
-            // Example: reading 9 yields HERO_ATTACK_COUNT, matching the Write case that emits 9.
+            // Example: reading 9 yields Volley, matching the Write case that emits 9.
             case 9:
                 result = LorriTra.DataModel.SkillType.Volley;
                 break;
@@ -204,7 +204,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case LorriTra.DataModel.SlotPortrait.NOSE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                 break;
-            // Example: LOCKED becomes header byte 0x08 followed by varint 0x04.
+            // Example: MOUTH becomes header byte 0x08 followed by varint 0x04.
             case LorriTra.DataModel.SlotPortrait.MOUTH:
                 ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                 break;
@@ -273,7 +273,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             default:
                 reader.ThrowEnumException(typeof(LorriTra.DataModel.SlotPortrait), field);
                 break;
-            // Wire 0 is a real value here (DRUID) and is handled like any other case.
+            // Wire 0 is a real value here (NOSLOT) and is handled like any other case.
             case 0:
                 result = LorriTra.DataModel.SlotPortrait.NOSLOT;
                 break;
@@ -488,7 +488,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             default:
                 reader.ThrowEnumException(typeof(LorriTra.DataModel.SocialconfigurationID), field);
                 break;
-            // Example: reading 3 yields SND_COST, the member Write encodes as 3.
+            // Example: reading 3 yields ID_SOCIAL_HC_PERCENT_CHANCE, the member Write encodes as 3.
             case 0:
                 result = LorriTra.DataModel.SocialconfigurationID.ID_SOCIAL_COLLECT_COOLDOWN;
                 break;

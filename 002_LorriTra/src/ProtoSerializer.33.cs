@@ -91,9 +91,9 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(value = new global::LorriTra.DataModel.SpecialOffer.SpecialOfferItem(), source);
                     }
                     // The item type is decoded inline with the same table as the standalone enum
-                    // reader: 0 gives the enum's default, 1 to 4 give the named members. For
-                    // example, wire 3 sets typeItem to Chest, while wire 7 falls to the default
-                    // branch.
+                    // reader: 0 gives the enum's default HC, 1 to 4 give the other members. For
+                    // example, wire 3 sets typeItem to ENERGY_ILLIMITED, while wire 7 falls to the
+                    // default branch.
                     int enumValue = source.ReadInt32();
                     switch (enumValue)
                     {
@@ -144,7 +144,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         /// <summary>
         /// Writes the enum as field 1 carrying a varint. The header goes out before the switch, so
         /// an unknown member reaches ThrowEnumException after the header is already in dest. For
-        /// example, HardCurrency writes the field-1 header and then 2.
+        /// example, ENERGY_DRINK writes the field-1 header and then 2.
         /// </summary>
         private static void Write(LorriTra.DataModel.SpecialOffer.SpecialOfferItemType value, ProtoBuf.ProtoWriter dest)
     {
@@ -256,8 +256,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         /// <summary>
         /// Emits the staff fields in ascending order from 1 to 21, each only when it differs from
         /// its default, then appends stored extension data. Output holds no trace of a skipped
-        /// field, so absence stands for null or empty, zero, Male, Staff or NextMatch according to
-        /// the field.
+        /// field, so absence stands for null or empty, zero, MALE, TENNIS_COACH or
+        /// TENNIS_LEVEL_ALL_COURTS according to the field.
         /// </summary>
         private static void Write(LorriTra.DataModel.StaffClass value, ProtoBuf.ProtoWriter dest)
     {
@@ -306,7 +306,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         }
         {
             var t__5 = value.gender;
-            // Male is the omitted default. Female writes 2, and a value that is neither member
+            // MALE is the omitted default. FEMALE writes 2, and a value that is neither member
             // goes to ThrowEnumException.
             if (t__5 != LorriTra.DataModel.Gender.MALE)
             {
@@ -387,8 +387,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         }
         {
             var t__13 = value.category;
-            // Staff is the omitted default here. The other categories use the same 2, 4, 8, 16
-            // numbers as the standalone category writer, repeated inline, so the two tables must
+            // TENNIS_COACH is the omitted default here. The other categories use the same 2, 4, 8,
+            // 16 numbers as the standalone category writer, repeated inline, so the two tables must
             // be changed together.
             if (t__13 != LorriTra.DataModel.StaffCategory.TENNIS_COACH)
             {
@@ -435,9 +435,9 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         }
         {
             var t__16 = value.uniqueBonusType;
-            // NextMatch is the omitted default. The wire numbers run from 1 to 9 and then from 16
-            // to 20, so no member is written as 10 to 15; a member missing from this table throws
-            // instead of being written.
+            // TENNIS_LEVEL_ALL_COURTS is the omitted default. The wire numbers run from 1 to 9 and
+            // then from 16 to 20, so no member is written as 10 to 15; a member missing from this
+            // table throws instead of being written.
             if (t__16 != LorriTra.DataModel.UniqueBonusCategory.TENNIS_LEVEL_ALL_COURTS)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);

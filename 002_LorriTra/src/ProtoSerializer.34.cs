@@ -52,7 +52,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					continue;
 				case 5: if (obj == null) {global::LorriTra.DataModel.StaffClass __obj = new global::LorriTra.DataModel.StaffClass(); ProtoReader.NoteObject(__obj, reader); obj = __obj;}
 					int ___gender = reader.ReadInt32();
-					// Only 1 (Male) and 2 (Female) are accepted. Any other number, including 0,
+					// Only 1 (MALE) and 2 (FEMALE) are accepted. Any other number, including 0,
 					// goes to ThrowEnumException.
 					switch (___gender) {
 						case 1: __gender = global::LorriTra.DataModel.Gender.MALE; break;
@@ -182,7 +182,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		// is written.
 		if (type != typeof(global::LorriTra.DataModel.StaffContractEconomics)) {ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.StaffContractEconomics), type);}
 		global::LorriTra.DataModel.StaffContractEconomicsType __type = obj.type;
-		// FixedCurrencyAmount (0) is the default and is omitted. A reader that finds field 1
+		// Terminate (0) is the default and is omitted. A reader that finds field 1
 		// absent leaves obj.type at whatever value it already holds.
 		if (__type != global::LorriTra.DataModel.StaffContractEconomicsType.Terminate) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -271,7 +271,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 	}
 	/// <summary>
 	/// Serializes a StaffInstance, omitting every field that holds its default: an empty id,
-	/// NotHired, FrontDesk, zero numbers and false flags.
+	/// Unavailable, TENNIS_COACH, zero numbers and false flags.
 	/// </summary>
 	private static void Write(global::LorriTra.DataModel.StaffInstance obj, ProtoWriter writer) {
 		Type type = obj.GetType();
@@ -293,11 +293,11 @@ public sealed partial class ProtoSerializer : TypeModel {
 			ProtoWriter.WriteString(__staffClassId, writer);
 		}
 		global::LorriTra.DataModel.StaffInstance.Status __status = obj.status;
-		// NotHired is the skip value. A status of 0, which is not a declared value, is not
-		// NotHired, so it is written: it reaches the switch, matches no case and throws.
+		// Unavailable is the skip value. A status of 0, which is not a declared value, is not
+		// Unavailable, so it is written: it reaches the switch, matches no case and throws.
 		if (__status != global::LorriTra.DataModel.StaffInstance.Status.Unavailable) {
-		// Field 3 as a varint gives the tag 24 (0x18). Hired is then written as 04, so the field
-		// is the two bytes 18 04.
+		// Field 3 as a varint gives the tag 24 (0x18). HiringInProcess is then written as 04, so
+		// the field is the two bytes 18 04.
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			global::LorriTra.DataModel.StaffInstance.Status tmp41 = __status;
 			switch ((int)tmp41) {
@@ -309,7 +309,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			}
 		}
 		global::LorriTra.DataModel.StaffCategory __category = obj.category;
-		// FrontDesk is omitted. Housekeeping produces the tag (4<<3)|0 = 32 (0x20) followed by 02.
+		// TENNIS_COACH is omitted. Cook produces the tag (4<<3)|0 = 32 (0x20) followed by 02.
 		if (__category != global::LorriTra.DataModel.StaffCategory.TENNIS_COACH) {
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			global::LorriTra.DataModel.StaffCategory tmp42 = __category;
@@ -440,7 +440,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		return obj;
 	}
 	/// <summary>
-	/// Writes a bare NotificationStatus as field 1. Only None (0), Warning (1) and Critical (2) are
+	/// Writes a bare NotificationStatus as field 1. Only None (0), CloseToEnd (1) and Ended (2) are
 	/// accepted.
 	/// </summary>
 	private static void Write(global::LorriTra.DataModel.StaffInstance.NotificationStatus value, ProtoWriter writer) {
@@ -469,7 +469,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 	}
 	/// <summary>
 	/// Writes a bare Status as field 1, using the same 1, 2, 4 and 8 mapping as field 3 of
-	/// StaffInstance. Unlike that field, NotHired is always written here.
+	/// StaffInstance. Unlike that field, Unavailable is always written here.
 	/// </summary>
 	private static void Write(global::LorriTra.DataModel.StaffInstance.Status value, ProtoWriter writer) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);

@@ -267,14 +267,14 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(TacticContext), a.GetType());
 		}
 		MatchTacticCardClass.ContextTriggerType type = a.type;
-		// OnSelected is treated as the default and is never written, so an absent field 1 means
-		// OnSelected on read.
+		// None is treated as the default and is never written, so an absent field 1 means
+		// None on read.
 		if (type != MatchTacticCardClass.ContextTriggerType.None)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			// Each enum member is mapped to a fixed wire number by comparison rather than by its
 			// underlying value, so reordering the enum does not change stored data. For example,
-			// OnRoundEnd is written as 3 and OnBossNodeCardSlain as 6.
+			// FinalSet is written as 3 and HighTL as 6.
 			MatchTacticCardClass.ContextTriggerType contextTriggerType = type;
 			if (contextTriggerType != MatchTacticCardClass.ContextTriggerType.None)
 			{
@@ -371,7 +371,7 @@ public sealed partial class ProtoSerializer : TypeModel
 
 	private static TacticContext Read(TacticContext a, ProtoReader b)
 	{
-		// Starts at OnSelected, matching the writer, which omits that value.
+		// Starts at None, matching the writer, which omits that value.
 		MatchTacticCardClass.ContextTriggerType contextTriggerType = MatchTacticCardClass.ContextTriggerType.None;
 		int num;
 		while ((num = b.ReadFieldHeader()) > 0)
@@ -389,7 +389,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			{
 				int num2 = b.ReadInt32();
 				// Maps the wire number back to its member using the same table as Write. For
-				// example, wire value 4 becomes OnDamageDealtFromHazard.
+				// example, wire value 4 becomes LowEnergy.
 				switch (num2)
 				{
 				case 0:

@@ -139,7 +139,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
   private static void Write(LorriTra.DataModel.TennisLevelModifier obj, global::ProtoBuf.ProtoWriter dest)
   { if (((object)obj).GetType()!=typeof(LorriTra.DataModel.TennisLevelModifier)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.TennisLevelModifier), ((object)obj).GetType());}
     LorriTra.DataModel.TennisLevelModifierContext x0 = obj.context;
-    // The context is written only when it differs from the enum default. Tournament and
+    // The context is written only when it differs from the enum default. CONSTANT and
     // ChallengerTournament are written as their integer values; any other value raises an error
     // instead of writing a number a reader would reject.
     if (x0 != default(LorriTra.DataModel.TennisLevelModifierContext))
@@ -200,7 +200,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new LorriTra.DataModel.TennisLevelModifier()), source);
           }
           int x0 = source.ReadInt32();
-          // Wire value 0 maps to Tournament and 1 to ChallengerTournament. Any other number, such
+          // Wire value 0 maps to CONSTANT and 1 to ChallengerTournament. Any other number, such
           // as 2, raises an error, so a modifier with an unknown context cannot be read.
           switch (x0)
           {
@@ -289,7 +289,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
       } }
   /// <summary>
   /// Reads one context value directly, with no field-header loop. obj is not used; the result comes
-  /// from the wire value alone, with 0 giving Tournament and 1 giving ChallengerTournament.
+  /// from the wire value alone, with 0 giving CONSTANT and 1 giving ChallengerTournament.
   /// </summary>
   private static LorriTra.DataModel.TennisLevelModifierContext Read(LorriTra.DataModel.TennisLevelModifierContext obj, global::ProtoBuf.ProtoReader source)
   { LorriTra.DataModel.TennisLevelModifierContext result = default(LorriTra.DataModel.TennisLevelModifierContext);
@@ -397,7 +397,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     LorriTra.DataModel.Time2CurrencyConfigurationType x0 = obj.type;
     if (x0 != default(LorriTra.DataModel.Time2CurrencyConfigurationType))
     { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      // Undefined is the only value this switch accepts. Any other value raises an error rather
+      // HCSpeedUp is the only value this switch accepts. Any other value raises an error rather
       // than writing its number.
       switch(x0) {
         case LorriTra.DataModel.Time2CurrencyConfigurationType.HCSpeedUp: 
@@ -420,7 +420,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
   }
   /// <summary>
   /// Reads a Time2CurrencyConfiguration. For field 1, only wire value 0 is accepted and it maps to
-  /// Undefined; any other value raises an error.
+  /// HCSpeedUp; any other value raises an error.
   /// </summary>
   private static LorriTra.DataModel.Time2CurrencyConfiguration Read(LorriTra.DataModel.Time2CurrencyConfiguration obj, global::ProtoBuf.ProtoReader source)
   { LorriTra.DataModel.Time2CurrencyConfigurationType tmp0 = default(LorriTra.DataModel.Time2CurrencyConfigurationType);
@@ -476,7 +476,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     return obj;
   }
   /// <summary>
-  /// Writes a bare type value as field 1 without skipping the default. Values other than Undefined
+  /// Writes a bare type value as field 1 without skipping the default. Values other than HCSpeedUp
   /// raise an error.
   /// </summary>
   private static void Write(LorriTra.DataModel.Time2CurrencyConfigurationType obj, global::ProtoBuf.ProtoWriter dest)
@@ -490,7 +490,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
         break;
       } }
   /// <summary>
-  /// Reads one bare value with no header loop. 0 gives Undefined, and obj is not used.
+  /// Reads one bare value with no header loop. 0 gives HCSpeedUp, and obj is not used.
   /// </summary>
   private static LorriTra.DataModel.Time2CurrencyConfigurationType Read(LorriTra.DataModel.Time2CurrencyConfigurationType obj, global::ProtoBuf.ProtoReader source)
   { LorriTra.DataModel.Time2CurrencyConfigurationType result = default(LorriTra.DataModel.Time2CurrencyConfigurationType);

@@ -75,9 +75,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     return obj;
   }
   /// <summary>
-  /// Writes the enum as field 1, wire type Variant, mapping ACTUAL, REQUIRED and OTHER to 0, 1 and
-  /// 2. For example, REQUIRED becomes the bytes 0x08 0x01, because the header is (1 &lt;&lt; 3) |
-  /// 0. Any other value, such as an integer cast outside the three names, goes to
+  /// Writes the enum as field 1, wire type Variant, mapping IS_UNLOCK, IS_LOCK and IS_HIDE to 0, 1
+  /// and 2. For example, IS_LOCK becomes the bytes 0x08 0x01, because the header is (1 &lt;&lt; 3)
+  /// | 0. Any other value, such as an integer cast outside the three names, goes to
   /// ThrowEnumException instead of being written.
   /// </summary>
   private static void Write(global::LorriTra.DataModel.BodyItemState value, ProtoWriter dest) {

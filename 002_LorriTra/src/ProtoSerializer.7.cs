@@ -303,7 +303,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             if(value.GetType()!=typeof(LorriTra.DataModel.FastestServeComputationVariable))TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.FastestServeComputationVariable),value.GetType());
             var minServe=value.minServe;
             // A negative setting is still written as a plain varint, which takes ten bytes for an
-            // int32 under the protocol buffer encoding, unlike the zigzag SignedVarint used for
+            // int32 under the protocol buffer encoding, unlike the zigzag SignedVariant used for
             // the game log indexes.
             if(minServe!=default(int)){
                 ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
@@ -658,7 +658,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 }
             }
             var winningTeamIndex=value.winningTeamIndex;
-            // Here -1, not 0, is the skipped default, so index 0 is written; SignedVarint
+            // Here -1, not 0, is the skipped default, so index 0 is written; SignedVariant
             // zigzag-encodes the number, so 3 becomes tag 0x10 followed by 0x06 and -2 becomes
             // 0x10 0x03.
             if(winningTeamIndex!=(int)-1){

@@ -233,8 +233,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     return (LorriTra.DataModel.GameState.NotificationPopupStatus)obj;
   }
   /// <summary>
-  /// Writes the checkpoint as field 1 with a fixed number per member, WelcomeScreen 1, GameMastery
-  /// 2, Completed 3, instead of the enum's own underlying values; ThrowEnumException throws for
+  /// Writes the checkpoint as field 1 with a fixed number per member, NoNTUE 1, NTUEBegan
+  /// 2, PlayerCreated 3, matching the enum's own underlying values; ThrowEnumException throws for
   /// anything else, so only 1 to 3 ever reach the stream.
   /// </summary>
   private static void Write(LorriTra.DataModel.GameState.NTUECheckPoint obj, ProtoWriter writer) {
@@ -248,7 +248,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     }
   }
   /// <summary>
-  /// Maps the numbers 1 to 3 back to the members. Example: a stored 2 returns GameMastery.
+  /// Maps the numbers 1 to 3 back to the members. Example: a stored 2 returns NTUEBegan.
   /// </summary>
   private static LorriTra.DataModel.GameState.NTUECheckPoint Read(LorriTra.DataModel.GameState.NTUECheckPoint obj, ProtoReader reader) {
     LorriTra.DataModel.GameState.NTUECheckPoint value = default(LorriTra.DataModel.GameState.NTUECheckPoint);

@@ -79,8 +79,9 @@ public sealed partial class ProtoSerializer : TypeModel
     
     /// <summary>
     /// Writes a ServiceResult as field 1 with a varint body, mapping each named member to a fixed
-    /// number: Success 0, Network 1, Status 2, Response 3. The header goes out first, so a value
-    /// outside these members reaches ThrowEnumException after the header is already on the stream.
+    /// number: Ace 0, DoubleFault 1, FirstService 2, SecondService 3. The header goes out first, so
+    /// a value outside these members reaches ThrowEnumException after the header is already on the
+    /// stream.
     /// </summary>
     private static void Write(ServiceResult enumType, ProtoWriter writer)
     {
@@ -98,8 +99,8 @@ public sealed partial class ProtoSerializer : TypeModel
     
     /// <summary>
     /// Reads a single int32 and performs no field-header read of its own, so the caller must
-    /// already have consumed the header. For example, a stored 2 yields ServiceResult.Status, while
-    /// a 7 reaches the default branch and throws through ThrowEnumException.
+    /// already have consumed the header. For example, a stored 2 yields ServiceResult.FirstService,
+    /// while a 7 reaches the default branch and throws through ThrowEnumException.
     /// </summary>
     private static ServiceResult Read(ServiceResult serviceResult, ProtoReader reader)
     {

@@ -184,9 +184,9 @@ private static global::LorriTra.DataModel.DontAskAgainProbability Read(global::L
         return obj;
     }
     /// <summary>
-    /// Always writes field 1, then maps each member to a fixed wire number; for example, SELFIE
-    /// goes out as varint 15 and FAN as 4. A member that has no case here throws, so any new member
-    /// needs a case both here and in Read.
+    /// Always writes field 1, then maps each member to a fixed wire number; for example,
+    /// STAFF_SALARY goes out as varint 15 and RANK_DIFFERENCE_REWARD as 4. A member that has no
+    /// case here throws, so any new member needs a case both here and in Read.
     /// </summary>
     private static void Write(global::LorriTra.DataModel.EarningType value, ProtoWriter dest)
     {
@@ -231,8 +231,8 @@ private static global::LorriTra.DataModel.DontAskAgainProbability Read(global::L
 
     /// <summary>
     /// Reads only the varint, with no header, and maps it back through the same table Write uses,
-    /// so 16 becomes HAVE_SE. A number outside the table, such as 3, throws instead of yielding an
-    /// unnamed member.
+    /// so 16 becomes UNIQUE_ENTRY. A number outside the table, such as 3, throws instead of
+    /// yielding an unnamed member.
     /// </summary>
     private static global::LorriTra.DataModel.EarningType Read(global::LorriTra.DataModel.EarningType value, ProtoReader source)
     {

@@ -126,15 +126,16 @@ namespace LorriTra.Tests
         public static IEnumerable<object[]> Keys() => KnownTypes.Values.OrderBy(key => key).Select(key => new object[] { key });
 
         /// <summary>
-        /// S4: every key writes what protobuf-net builds from the same attributes, and reads those
-        /// bytes back. An enum key writes each declared member and refuses an undeclared number.
+        /// S4: every key writes what protobuf-net builds from the same attributes, for a new record
+        /// and a filled one, and reads those bytes back. An enum key writes each declared member and
+        /// refuses an undeclared number.
         /// </summary>
         [Theory]
         [MemberData(nameof(Keys))]
         public void S4_EveryKeyWritesAndReadsTheContractBytes(int key)
         {
             Type type = KnownTypes.Single(known => known.Value == key).Key;
-            var values = type.IsEnum ? Enum.GetValues(type).Cast<object>() : new[] { ContractFiller.Fill(type) };
+            var values = type.IsEnum ? Enum.GetValues(type).Cast<object>() : new[] { Activator.CreateInstance(type, true), ContractFiller.Fill(type) };
             foreach (object value in values)
             {
                 byte[] expected = Save(Reference, value);

@@ -1016,7 +1016,7 @@
 								obj = tmp201;
 							}
 							// The enum is sent as its number and mapped by hand. For example, a
-							// varint of 2 gives NTUE_TOURNAMENT_WON, while 0 or 4 reaches
+							// varint of 2 gives NTUEBegan, while 0 or 4 reaches
 							// ThrowEnumException, which throws and stops the whole read.
 							int tmpEnumValue = reader.ReadInt32();
 							switch (tmpEnumValue)

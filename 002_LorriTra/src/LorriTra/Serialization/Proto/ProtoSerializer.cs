@@ -32,8 +32,8 @@
                         // as soon as it exists.
                         if(obj is null) ProtoReader.NoteObject((obj = new global::LorriTra.DataModel.GameLog()), source);
                         int gameTypeValue = source.ReadInt32();
-                        // The wire value is a plain varint mapped by hand: 0 becomes RegularMatch
-                        // and 1 becomes Training. Any other number, for example 2, goes to
+                        // The wire value is a plain varint mapped by hand: 0 becomes Normal
+                        // and 1 becomes TieBreak. Any other number, for example 2, goes to
                         // ThrowEnumException instead of being cast into the enum.
                         switch(gameTypeValue)
                         {
@@ -161,8 +161,8 @@
         }
         /// <summary>
         /// Writes the match type as field 1 and includes the header. The matching Read below
-        /// expects the caller to have consumed the header already. RegularMatch is written as 0 and
-        /// Training as 1, and any other enum value raises an enum exception.
+        /// expects the caller to have consumed the header already. Normal is written as 0 and
+        /// TieBreak as 1, and any other enum value raises an enum exception.
         /// </summary>
         static void Write(global::LorriTra.DataModel.GameLog.GameType value, ProtoWriter dest)
         {
@@ -205,7 +205,7 @@
         /// <summary>
         /// Writes every GameState member as fields 1 to 58 in ascending order. Members at their
         /// default are omitted: null references, 0, 0f, 0D, false, null or empty strings, and
-        /// NTUECheckPoint.NotStarted. A new, untouched state therefore encodes to very few bytes.
+        /// NTUECheckPoint.NoNTUE. A new, untouched state therefore encodes to very few bytes.
         /// </summary>
         static void Write(global::LorriTra.DataModel.GameState value, ProtoWriter dest)
         {
@@ -602,8 +602,8 @@
                 ProtoWriter.WriteInt32(__value51, dest);
             }
             var __value52 = value.currentNTUEStep;
-            // This enum is shifted by one on the wire: NotStarted maps to 1, Training to 2 and
-            // Complete to 3. NotStarted is the default and is filtered out by the check above, so
+            // This enum keeps its own numbers on the wire: NoNTUE maps to 1, NTUEBegan to 2 and
+            // PlayerCreated to 3. NoNTUE is the default and is filtered out by the check above, so
             // from here only 2 and 3 reach the output. An undefined value raises an enum exception
             // after the header is written.
             if (__value52 != global::LorriTra.DataModel.GameState.NTUECheckPoint.NoNTUE)
