@@ -55,6 +55,7 @@ namespace LorriTra.DataModel {
                 return skills[m_Skills[key]].value;
             }
             set {
+                EnsureDictionaryValidity();
                 if (!m_Skills.ContainsKey(key)) {
                     skills.Add(new Skill {name = key, value = value});
                     m_Skills[key] = skills.Count - 1;

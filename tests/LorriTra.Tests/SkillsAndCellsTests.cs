@@ -60,7 +60,8 @@ namespace LorriTra.Tests
             var loaded = new Skills();
             loaded.skills.Add(new Skill { name = SkillType.Return, value = 8f });
             loaded.skills.Add(new Skill { name = SkillType.Serve, value = 3f });
-            Assert.Equal((3f, true), (loaded[SkillType.Serve], loaded.ContainsSkill(SkillType.Return)));
+            loaded[SkillType.Serve] = 4f;
+            Assert.Equal((4f, true, 2), (loaded[SkillType.Serve], loaded.ContainsSkill(SkillType.Return), loaded.skills.Count));
 
             var skills = SkillSet((SkillType.Serve, 1f), (SkillType.Return, 2f), (SkillType.Volley, 3f));
             skills.Import(new List<Skill> { new Skill { name = SkillType.Volley, value = 30f } });
