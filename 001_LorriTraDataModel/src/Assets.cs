@@ -550,12 +550,12 @@ namespace LorriTra.DataModel {
   public class TeamScore : global::ProtoBuf.IExtensible {
     
     /// <summary>
-    /// Sets teamNumber to 0 after the field initializer has set -1, so every instance made with new
-    /// starts as team 0 with score 0; -1 remains the value protobuf-net leaves out when writing.
+    /// Sets teamNumber to -1, the declared default that protobuf-net leaves out when writing, so an
+    /// instance made with new and one read from a message without the field agree; score starts at 0.
     /// </summary>
     public TeamScore()
     {
-      teamNumber = 0;
+      teamNumber = -1;
       score = 0;
     }
     

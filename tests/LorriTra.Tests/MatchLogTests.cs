@@ -123,6 +123,10 @@ namespace LorriTra.Tests
             single.score = 0;
             Assert.Equal((2, 9), (copy.scoreEntries[2].teamNumber, copy[2]));
 
+            // Team -1 is the declared default, left out on the wire, and must load back as -1.
+            scores[-1] = 2;
+            Assert.Equal(scores.teams, ((TeamScores)new ProtoSerializer().DeepClone(scores)).teams);
+
             scores.Clear();
             Assert.Empty(scores.scoreEntries);
             Assert.Equal(0, scores[1]);
