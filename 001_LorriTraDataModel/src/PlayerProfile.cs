@@ -1114,6 +1114,7 @@ namespace LorriTra.DataModel
 					// Nothing to do
 				}
 
+				[ProtoAfterDeserialization]
 				public void OnAfterDeserialize()
 				{
 					m_Entries.Clear();
