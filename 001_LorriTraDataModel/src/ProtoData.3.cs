@@ -400,15 +400,16 @@ internal class Helpers
 				if (typeof(TTypePrimary).IsEnum)
 					param1 = (TTypePrimary)System.Enum.Parse(typeof(TTypePrimary), dataPartOnePrimary, true);
 				else 
-					param1 = (TTypePrimary)System.Convert.ChangeType(dataPartOnePrimary, typeof(TTypePrimary));
+					param1 = (TTypePrimary)System.Convert.ChangeType(dataPartOnePrimary, typeof(TTypePrimary), System.Globalization.CultureInfo.InvariantCulture);
 
 				if (typeof(TTypeSecondary).IsEnum)
 					param2 = (TTypeSecondary)System.Enum.Parse(typeof(TTypeSecondary), dataPartTwoSecondary, true);
 				else 
-					param2 = (TTypeSecondary)System.Convert.ChangeType(dataPartTwoSecondary, typeof(TTypeSecondary));
+					param2 = (TTypeSecondary)System.Convert.ChangeType(dataPartTwoSecondary, typeof(TTypeSecondary), System.Globalization.CultureInfo.InvariantCulture);
 			}
-			catch (Exception)
+			catch (Exception e)
 			{
+				Debug.LogWarningFormat("ParseJoinHeader: could not convert pair '{0}': {1}", allPairs[i], e.Message);
 				continue;
 			}
 			

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using LorriTra.DataModel;
@@ -80,7 +81,11 @@ namespace LorriTra.Tests
         public void M9_PairListAndJsonArrayCellsFillTheirLists()
         {
             var training = new TrainingClass();
-            ImportCell(training, "SkillImpactCSVDeserialize", "*|Serve,10|Return,8.5");
+            var culture = CultureInfo.CurrentCulture;
+            // Cells are read the same on a device whose decimal separator is a comma.
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try { ImportCell(training, "SkillImpactCSVDeserialize", "*|Serve,10|Return,8.5"); }
+            finally { CultureInfo.CurrentCulture = culture; }
             Assert.Equal(new[] { (SkillType.Serve, 10f), (SkillType.Return, 8.5f) },
                 training.skillImpacts.Select(s => (s.skillType, s.impact)).OrderBy(s => s.skillType));
 
