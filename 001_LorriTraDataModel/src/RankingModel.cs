@@ -158,6 +158,11 @@ namespace LorriTra.DataModel
             
             //Player score Updates
             var profileRank = GetRank(profileId);
+            if (!profileRank)
+            {
+                SetScore(profileId, 0);
+                profileRank = GetRank(profileId);
+            }
             // Swaps the points this tournament gave last season for this season's. The rank is not
             // recomputed here, so the week log records the rank set by the last UpdateRanking, or -1
             // for an entry added by SetScore since then.

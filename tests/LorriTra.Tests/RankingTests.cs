@@ -51,15 +51,19 @@ namespace LorriTra.Tests
             ranking.tournamentRankingLogs.Add(new TournamentRanking { tournamentDefinitionId = "open", seasonNumber = 2, profileId = Id("a"), score = 500 });
             ranking.tournamentRankingLogs.Add(new TournamentRanking { tournamentDefinitionId = "other", seasonNumber = 1, profileId = Id("b"), score = 90 });
             ranking.tournamentRankingLogs.Add(new TournamentRanking { tournamentDefinitionId = "open", seasonNumber = 2, profileId = Id("b"), score = 120 });
+            ranking.tournamentRankingLogs.Add(new TournamentRanking { tournamentDefinitionId = "open", seasonNumber = 2, profileId = Id("c"), score = 75 });
 
             ranking.CalculateScoreFromTournament(Id("a"), tournament, 2, 7);
             // b played no "open" last season, so all its points count.
             ranking.CalculateScoreFromTournament(Id("b"), tournament, 2, 7);
+            // c has no ranking entry yet: it gets one with this tournament's points.
+            ranking.CalculateScoreFromTournament(Id("c"), tournament, 2, 7);
             // No log for season 3: nothing changes.
             ranking.CalculateScoreFromTournament(Id("a"), tournament, 3, 7);
 
             Assert.Equal(1200, ranking.GetRank(Id("a")).score);
             Assert.Equal(320, ranking.GetRank(Id("b")).score);
+            Assert.Equal((75, -1), (ranking.GetRank(Id("c")).score, ranking.GetRankingWeekLogFor(Id("c"), 2, 7).rank));
             var log = ranking.GetRankingWeekLogFor(Id("a"), 2, 7);
             Assert.Equal((1200, 1), (log.score, log.rank));
             Assert.Null(ranking.GetRankingWeekLogFor(Id("a"), 3, 7));
