@@ -75,11 +75,9 @@
                         var oldTeamGameScoresToken = ProtoReader.StartSubItem(source);
                         var newTeamGameScores = Read(oldTeamGameScores, source);
                         ProtoReader.EndSubItem(oldTeamGameScoresToken, source);
-                        global::LorriTra.DataModel.TeamScores? teamGameScoresModifiedValue;
-                        teamGameScoresModifiedValue = newTeamGameScores;
                         // Only a non-null result replaces the member; if the nested read yields
                         // null, whatever teamGameScores held before stays in place.
-                        if (teamGameScoresModifiedValue is object) obj.teamGameScores = teamGameScoresModifiedValue;
+                        if (newTeamGameScores is object) obj.teamGameScores = newTeamGameScores;
                         break;
                     case 5:
                         if(obj is null) ProtoReader.NoteObject((obj = new global::LorriTra.DataModel.GameLog()), source);
@@ -142,9 +140,7 @@
                         var oldPlayerStatisticsToken = ProtoReader.StartSubItem(source);
                         var newPlayerStatistics = Read(oldPlayerStatistics, source);
                         ProtoReader.EndSubItem(oldPlayerStatisticsToken, source);
-                        global::LorriTra.DataModel.PlayerStatistics? playerStatisticsModifiedValue;
-                        playerStatisticsModifiedValue = newPlayerStatistics;
-                        if (playerStatisticsModifiedValue is object) obj.playerStatistics = playerStatisticsModifiedValue;
+                        if (newPlayerStatistics is object) obj.playerStatistics = newPlayerStatistics;
                         break;
                     default:
                         // Unknown field numbers are copied into obj's extension store instead of
@@ -214,402 +210,402 @@
             // numbers here.
             if(value!.GetType() != typeof(global::LorriTra.DataModel.GameState))
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.GameState), value.GetType());
-            var __value = value.operationStatus;
-            if (__value is object)
+            var operationStatus = value.operationStatus;
+            if (operationStatus is object)
             {
                 // Nested members use WireType.String. StartSubItem opens a length-prefixed body
                 // and the member type's own Write fills it. EndSubItem closes it with the matching
                 // token, which must happen before the next field header is written.
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                var tok = ProtoWriter.StartSubItem(__value, dest);
-                Write(__value, dest);
+                var tok = ProtoWriter.StartSubItem(operationStatus, dest);
+                Write(operationStatus, dest);
                 ProtoWriter.EndSubItem(tok, dest);
             }
-            var __value1 = value.activeTournament;
-            if (__value1 is object)
+            var activeTournament = value.activeTournament;
+            if (activeTournament is object)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                var tok = ProtoWriter.StartSubItem(__value1, dest);
-                Write(__value1, dest);
+                var tok = ProtoWriter.StartSubItem(activeTournament, dest);
+                Write(activeTournament, dest);
                 ProtoWriter.EndSubItem(tok, dest);
             }
-            var __value2 = value.playerProfileDB;
-            if (__value2 is object)
+            var playerProfileDB = value.playerProfileDB;
+            if (playerProfileDB is object)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                var tok = ProtoWriter.StartSubItem(__value2, dest);
-                Write(__value2, dest);
+                var tok = ProtoWriter.StartSubItem(playerProfileDB, dest);
+                Write(playerProfileDB, dest);
                 ProtoWriter.EndSubItem(tok, dest);
             }
-            var __value3 = value.ranking;
-            if (__value3 is object)
+            var ranking = value.ranking;
+            if (ranking is object)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-                var tok = ProtoWriter.StartSubItem(__value3, dest);
-                Write(__value3, dest);
+                var tok = ProtoWriter.StartSubItem(ranking, dest);
+                Write(ranking, dest);
                 ProtoWriter.EndSubItem(tok, dest);
             }
-            var __value4 = value.currentWeek;
+            var currentWeek = value.currentWeek;
             // Varint example: currentWeek 5 is written as header byte 40 (field 5 shifted left
             // three bits, wire type 0) followed by the byte 5. A week of 0 is skipped entirely.
-            if (__value4 != 0)
+            if (currentWeek != 0)
             {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(__value4, dest);
+                ProtoWriter.WriteInt32(currentWeek, dest);
             }
-            var __value5 = value.currentSeason;
-            if (__value5 != 0)
+            var currentSeason = value.currentSeason;
+            if (currentSeason != 0)
             {
                 ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(__value5, dest);
+                ProtoWriter.WriteInt32(currentSeason, dest);
             }
-            var __value6 = value.doneTournaments;
+            var doneTournaments = value.doneTournaments;
             // Repeated messages are written unpacked, one field-7 header and length-prefixed body
             // per element in enumeration order. A null list and an empty list both write nothing.
-            if (__value6 != null) foreach(var __pvalue in __value6)
+            if (doneTournaments != null) foreach(var tournament in doneTournaments)
             {
                 ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-                var tok = ProtoWriter.StartSubItem(__pvalue, dest);
-                Write(__pvalue, dest);
+                var tok = ProtoWriter.StartSubItem(tournament, dest);
+                Write(tournament, dest);
                 ProtoWriter.EndSubItem(tok, dest);
             }
-            var __value7 = value.flow;
-            if (__value7 is object)
+            var flow = value.flow;
+            if (flow is object)
             {
                 ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-                var tok = ProtoWriter.StartSubItem(__value7, dest);
-                Write(__value7, dest);
+                var tok = ProtoWriter.StartSubItem(flow, dest);
+                Write(flow, dest);
                 ProtoWriter.EndSubItem(tok, dest);
             }
-            var __value8 = value.tournamentLogsDB;
-            if (__value8 is object)
+            var tournamentLogsDB = value.tournamentLogsDB;
+            if (tournamentLogsDB is object)
             {
                 ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-                var tok = ProtoWriter.StartSubItem(__value8, dest);
-                Write(__value8, dest);
+                var tok = ProtoWriter.StartSubItem(tournamentLogsDB, dest);
+                Write(tournamentLogsDB, dest);
                 ProtoWriter.EndSubItem(tok, dest);
             }
-            var __value9 = value.appStatistics;
-            if (__value9 is object)
+            var appStatistics = value.appStatistics;
+            if (appStatistics is object)
             {
                 ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-                var tok = ProtoWriter.StartSubItem(__value9, dest);
-                Write(__value9, dest);
+                var tok = ProtoWriter.StartSubItem(appStatistics, dest);
+                Write(appStatistics, dest);
                 ProtoWriter.EndSubItem(tok, dest);
             }
-            var __value10 = value.notificationPopupStatus;
-            if (__value10 is object)
+            var notificationPopupStatus = value.notificationPopupStatus;
+            if (notificationPopupStatus is object)
             {
                 ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-                var tok = ProtoWriter.StartSubItem(__value10, dest);
-                Write(__value10, dest);
+                var tok = ProtoWriter.StartSubItem(notificationPopupStatus, dest);
+                Write(notificationPopupStatus, dest);
                 ProtoWriter.EndSubItem(tok, dest);
             }
-            var __value11 = value.notificationIds;
+            var notificationIds = value.notificationIds;
             // Repeated ints are written unpacked as well, one header and varint per id. Ids equal
             // to 0 are still written, because the default check applies only to single-valued
             // fields.
-            if (__value11 != null) foreach(var __pvalue in __value11)
+            if (notificationIds != null) foreach(var notificationId in notificationIds)
             {
                 ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(__pvalue, dest);
+                ProtoWriter.WriteInt32(notificationId, dest);
             }
-            var __value12 = value.pendingLog;
-            if (__value12 is object)
+            var pendingLog = value.pendingLog;
+            if (pendingLog is object)
             {
                 ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
-                var tok = ProtoWriter.StartSubItem(__value12, dest);
-                Write(__value12, dest);
+                var tok = ProtoWriter.StartSubItem(pendingLog, dest);
+                Write(pendingLog, dest);
                 ProtoWriter.EndSubItem(tok, dest);
             }
-            var __value13 = value.grindingOpponentsSeed;
+            var grindingOpponentsSeed = value.grindingOpponentsSeed;
             // A seed of 0 is omitted like any other zero, so a zero seed and a never-set seed look
             // the same in the saved data.
-            if (__value13 != 0)
+            if (grindingOpponentsSeed != 0)
             {
                 ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(__value13, dest);
+                ProtoWriter.WriteInt32(grindingOpponentsSeed, dest);
             }
-            var __value14 = value.grindingBestDealsUsed;
-            if (__value14 != 0)
+            var grindingBestDealsUsed = value.grindingBestDealsUsed;
+            if (grindingBestDealsUsed != 0)
             {
                 ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(__value14, dest);
+                ProtoWriter.WriteInt32(grindingBestDealsUsed, dest);
             }
-            var __value15 = value.appRatingPopupStatus;
-            if (__value15 is object)
+            var appRatingPopupStatus = value.appRatingPopupStatus;
+            if (appRatingPopupStatus is object)
             {
                 ProtoWriter.WriteFieldHeader(16, WireType.String, dest);
-                var tok = ProtoWriter.StartSubItem(__value15, dest);
-                Write(__value15, dest);
+                var tok = ProtoWriter.StartSubItem(appRatingPopupStatus, dest);
+                Write(appRatingPopupStatus, dest);
                 ProtoWriter.EndSubItem(tok, dest);
             }
-            var __value16 = value.amountPaidInApp;
+            var amountPaidInApp = value.amountPaidInApp;
             // A float uses Fixed32 and always takes four bytes after its header. Field 17's
             // header, (17 << 3) | 5 = 141, needs two varint bytes, because only field numbers 1 to
             // 15 fit in a one-byte header.
-            if (__value16 != 0f)
+            if (amountPaidInApp != 0f)
             {
                 ProtoWriter.WriteFieldHeader(17, WireType.Fixed32, dest);
-                ProtoWriter.WriteSingle(__value16, dest);
+                ProtoWriter.WriteSingle(amountPaidInApp, dest);
             }
-            var __value17 = value.currencyCode;
+            var currencyCode = value.currencyCode;
             // Null and empty strings are both skipped, so an empty currencyCode cannot be told
             // apart from an absent one once the data is read back.
-            if (__value17 is object && __value17 != "")
+            if (currencyCode is object && currencyCode != "")
             {
                 ProtoWriter.WriteFieldHeader(18, WireType.String, dest);
-                ProtoWriter.WriteString(__value17, dest);
+                ProtoWriter.WriteString(currencyCode, dest);
             }
-            var __value18 = value.dailyRewardsInfo;
-            if (__value18 is object)
+            var dailyRewardsInfo = value.dailyRewardsInfo;
+            if (dailyRewardsInfo is object)
             {
                 ProtoWriter.WriteFieldHeader(19, WireType.String, dest);
-                var tok = ProtoWriter.StartSubItem(__value18, dest);
-                Write(__value18, dest);
+                var tok = ProtoWriter.StartSubItem(dailyRewardsInfo, dest);
+                Write(dailyRewardsInfo, dest);
                 ProtoWriter.EndSubItem(tok, dest);
             }
-            var __value19 = value.lastRankIndex;
-            if (__value19 != 0)
+            var lastRankIndex = value.lastRankIndex;
+            if (lastRankIndex != 0)
             {
                 ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(__value19, dest);
+                ProtoWriter.WriteInt32(lastRankIndex, dest);
             }
-            var __value20 = value.tweetInstancesSaved;
+            var tweetInstancesSaved = value.tweetInstancesSaved;
             // Tweet instances follow the same unpacked repeated-message form as field 7, each with
             // its own field-21 header.
-            if (__value20 != null) foreach(var __pvalue in __value20)
+            if (tweetInstancesSaved != null) foreach(var tweetInstance in tweetInstancesSaved)
             {
                 ProtoWriter.WriteFieldHeader(21, WireType.String, dest);
-                var tok = ProtoWriter.StartSubItem(__pvalue, dest);
-                Write(__pvalue, dest);
+                var tok = ProtoWriter.StartSubItem(tweetInstance, dest);
+                Write(tweetInstance, dest);
                 ProtoWriter.EndSubItem(tok, dest);
             }
-            var __value21 = value.nbInstanceLifetimeTweets;
-            if (__value21 != 0)
+            var nbInstanceLifetimeTweets = value.nbInstanceLifetimeTweets;
+            if (nbInstanceLifetimeTweets != 0)
             {
                 ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(__value21, dest);
+                ProtoWriter.WriteInt32(nbInstanceLifetimeTweets, dest);
             }
-            var __value22 = value.lastYearTweetDisplayed;
-            if (__value22 != 0)
+            var lastYearTweetDisplayed = value.lastYearTweetDisplayed;
+            if (lastYearTweetDisplayed != 0)
             {
                 ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(__value22, dest);
+                ProtoWriter.WriteInt32(lastYearTweetDisplayed, dest);
             }
-            var __value23 = value.lastWeekTweetDisplayed;
-            if (__value23 != 0)
+            var lastWeekTweetDisplayed = value.lastWeekTweetDisplayed;
+            if (lastWeekTweetDisplayed != 0)
             {
                 ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(__value23, dest);
+                ProtoWriter.WriteInt32(lastWeekTweetDisplayed, dest);
             }
-            var __value24 = value.lastRoundTweetDisplayed;
-            if (__value24 != 0)
+            var lastRoundTweetDisplayed = value.lastRoundTweetDisplayed;
+            if (lastRoundTweetDisplayed != 0)
             {
                 ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(__value24, dest);
+                ProtoWriter.WriteInt32(lastRoundTweetDisplayed, dest);
             }
-            var __value25 = value.settings;
-            if (__value25 is object)
+            var settings = value.settings;
+            if (settings is object)
             {
                 ProtoWriter.WriteFieldHeader(26, WireType.String, dest);
-                var tok = ProtoWriter.StartSubItem(__value25, dest);
-                Write(__value25, dest);
+                var tok = ProtoWriter.StartSubItem(settings, dest);
+                Write(settings, dest);
                 ProtoWriter.EndSubItem(tok, dest);
             }
-            var __value26 = value.calendarTournaments;
+            var calendarTournaments = value.calendarTournaments;
             // Each calendar tournament becomes its own field-27 sub-message, so the order of the
             // list is kept on the wire.
-            if (__value26 != null) foreach(var __pvalue in __value26)
+            if (calendarTournaments != null) foreach(var calendarTournament in calendarTournaments)
             {
                 ProtoWriter.WriteFieldHeader(27, WireType.String, dest);
-                var tok = ProtoWriter.StartSubItem(__pvalue, dest);
-                Write(__pvalue, dest);
+                var tok = ProtoWriter.StartSubItem(calendarTournament, dest);
+                Write(calendarTournament, dest);
                 ProtoWriter.EndSubItem(tok, dest);
             }
-            var __value27 = value.backButtonAndroidNbActionLifeTime;
-            if (__value27 != 0)
+            var backButtonAndroidNbActionLifeTime = value.backButtonAndroidNbActionLifeTime;
+            if (backButtonAndroidNbActionLifeTime != 0)
             {
                 ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(__value27, dest);
+                ProtoWriter.WriteInt32(backButtonAndroidNbActionLifeTime, dest);
             }
-            var __value28 = value.socialInfo;
-            if (__value28 is object)
+            var socialInfo = value.socialInfo;
+            if (socialInfo is object)
             {
                 ProtoWriter.WriteFieldHeader(29, WireType.String, dest);
-                var tok = ProtoWriter.StartSubItem(__value28, dest);
-                Write(__value28, dest);
+                var tok = ProtoWriter.StartSubItem(socialInfo, dest);
+                Write(socialInfo, dest);
                 ProtoWriter.EndSubItem(tok, dest);
             }
-            var __value29 = value.socialFacebookAnalytics;
-            if (__value29 is object)
+            var socialFacebookAnalytics = value.socialFacebookAnalytics;
+            if (socialFacebookAnalytics is object)
             {
                 ProtoWriter.WriteFieldHeader(30, WireType.String, dest);
-                var tok = ProtoWriter.StartSubItem(__value29, dest);
-                Write(__value29, dest);
+                var tok = ProtoWriter.StartSubItem(socialFacebookAnalytics, dest);
+                Write(socialFacebookAnalytics, dest);
                 ProtoWriter.EndSubItem(tok, dest);
             }
-            var __value30 = value.lastYearWorldMapAdCompleted;
-            if (__value30 != 0)
+            var lastYearWorldMapAdCompleted = value.lastYearWorldMapAdCompleted;
+            if (lastYearWorldMapAdCompleted != 0)
             {
                 ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(__value30, dest);
+                ProtoWriter.WriteInt32(lastYearWorldMapAdCompleted, dest);
             }
-            var __value31 = value.lastWeekWorldMapAdCompleted;
-            if (__value31 != 0)
+            var lastWeekWorldMapAdCompleted = value.lastWeekWorldMapAdCompleted;
+            if (lastWeekWorldMapAdCompleted != 0)
             {
                 ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(__value31, dest);
+                ProtoWriter.WriteInt32(lastWeekWorldMapAdCompleted, dest);
             }
-            var __value32 = value.lastYearWorldMapSpecialOfferSeen;
-            if (__value32 != 0)
+            var lastYearWorldMapSpecialOfferSeen = value.lastYearWorldMapSpecialOfferSeen;
+            if (lastYearWorldMapSpecialOfferSeen != 0)
             {
                 ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(__value32, dest);
+                ProtoWriter.WriteInt32(lastYearWorldMapSpecialOfferSeen, dest);
             }
-            var __value33 = value.lastWeekWorldMapSpecialOfferSeen;
-            if (__value33 != 0)
+            var lastWeekWorldMapSpecialOfferSeen = value.lastWeekWorldMapSpecialOfferSeen;
+            if (lastWeekWorldMapSpecialOfferSeen != 0)
             {
                 ProtoWriter.WriteFieldHeader(34, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(__value33, dest);
+                ProtoWriter.WriteInt32(lastWeekWorldMapSpecialOfferSeen, dest);
             }
-            var __value34 = value.lastTimeNotificationWorldMapSpecialOfferClicked;
+            var lastTimeNotificationWorldMapSpecialOfferClicked = value.lastTimeNotificationWorldMapSpecialOfferClicked;
             // A double uses Fixed64, eight bytes after the header. Because -0.0 compares equal to
             // 0D it is skipped like zero, while NaN compares unequal and is written.
-            if (__value34 != 0D)
+            if (lastTimeNotificationWorldMapSpecialOfferClicked != 0D)
             {
                 ProtoWriter.WriteFieldHeader(35, WireType.Fixed64, dest);
-                ProtoWriter.WriteDouble(__value34, dest);
+                ProtoWriter.WriteDouble(lastTimeNotificationWorldMapSpecialOfferClicked, dest);
             }
-            var __value35 = value.reminderSystem;
-            if (__value35 is object)
+            var reminderSystem = value.reminderSystem;
+            if (reminderSystem is object)
             {
                 ProtoWriter.WriteFieldHeader(36, WireType.String, dest);
-                var tok = ProtoWriter.StartSubItem(__value35, dest);
-                Write(__value35, dest);
+                var tok = ProtoWriter.StartSubItem(reminderSystem, dest);
+                Write(reminderSystem, dest);
                 ProtoWriter.EndSubItem(tok, dest);
             }
-            var __value36 = value.segmentationData;
-            if (__value36 is object)
+            var segmentationData = value.segmentationData;
+            if (segmentationData is object)
             {
                 ProtoWriter.WriteFieldHeader(37, WireType.String, dest);
-                var tok = ProtoWriter.StartSubItem(__value36, dest);
-                Write(__value36, dest);
+                var tok = ProtoWriter.StartSubItem(segmentationData, dest);
+                Write(segmentationData, dest);
                 ProtoWriter.EndSubItem(tok, dest);
             }
-            var __value37 = value.matchFactsCareer;
+            var matchFactsCareer = value.matchFactsCareer;
             // Career and training match facts use separate field numbers, 38 and 39. Elements
             // therefore go back into the list they were written from, even though both lists go
             // through the same Write overload.
-            if (__value37 != null) foreach(var __pvalue in __value37)
+            if (matchFactsCareer != null) foreach(var careerStats in matchFactsCareer)
             {
                 ProtoWriter.WriteFieldHeader(38, WireType.String, dest);
-                var tok = ProtoWriter.StartSubItem(__pvalue, dest);
-                Write(__pvalue, dest);
+                var tok = ProtoWriter.StartSubItem(careerStats, dest);
+                Write(careerStats, dest);
                 ProtoWriter.EndSubItem(tok, dest);
             }
-            var __value38 = value.matchFactsTraining;
-            if (__value38 != null) foreach(var __pvalue in __value38)
+            var matchFactsTraining = value.matchFactsTraining;
+            if (matchFactsTraining != null) foreach(var trainingStats in matchFactsTraining)
             {
                 ProtoWriter.WriteFieldHeader(39, WireType.String, dest);
-                var tok = ProtoWriter.StartSubItem(__pvalue, dest);
-                Write(__pvalue, dest);
+                var tok = ProtoWriter.StartSubItem(trainingStats, dest);
+                Write(trainingStats, dest);
                 ProtoWriter.EndSubItem(tok, dest);
             }
-            var __value39 = value.lastYearEndOfCareerWarningDisplayed;
-            if (__value39 != 0)
+            var lastYearEndOfCareerWarningDisplayed = value.lastYearEndOfCareerWarningDisplayed;
+            if (lastYearEndOfCareerWarningDisplayed != 0)
             {
                 ProtoWriter.WriteFieldHeader(40, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(__value39, dest);
+                ProtoWriter.WriteInt32(lastYearEndOfCareerWarningDisplayed, dest);
             }
-            var __value40 = value.nbTotalPurchases;
-            if (__value40 != 0)
+            var nbTotalPurchases = value.nbTotalPurchases;
+            if (nbTotalPurchases != 0)
             {
                 ProtoWriter.WriteFieldHeader(41, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(__value40, dest);
+                ProtoWriter.WriteInt32(nbTotalPurchases, dest);
             }
-            var __value41 = value.nbTimesPlayerNameEdited;
-            if (__value41 != 0)
+            var nbTimesPlayerNameEdited = value.nbTimesPlayerNameEdited;
+            if (nbTimesPlayerNameEdited != 0)
             {
                 ProtoWriter.WriteFieldHeader(42, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(__value41, dest);
+                ProtoWriter.WriteInt32(nbTimesPlayerNameEdited, dest);
             }
-            var __value42 = value.currentCareer;
-            if (__value42 != 0)
+            var currentCareer = value.currentCareer;
+            if (currentCareer != 0)
             {
                 ProtoWriter.WriteFieldHeader(43, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(__value42, dest);
+                ProtoWriter.WriteInt32(currentCareer, dest);
             }
-            var __value43 = value.startOfNewCareer;
+            var startOfNewCareer = value.startOfNewCareer;
             // Booleans are written only when true, as a single varint byte 1 after the header.
-            if (__value43 != false)
+            if (startOfNewCareer != false)
             {
                 ProtoWriter.WriteFieldHeader(44, WireType.Variant, dest);
-                ProtoWriter.WriteBoolean(__value43, dest);
+                ProtoWriter.WriteBoolean(startOfNewCareer, dest);
             }
-            var __value44 = value.careerHistory;
+            var careerHistory = value.careerHistory;
             // Career history entries are written one sub-message per element under field 45; a
             // null list writes nothing.
-            if (__value44 != null) foreach(var __pvalue in __value44)
+            if (careerHistory != null) foreach(var history in careerHistory)
             {
                 ProtoWriter.WriteFieldHeader(45, WireType.String, dest);
-                var tok = ProtoWriter.StartSubItem(__pvalue, dest);
-                Write(__pvalue, dest);
+                var tok = ProtoWriter.StartSubItem(history, dest);
+                Write(history, dest);
                 ProtoWriter.EndSubItem(tok, dest);
             }
-            var __value45 = value.bestTennisLevel;
+            var bestTennisLevel = value.bestTennisLevel;
             // Same Fixed32 float encoding as field 17: four value bytes, and a two-byte header
             // because the field number is above 15.
-            if (__value45 != 0f)
+            if (bestTennisLevel != 0f)
             {
                 ProtoWriter.WriteFieldHeader(46, WireType.Fixed32, dest);
-                ProtoWriter.WriteSingle(__value45, dest);
+                ProtoWriter.WriteSingle(bestTennisLevel, dest);
             }
-            var __value46 = value.nbInterviewDone;
-            if (__value46 != 0)
+            var nbInterviewDone = value.nbInterviewDone;
+            if (nbInterviewDone != 0)
             {
                 ProtoWriter.WriteFieldHeader(47, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(__value46, dest);
+                ProtoWriter.WriteInt32(nbInterviewDone, dest);
             }
-            var __value47 = value.interviewForAGivenRank;
-            if (__value47 != 0)
+            var interviewForAGivenRank = value.interviewForAGivenRank;
+            if (interviewForAGivenRank != 0)
             {
                 ProtoWriter.WriteFieldHeader(48, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(__value47, dest);
+                ProtoWriter.WriteInt32(interviewForAGivenRank, dest);
             }
-            var __value48 = value.gaveInterviewThisWeek;
-            if (__value48 != false)
+            var gaveInterviewThisWeek = value.gaveInterviewThisWeek;
+            if (gaveInterviewThisWeek != false)
             {
                 ProtoWriter.WriteFieldHeader(49, WireType.Variant, dest);
-                ProtoWriter.WriteBoolean(__value48, dest);
+                ProtoWriter.WriteBoolean(gaveInterviewThisWeek, dest);
             }
-            var __value49 = value.interviewAfterUnlockingTournamentCategory;
-            if (__value49 != 0)
+            var interviewAfterUnlockingTournamentCategory = value.interviewAfterUnlockingTournamentCategory;
+            if (interviewAfterUnlockingTournamentCategory != 0)
             {
                 ProtoWriter.WriteFieldHeader(50, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(__value49, dest);
+                ProtoWriter.WriteInt32(interviewAfterUnlockingTournamentCategory, dest);
             }
-            var __value50 = value.hallOfFameSeen;
-            if (__value50 != false)
+            var hallOfFameSeen = value.hallOfFameSeen;
+            if (hallOfFameSeen != false)
             {
                 ProtoWriter.WriteFieldHeader(51, WireType.Variant, dest);
-                ProtoWriter.WriteBoolean(__value50, dest);
+                ProtoWriter.WriteBoolean(hallOfFameSeen, dest);
             }
-            var __value51 = value.endOfCareerNotificationCount;
-            if (__value51 != 0)
+            var endOfCareerNotificationCount = value.endOfCareerNotificationCount;
+            if (endOfCareerNotificationCount != 0)
             {
                 ProtoWriter.WriteFieldHeader(52, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(__value51, dest);
+                ProtoWriter.WriteInt32(endOfCareerNotificationCount, dest);
             }
-            var __value52 = value.currentNTUEStep;
+            var currentNTUEStep = value.currentNTUEStep;
             // This enum keeps its own numbers on the wire: NoNTUE maps to 1, NTUEBegan to 2 and
             // PlayerCreated to 3. NoNTUE is the default and is filtered out by the check above, so
             // from here only 2 and 3 reach the output. An undefined value raises an enum exception
             // after the header is written.
-            if (__value52 != global::LorriTra.DataModel.GameState.NTUECheckPoint.NoNTUE)
+            if (currentNTUEStep != global::LorriTra.DataModel.GameState.NTUECheckPoint.NoNTUE)
             {
                 ProtoWriter.WriteFieldHeader(53, WireType.Variant, dest);
-                switch(__value52)
+                switch(currentNTUEStep)
                 {
                     case global::LorriTra.DataModel.GameState.NTUECheckPoint.NoNTUE:
                         ProtoWriter.WriteInt32(1, dest);
@@ -621,42 +617,42 @@
                         ProtoWriter.WriteInt32(3, dest);
                         break;
                     default:
-                        ProtoWriter.ThrowEnumException(dest, __value52);
+                        ProtoWriter.ThrowEnumException(dest, currentNTUEStep);
                         break;
                 }
             }
-            var __value53 = value.hideDebugForever;
-            if (__value53 != false)
+            var hideDebugForever = value.hideDebugForever;
+            if (hideDebugForever != false)
             {
                 ProtoWriter.WriteFieldHeader(54, WireType.Variant, dest);
-                ProtoWriter.WriteBoolean(__value53, dest);
+                ProtoWriter.WriteBoolean(hideDebugForever, dest);
             }
-            var __value54 = value.newUnlockedTournamentCategory;
+            var newUnlockedTournamentCategory = value.newUnlockedTournamentCategory;
             // Same null-or-empty rule as currencyCode: an empty category name is not written at
             // all.
-            if (__value54 is object && __value54 != "")
+            if (newUnlockedTournamentCategory is object && newUnlockedTournamentCategory != "")
             {
                 ProtoWriter.WriteFieldHeader(55, WireType.String, dest);
-                ProtoWriter.WriteString(__value54, dest);
+                ProtoWriter.WriteString(newUnlockedTournamentCategory, dest);
             }
-            var __value55 = value.npcRankUpdated;
-            if (__value55 != false)
+            var npcRankUpdated = value.npcRankUpdated;
+            if (npcRankUpdated != false)
             {
                 ProtoWriter.WriteFieldHeader(56, WireType.Variant, dest);
-                ProtoWriter.WriteBoolean(__value55, dest);
+                ProtoWriter.WriteBoolean(npcRankUpdated, dest);
             }
-            var __value56 = value.lastTotalTimePlayedInHours;
+            var lastTotalTimePlayedInHours = value.lastTotalTimePlayedInHours;
             // A time played of 0 hours is omitted like any other zero value.
-            if (__value56 != 0)
+            if (lastTotalTimePlayedInHours != 0)
             {
                 ProtoWriter.WriteFieldHeader(57, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(__value56, dest);
+                ProtoWriter.WriteInt32(lastTotalTimePlayedInHours, dest);
             }
-            var __value57 = value.lastCalendarTimePlayedInDays;
-            if (__value57 != 0)
+            var lastCalendarTimePlayedInDays = value.lastCalendarTimePlayedInDays;
+            if (lastCalendarTimePlayedInDays != 0)
             {
                 ProtoWriter.WriteFieldHeader(58, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(__value57, dest);
+                ProtoWriter.WriteInt32(lastCalendarTimePlayedInDays, dest);
             }
             // Runs after field 58, so any extension data kept on this state from an earlier read
             // is written after every known field and carried into the new save.
