@@ -43,7 +43,7 @@ case 9:return Read((AudioConfiguration)value, source);
 // This key goes through a helper because an inline cast of a null object to a value type would
 // throw NullReferenceException on unboxing. The helper supplies the type's default in that case
 // instead.
-case 10:return _10(value, source);
+case 10:return ReadBoxedAudioType(value, source);
 case 11:return Read((AuthorDefinition)value, source);
 case 12:return Read((AuthorizeLocalPushNotificationSpam)value, source);
 case 13:return Read((AutoBalancingAITennisLevel)value, source);
@@ -55,7 +55,7 @@ case 18:return Read((BaseLikeNewRank)value, source);
 case 19:return Read((BaseLikesRank)value, source);
 case 20:return Read((BetaOnOff)value, source);
 // Same null-guarded path as key 10, here for BodyItemState.
-case 21:return _21(value, source);
+case 21:return ReadBoxedBodyItemState(value, source);
 case 22:return Read((BundleVersionMatch)value, source);
 case 23:return Read((ChestClass)value, source);
 case 24:return Read((ChestClass.TacticRule)value, source);
@@ -65,20 +65,20 @@ case 27:return Read((ChestInstance.Earnings.Tactics)value, source);
 case 28:return Read((ChestPerRank)value, source);
 // Keys 29 and 30 both use helpers in a row, so neither of these value types is cast directly from
 // a possibly-null object.
-case 29:return _29(value, source);
-case 30:return _30(value, source);
+case 29:return ReadBoxedColorPortrait(value, source);
+case 30:return ReadBoxedComparisonOperator(value, source);
 case 31:return Read((ConfigurationVersion)value, source);
 case 32:return Read((ContextualBehaviour)value, source);
 case 33:return Read((CoverMagazine)value, source);
 case 34:return Read((DailyRewards)value, source);
-case 35:return _35(value, source);
-case 36:return _36(value, source);
+case 35:return ReadBoxedDefaultEntryPortrait(value, source);
+case 36:return ReadBoxedDefaultTab(value, source);
 case 37:return Read((DisplayWeightAuthor)value, source);
 case 38:return Read((DisplayWeightAuthorNewRAnk)value, source);
 case 39:return Read((DontAskAgainProbability)value, source);
 // GameState and its nested records take keys 55 to 70. That range is broken only at 62, which goes
 // through a helper, so a null input for that entry is replaced by a default rather than unboxed.
-case 40:return _40(value, source);
+case 40:return ReadBoxedEarningType(value, source);
 case 41:return Read((EmojiDefinition)value, source);
 case 42:return Read((EndOfCareerParametersDefinition)value, source);
 case 43:return Read((EnergyEconomics)value, source);
@@ -86,13 +86,13 @@ case 44:return Read((EnergyPerRank)value, source);
 case 45:return Read((EnergyPopupLayout)value, source);
 case 46:return Read((EnergyThreshold)value, source);
 case 47:return Read((EventLog)value, source);
-case 48:return _48(value, source);
+case 48:return ReadBoxedEventType(value, source);
 case 49:return Read((FastestServeComputationVariable)value, source);
 case 50:return Read((FirstOpponent)value, source);
 case 51:return Read((Float2FloatConfiguration)value, source);
-case 52:return _52(value, source);
+case 52:return ReadBoxedFloat2FloatConfigurationType(value, source);
 case 53:return Read((GameLog)value, source);
-case 54:return _54(value, source);
+case 54:return ReadBoxedGameType(value, source);
 case 55:return Read((GameState)value, source);
 case 56:return Read((GameState.AppRatingPopupStatus)value, source);
 case 57:return Read((GameState.CareerHistory)value, source);
@@ -100,7 +100,7 @@ case 58:return Read((GameState.DailyRewardsInfo)value, source);
 case 59:return Read((GameState.Flow)value, source);
 case 60:return Read((GameState.MostFacedOpponent)value, source);
 case 61:return Read((GameState.NotificationPopupStatus)value, source);
-case 62:return _62(value, source);
+case 62:return ReadBoxedNTUECheckPoint(value, source);
 case 63:return Read((GameState.SegmentationData)value, source);
 case 64:return Read((GameState.ServerConfigurationPackValueBadgeEnabled)value, source);
 case 65:return Read((GameState.ServerConfigurationParameter)value, source);
@@ -111,15 +111,15 @@ case 69:return Read((GameState.SocialInfo)value, source);
 case 70:return Read((GameState.TweetInstanceSave)value, source);
 case 71:return Read((GameStateLogs)value, source);
 case 72:return Read((GameStateLogs.Log)value, source);
-case 73:return _73(value, source);
-case 74:return _74(value, source);
+case 73:return ReadBoxedLogType(value, source);
+case 74:return ReadBoxedGender(value, source);
 case 75:return Read((GrindingEnergyUsageDefinition)value, source);
 case 76:return Read((GrindingOpponentsRandomDefinition)value, source);
 case 77:return Read((GrindingTactics)value, source);
 case 78:return Read((InitialPlayerParameters)value, source);
 case 79:return Read((InitialPlayerParameters.SkillValue)value, source);
 case 80:return Read((InitialPlayerParameters.TacticInstance)value, source);
-case 81:return _81(value, source);
+case 81:return ReadBoxedInterviewCondition(value, source);
 case 82:return Read((InterviewConditionPriorityOrder)value, source);
 case 83:return Read((InterviewReward)value, source);
 case 84:return Read((LevelConfiguration)value, source);
@@ -138,18 +138,18 @@ case 93:return Read((MatchDifficultyConfiguration)value, source);
 case 94:return Read((MatchFactsFactors)value, source);
 case 95:return Read((MatchFactsPlayerProfile)value, source);
 case 96:return Read((MatchFactsStats)value, source);
-case 97:return _97(value, source);
+case 97:return ReadBoxedMatchKeyMoment(value, source);
 case 98:return Read((MatchLog)value, source);
 case 99:return Read((MatchMentalSkillLevel)value, source);
 case 100:return Read((MatchMentalSkillLevel.StateImpact)value, source);
-case 101:return _101(value, source);
+case 101:return ReadBoxedMatchPlayerTarget(value, source);
 case 102:return Read((MatchSoftCurrencyConfiguration)value, source);
 case 103:return Read((MatchStatDefinition)value, source);
 case 104:return Read((MatchStatProbability)value, source);
 case 105:return Read((MatchTacticCardClass)value, source);
-case 106:return _106(value, source);
+case 106:return ReadBoxedConditionType(value, source);
 case 107:return Read((MatchTacticCardClass.ContextTrigger)value, source);
-case 108:return _108(value, source);
+case 108:return ReadBoxedContextTriggerType(value, source);
 case 109:return Read((MatchTacticCardClass.Effect)value, source);
 case 110:return Read((MatchTacticCardCondition)value, source);
 case 111:return Read((MatchTacticCardContextualWeightCalculusRules)value, source);
@@ -161,7 +161,7 @@ case 116:return Read((NumberOfTweetdisplayedNewRank)value, source);
 case 117:return Read((NumberOfTweetsDisplayed)value, source);
 case 118:return Read((OperationStatus)value, source);
 case 119:return Read((OpponentEnergyRange)value, source);
-case 120:return _120(value, source);
+case 120:return ReadBoxedOrderStats(value, source);
 case 121:return Read((PlayerBodyPart)value, source);
 case 122:return Read((PlayerPortraitButtonOrder)value, source);
 case 123:return Read((PlayerPortraitNotification)value, source);
@@ -179,8 +179,8 @@ case 132:return Read((PlayerProfile.Inventory.TacticClassMeta)value, source);
 case 133:return Read((PlayerProfile.Inventory.TimeSeenSpecialOffer)value, source);
 case 134:return Read((PlayerProfile.Inventory.TrainingClassMeta)value, source);
 case 135:return Read((PlayerProfile.PersonalInformation)value, source);
-case 136:return _136(value, source);
-case 137:return _137(value, source);
+case 136:return ReadBoxedBackHand(value, source);
+case 137:return ReadBoxedMainHand(value, source);
 case 138:return Read((PlayerProfile.PlayerEarning)value, source);
 case 139:return Read((PlayerProfile.PlayerEarning.PlayerEarningDetail)value, source);
 case 140:return Read((PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry)value, source);
@@ -188,10 +188,10 @@ case 141:return Read((PlayerProfileDB)value, source);
 case 142:return Read((PlayerProfileId)value, source);
 case 143:return Read((PlayerProfileParameters)value, source);
 case 144:return Read((PlayerStatistic)value, source);
-case 145:return _145(value, source);
+case 145:return ReadBoxedStatisticType(value, source);
 case 146:return Read((PlayerStatistics)value, source);
 case 147:return Read((PointLog)value, source);
-case 148:return _148(value, source);
+case 148:return ReadBoxedPointType(value, source);
 case 149:return Read((ProfileCharacteristics)value, source);
 case 150:return Read((ProfileCountry)value, source);
 case 151:return Read((ProfileEthnicCharacteristic)value, source);
@@ -199,7 +199,7 @@ case 152:return Read((ProfileEthnicCharacteristic.PortraitWeightsPerEthnicGroup)
 case 153:return Read((ProfileEthnicGroupsPerCountry)value, source);
 case 154:return Read((ProfileHeight)value, source);
 case 155:return Read((ProfileNames)value, source);
-case 156:return _156(value, source);
+case 156:return ReadBoxedProfileType(value, source);
 case 157:return Read((ProfileWeight)value, source);
 case 158:return Read((PushNotifReminderLoop)value, source);
 case 159:return Read((RankingConfiguration)value, source);
@@ -217,7 +217,7 @@ case 170:return Read((ReminderSystem)value, source);
 case 171:return Read((RetirementAge)value, source);
 case 172:return Read((SectionUnlockPlaythroughDefinition)value, source);
 case 173:return Read((SegmentationCategory)value, source);
-case 174:return _174(value, source);
+case 174:return ReadBoxedServiceResult(value, source);
 case 175:return Read((SetLog)value, source);
 case 176:return Read((Settings)value, source);
 case 177:return Read((ShareImageDisplayProbabilities)value, source);
@@ -227,21 +227,21 @@ case 180:return Read((ShareImageQuotePlayer)value, source);
 case 181:return Read((Skill)value, source);
 case 182:return Read((SkillGenerationDefinition)value, source);
 case 183:return Read((Skills)value, source);
-case 184:return _184(value, source);
-case 185:return _185(value, source);
+case 184:return ReadBoxedSkillType(value, source);
+case 185:return ReadBoxedSlotPortrait(value, source);
 case 186:return Read((SocialConfigurationDefinition)value, source);
-case 187:return _187(value, source);
+case 187:return ReadBoxedSocialconfigurationID(value, source);
 case 188:return Read((SocialRewardsDefinition)value, source);
 case 189:return Read((SpecialOffer)value, source);
 case 190:return Read((SpecialOffer.SpecialOfferItem)value, source);
-case 191:return _191(value, source);
-case 192:return _192(value, source);
+case 191:return ReadBoxedSpecialOfferItemType(value, source);
+case 192:return ReadBoxedStaffCategory(value, source);
 case 193:return Read((StaffClass)value, source);
 case 194:return Read((StaffContractEconomics)value, source);
-case 195:return _195(value, source);
+case 195:return ReadBoxedStaffContractEconomicsType(value, source);
 case 196:return Read((StaffInstance)value, source);
-case 197:return _197(value, source);
-case 198:return _198(value, source);
+case 197:return ReadBoxedNotificationStatus(value, source);
+case 198:return ReadBoxedStaffInstanceStatus(value, source);
 case 199:return Read((StarRatingMatch)value, source);
 case 200:return Read((TacticCardClassAudio)value, source);
 case 201:return Read((TacticContext)value, source);
@@ -251,10 +251,10 @@ case 204:return Read((TacticSlotRequirements)value, source);
 case 205:return Read((TeamScore)value, source);
 case 206:return Read((TeamScores)value, source);
 case 207:return Read((TennisLevelModifier)value, source);
-case 208:return _208(value, source);
+case 208:return ReadBoxedTennisLevelModifierContext(value, source);
 case 209:return Read((TestDeviceUUID)value, source);
 case 210:return Read((Time2CurrencyConfiguration)value, source);
-case 211:return _211(value, source);
+case 211:return ReadBoxedTime2CurrencyConfigurationType(value, source);
 case 212:return Read((Tournament)value, source);
 case 213:return Read((Tournament.Earnings)value, source);
 case 214:return Read((TournamentBracketGUIParameters)value, source);
@@ -271,24 +271,24 @@ case 224:return Read((TournamentRanking)value, source);
 case 225:return Read((TournamentresultProbability)value, source);
 case 226:return Read((TournamentRoundProbabilityModifier)value, source);
 case 227:return Read((TournamentTurn)value, source);
-case 228:return _228(value, source);
+case 228:return ReadBoxedTrainingCategory(value, source);
 case 229:return Read((TrainingClass)value, source);
 // Key 245 is the highest value handled. A newly added type needs the next free key here, with its
 // own matching case.
 case 230:return Read((TrainingClass.SkillImpact)value, source);
 case 231:return Read((TrainingClass.StaffCategoryRequirement)value, source);
 case 232:return Read((TrainingDisplayDecimals)value, source);
-case 233:return _233(value, source);
+case 233:return ReadBoxedTrainingEffectDisplay(value, source);
 case 234:return Read((TrainingInstance)value, source);
-case 235:return _235(value, source);
+case 235:return ReadBoxedTrainingInstanceStatus(value, source);
 case 236:return Read((TrainingLimits)value, source);
 case 237:return Read((TranslateSystemObject)value, source);
 case 238:return Read((Tweet)value, source);
 case 239:return Read((TweetTopic)value, source);
 case 240:return Read((UIConfiguration)value, source);
 case 241:return Read((UIConfiguration.TimeDisplayConfiguration)value, source);
-case 242:return _242(value, source);
-case 243:return _243(value, source);
+case 242:return ReadBoxedTimeDisplayConfigurationContext(value, source);
+case 243:return ReadBoxedUniqueBonusCategory(value, source);
 case 244:return Read((VictoryConfiguration)value, source);
 case 245:return Read((VictoryDefinition)value, source);
 		}
@@ -299,28 +299,28 @@ case 245:return Read((VictoryDefinition)value, source);
 	}
 
 	/// <summary>
-	/// Static because it uses only its arguments. When o is non-null it is unboxed to AudioType and
-	/// read. When o is null, Read gets default(AudioType), which for an enum is the value whose
+	/// Static because it uses only its arguments. When value is non-null it is unboxed to AudioType and
+	/// read. When value is null, Read gets default(AudioType), which for an enum is the value whose
 	/// underlying number is 0. The result comes back boxed, so a null input still produces a
 	/// non-null object.
 	/// </summary>
-	internal static object _10(object o, ProtoReader source)
-		{ if (o != null) return Read((AudioType)o, source); return Read(default(AudioType), source); }
+	internal static object ReadBoxedAudioType(object value, ProtoReader source)
+		{ if (value != null) return Read((AudioType)value, source); return Read(default(AudioType), source); }
 
 	/// <summary>
-	/// Follows the same rule as _10 for BodyItemState. For example, a boxed BodyItemState is
+	/// Follows the same rule as ReadBoxedAudioType for BodyItemState. For example, a boxed BodyItemState is
 	/// unboxed and read, while a null input is read as default(BodyItemState). Both cases return a
 	/// boxed BodyItemState.
 	/// </summary>
-	internal static object _21(object o, ProtoReader source)
-		{ if (o != null) return Read((BodyItemState)o, source); return Read(default(BodyItemState), source); }
+	internal static object ReadBoxedBodyItemState(object value, ProtoReader source)
+		{ if (value != null) return Read((BodyItemState)value, source); return Read(default(BodyItemState), source); }
 
 	/// <summary>
 	/// Follows the same null-to-default rule for ColorPortrait, so key 29 never throws on a null
 	/// input. Passing a boxed value of a different type still throws InvalidCastException during
 	/// the unbox.
 	/// </summary>
-	internal static object _29(object o, ProtoReader source)
-		{ if (o != null) return Read((ColorPortrait)o, source); return Read(default(ColorPortrait), source); }
+	internal static object ReadBoxedColorPortrait(object value, ProtoReader source)
+		{ if (value != null) return Read((ColorPortrait)value, source); return Read(default(ColorPortrait), source); }
 
 }
