@@ -16,101 +16,94 @@ public sealed partial class ProtoSerializer : TypeModel {
             {
                 case 1:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile()), reader); }
-                    LorriTra.DataModel.PlayerProfileId tmpId = obj.id;
+                    LorriTra.DataModel.PlayerProfileId id = obj.id;
                     token = ProtoReader.StartSubItem(reader);
-                    LorriTra.DataModel.PlayerProfileId tmpId2 = Read(tmpId, reader);
+                    id = Read(id, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    tmpId = tmpId2;
-                    if (tmpId != null) { obj.id = tmpId; }
+                    if (id != null) { obj.id = id; }
                     break;
                 case 2:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile()), reader); }
-                    LorriTra.DataModel.PlayerProfile.PersonalInformation tmpPersonal = obj.personal;
+                    LorriTra.DataModel.PlayerProfile.PersonalInformation personal = obj.personal;
                     token = ProtoReader.StartSubItem(reader);
-                    LorriTra.DataModel.PlayerProfile.PersonalInformation tmpPersonal2 = Read(tmpPersonal, reader);
+                    personal = Read(personal, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    tmpPersonal = tmpPersonal2;
-                    if (tmpPersonal != null) { obj.personal = tmpPersonal; }
+                    if (personal != null) { obj.personal = personal; }
                     break;
                 case 3:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile()), reader); }
-                    LorriTra.DataModel.PlayerProfile.CurrencyState tmpCurrency = obj.currency;
+                    LorriTra.DataModel.PlayerProfile.CurrencyState currency = obj.currency;
                     token = ProtoReader.StartSubItem(reader);
-                    LorriTra.DataModel.PlayerProfile.CurrencyState tmpCurrency2 = Read(tmpCurrency, reader);
+                    currency = Read(currency, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    tmpCurrency = tmpCurrency2;
-                    if (tmpCurrency != null) { obj.currency = tmpCurrency; }
+                    if (currency != null) { obj.currency = currency; }
                     break;
                 case 4:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile()), reader); }
-                    LorriTra.DataModel.PlayerProfile.GameplayState tmpGameplay = obj.gameplay;
+                    LorriTra.DataModel.PlayerProfile.GameplayState gameplay = obj.gameplay;
                     token = ProtoReader.StartSubItem(reader);
-                    LorriTra.DataModel.PlayerProfile.GameplayState tmpGameplay2 = Read(tmpGameplay, reader);
+                    gameplay = Read(gameplay, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    tmpGameplay = tmpGameplay2;
-                    if (tmpGameplay != null) { obj.gameplay = tmpGameplay; }
+                    if (gameplay != null) { obj.gameplay = gameplay; }
                     break;
                 case 5:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile()), reader); }
-                    LorriTra.DataModel.Skills tmpSkills = obj.skills;
+                    LorriTra.DataModel.Skills skills = obj.skills;
                     token = ProtoReader.StartSubItem(reader);
-                    LorriTra.DataModel.Skills tmpSkills2 = Read(tmpSkills, reader);
+                    skills = Read(skills, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    tmpSkills = tmpSkills2;
-                    if (tmpSkills != null) { obj.skills = tmpSkills; }
+                    if (skills != null) { obj.skills = skills; }
                     break;
                 case 6:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile()), reader); }
-                    LorriTra.DataModel.OperationStatus tmpOperation = obj.operation;
+                    LorriTra.DataModel.OperationStatus operation = obj.operation;
                     token = ProtoReader.StartSubItem(reader);
-                    LorriTra.DataModel.OperationStatus tmpOperation2 = Read(tmpOperation, reader);
+                    operation = Read(operation, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    tmpOperation = tmpOperation2;
-                    if (tmpOperation != null) { obj.operation = tmpOperation; }
+                    if (operation != null) { obj.operation = operation; }
                     break;
                 case 7:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile()), reader); }
-                    LorriTra.DataModel.PlayerProfile.Inventory tmpInventory = obj.inventory;
+                    LorriTra.DataModel.PlayerProfile.Inventory inventory = obj.inventory;
                     token = ProtoReader.StartSubItem(reader);
-                    LorriTra.DataModel.PlayerProfile.Inventory tmpInventory2 = Read(tmpInventory, reader);
+                    inventory = Read(inventory, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    tmpInventory = tmpInventory2;
-                    if (tmpInventory != null) { obj.inventory = tmpInventory; }
+                    if (inventory != null) { obj.inventory = inventory; }
                     break;
                 case 20:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile()), reader); }
-                    string tmpPlayStyle = reader.ReadString();
-                    if (tmpPlayStyle != null) { obj.playStyle = tmpPlayStyle; }
+                    string playStyle = reader.ReadString();
+                    if (playStyle != null) { obj.playStyle = playStyle; }
                     break;
                 case 21:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile()), reader); }
-                    int tmpPotential = reader.ReadInt32();
-                    obj.potential = tmpPotential;
+                    int potential = reader.ReadInt32();
+                    obj.potential = potential;
                     break;
                 case 22:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile()), reader); }
-                    int tmpPotentialRank = reader.ReadInt32();
-                    obj.potentialRank = tmpPotentialRank;
+                    int potentialRank = reader.ReadInt32();
+                    obj.potentialRank = potentialRank;
                     break;
                 case 23:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile()), reader); }
-                    int tmpCurrentPotentialRank = reader.ReadInt32();
-                    obj.currentPotentialRank = tmpCurrentPotentialRank;
+                    int currentPotentialRank = reader.ReadInt32();
+                    obj.currentPotentialRank = currentPotentialRank;
                     break;
                 case 24:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile()), reader); }
-                    int tmpRetirementAge = reader.ReadInt32();
-                    obj.retirementAge = tmpRetirementAge;
+                    int retirementAge = reader.ReadInt32();
+                    obj.retirementAge = retirementAge;
                     break;
                 case 25:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile()), reader); }
-                    string tmpPotentialRankTemplate = reader.ReadString();
-                    if (tmpPotentialRankTemplate != null) { obj.potentialRankTemplate = tmpPotentialRankTemplate; }
+                    string potentialRankTemplate = reader.ReadString();
+                    if (potentialRankTemplate != null) { obj.potentialRankTemplate = potentialRankTemplate; }
                     break;
                 case 26:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile()), reader); }
-                    int tmpMaxRankAttained = reader.ReadInt32();
-                    obj.maxRankAttained = tmpMaxRankAttained;
+                    int maxRankAttained = reader.ReadInt32();
+                    obj.maxRankAttained = maxRankAttained;
                     break;
                 default:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile()), reader); }
@@ -125,34 +118,34 @@ public sealed partial class ProtoSerializer : TypeModel {
     private static void Write(LorriTra.DataModel.PlayerProfile.CurrencyState obj, ProtoWriter writer)
     {
         if (obj.GetType() != typeof(LorriTra.DataModel.PlayerProfile.CurrencyState)) TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.PlayerProfile.CurrencyState), obj.GetType());
-        int tmp1 = obj.softCurrency;
-        if (tmp1 != 0)
+        int softCurrency = obj.softCurrency;
+        if (softCurrency != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmp1, writer);
+            ProtoWriter.WriteInt32(softCurrency, writer);
         }
-        int tmp11 = obj.hardCurrency;
-        if (tmp11 != 0)
+        int hardCurrency = obj.hardCurrency;
+        if (hardCurrency != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmp11, writer);
+            ProtoWriter.WriteInt32(hardCurrency, writer);
         }
-        int tmp2 = obj.experience;
-        if (tmp2 != 0)
+        int experience = obj.experience;
+        if (experience != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmp2, writer);
+            ProtoWriter.WriteInt32(experience, writer);
         }
-        int tmp21 = obj.experienceLevel;
-        if (tmp21 != 0)
+        int experienceLevel = obj.experienceLevel;
+        if (experienceLevel != 0)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmp21, writer);
+            ProtoWriter.WriteInt32(experienceLevel, writer);
         }
-        System.Collections.Generic.List<LorriTra.DataModel.PlayerProfile.CurrencyState.LevelUpEarning> tmp3 = obj.levelupEarnings;
-        if (tmp3 != null)
+        System.Collections.Generic.List<LorriTra.DataModel.PlayerProfile.CurrencyState.LevelUpEarning> levelupEarnings = obj.levelupEarnings;
+        if (levelupEarnings != null)
         {
-            System.Collections.Generic.List<LorriTra.DataModel.PlayerProfile.CurrencyState.LevelUpEarning> .Enumerator en = tmp3.GetEnumerator();
+            System.Collections.Generic.List<LorriTra.DataModel.PlayerProfile.CurrencyState.LevelUpEarning> .Enumerator en = levelupEarnings.GetEnumerator();
             while (en.MoveNext())
             {
                 LorriTra.DataModel.PlayerProfile.CurrencyState.LevelUpEarning item = en.Current;
@@ -162,29 +155,29 @@ public sealed partial class ProtoSerializer : TypeModel {
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        string tmp4 = obj.softCurrencyHash;
-        if (tmp4 != null && tmp4.Length != 0)
+        string softCurrencyHash = obj.softCurrencyHash;
+        if (softCurrencyHash != null && softCurrencyHash.Length != 0)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-            ProtoWriter.WriteString(tmp4, writer);
+            ProtoWriter.WriteString(softCurrencyHash, writer);
         }
-        string tmp41 = obj.hardCurrencyHash;
-        if (tmp41 != null && tmp41.Length != 0)
+        string hardCurrencyHash = obj.hardCurrencyHash;
+        if (hardCurrencyHash != null && hardCurrencyHash.Length != 0)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-            ProtoWriter.WriteString(tmp41, writer);
+            ProtoWriter.WriteString(hardCurrencyHash, writer);
         }
-        string tmp42 = obj.experienceHash;
-        if (tmp42 != null && tmp42.Length != 0)
+        string experienceHash = obj.experienceHash;
+        if (experienceHash != null && experienceHash.Length != 0)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-            ProtoWriter.WriteString(tmp42, writer);
+            ProtoWriter.WriteString(experienceHash, writer);
         }
-        string tmp43 = obj.experienceLevelHash;
-        if (tmp43 != null && tmp43.Length != 0)
+        string experienceLevelHash = obj.experienceLevelHash;
+        if (experienceLevelHash != null && experienceLevelHash.Length != 0)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-            ProtoWriter.WriteString(tmp43, writer);
+            ProtoWriter.WriteString(experienceLevelHash, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -198,57 +191,57 @@ public sealed partial class ProtoSerializer : TypeModel {
             {
                 case 1:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile.CurrencyState()), reader); }
-                    int tmp1 = reader.ReadInt32();
-                    obj.softCurrency = tmp1;
+                    int softCurrency = reader.ReadInt32();
+                    obj.softCurrency = softCurrency;
                     break;
                 case 2:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile.CurrencyState()), reader); }
-                    int tmp11 = reader.ReadInt32();
-                    obj.hardCurrency = tmp11;
+                    int hardCurrency = reader.ReadInt32();
+                    obj.hardCurrency = hardCurrency;
                     break;
                 case 3:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile.CurrencyState()), reader); }
-                    int tmp2 = reader.ReadInt32();
-                    obj.experience = tmp2;
+                    int experience = reader.ReadInt32();
+                    obj.experience = experience;
                     break;
                 case 4:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile.CurrencyState()), reader); }
-                    int tmp21 = reader.ReadInt32();
-                    obj.experienceLevel = tmp21;
+                    int experienceLevel = reader.ReadInt32();
+                    obj.experienceLevel = experienceLevel;
                     break;
                 case 5:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile.CurrencyState()), reader); }
-                    System.Collections.Generic.List<LorriTra.DataModel.PlayerProfile.CurrencyState.LevelUpEarning> tmp3 = obj.levelupEarnings;
-                    if (tmp3 == null) { tmp3 = new System.Collections.Generic.List<LorriTra.DataModel.PlayerProfile.CurrencyState.LevelUpEarning>(); }
+                    System.Collections.Generic.List<LorriTra.DataModel.PlayerProfile.CurrencyState.LevelUpEarning> levelupEarnings = obj.levelupEarnings;
+                    if (levelupEarnings == null) { levelupEarnings = new System.Collections.Generic.List<LorriTra.DataModel.PlayerProfile.CurrencyState.LevelUpEarning>(); }
                     {
-                        int diff = reader.FieldNumber;
+                        int levelupEarningsField = reader.FieldNumber;
                         do {
                             SubItemToken token = ProtoReader.StartSubItem(reader);
-                            LorriTra.DataModel.PlayerProfile.CurrencyState.LevelUpEarning tmpLevelupEarnings = Read((LorriTra.DataModel.PlayerProfile.CurrencyState.LevelUpEarning) null, reader);
+                            LorriTra.DataModel.PlayerProfile.CurrencyState.LevelUpEarning levelUpEarning = Read((LorriTra.DataModel.PlayerProfile.CurrencyState.LevelUpEarning) null, reader);
                             ProtoReader.EndSubItem(token, reader);
-                            tmp3.Add(tmpLevelupEarnings);
-                        } while (reader.TryReadFieldHeader(diff));
+                            levelupEarnings.Add(levelUpEarning);
+                        } while (reader.TryReadFieldHeader(levelupEarningsField));
                     }
                     break;
                 case 6:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile.CurrencyState()), reader); }
-                    string tmpSoftCurrencyHash = reader.ReadString();
-                    if (tmpSoftCurrencyHash != null) { obj.softCurrencyHash = tmpSoftCurrencyHash; }
+                    string softCurrencyHash = reader.ReadString();
+                    if (softCurrencyHash != null) { obj.softCurrencyHash = softCurrencyHash; }
                     break;
                 case 7:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile.CurrencyState()), reader); }
-                    string tmpHardCurrencyHash = reader.ReadString();
-                    if (tmpHardCurrencyHash != null) { obj.hardCurrencyHash = tmpHardCurrencyHash; }
+                    string hardCurrencyHash = reader.ReadString();
+                    if (hardCurrencyHash != null) { obj.hardCurrencyHash = hardCurrencyHash; }
                     break;
                 case 8:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile.CurrencyState()), reader); }
-                    string tmpExperienceHash = reader.ReadString();
-                    if (tmpExperienceHash != null) { obj.experienceHash = tmpExperienceHash; }
+                    string experienceHash = reader.ReadString();
+                    if (experienceHash != null) { obj.experienceHash = experienceHash; }
                     break;
                 case 9:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile.CurrencyState()), reader); }
-                    string tmpExperienceLevelHash = reader.ReadString();
-                    if (tmpExperienceLevelHash != null) { obj.experienceLevelHash = tmpExperienceLevelHash; }
+                    string experienceLevelHash = reader.ReadString();
+                    if (experienceLevelHash != null) { obj.experienceLevelHash = experienceLevelHash; }
                     break;
                 default:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile.CurrencyState()), reader); }
@@ -263,18 +256,18 @@ public sealed partial class ProtoSerializer : TypeModel {
     private static void Write(LorriTra.DataModel.PlayerProfile.CurrencyState.LevelUpEarning obj, ProtoWriter writer)
     {
         if (obj.GetType() != typeof(LorriTra.DataModel.PlayerProfile.CurrencyState.LevelUpEarning)) TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.PlayerProfile.CurrencyState.LevelUpEarning), obj.GetType());
-        int tmp1 = obj.level;
-        if (tmp1 != 0)
+        int level = obj.level;
+        if (level != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmp1, writer);
+            ProtoWriter.WriteInt32(level, writer);
         }
-        LorriTra.DataModel.PlayerProfile.PlayerEarning tmp2 = obj.earnings;
-        if (tmp2 != null)
+        LorriTra.DataModel.PlayerProfile.PlayerEarning earnings = obj.earnings;
+        if (earnings != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem(tmp2, writer);
-            Write(tmp2, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(earnings, writer);
+            Write(earnings, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -289,17 +282,16 @@ public sealed partial class ProtoSerializer : TypeModel {
             {
                 case 1:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile.CurrencyState.LevelUpEarning()), reader); }
-                    int tmpLevel = reader.ReadInt32();
-                    obj.level = tmpLevel;
+                    int level = reader.ReadInt32();
+                    obj.level = level;
                     break;
                 case 2:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile.CurrencyState.LevelUpEarning()), reader); }
-                    LorriTra.DataModel.PlayerProfile.PlayerEarning tmpEarnings = obj.earnings;
+                    LorriTra.DataModel.PlayerProfile.PlayerEarning earnings = obj.earnings;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    LorriTra.DataModel.PlayerProfile.PlayerEarning tmpEarnings2 = Read(tmpEarnings, reader);
+                    earnings = Read(earnings, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    tmpEarnings = tmpEarnings2;
-                    if (tmpEarnings != null) { obj.earnings = tmpEarnings; }
+                    if (earnings != null) { obj.earnings = earnings; }
                     break;
                 default:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile.CurrencyState.LevelUpEarning()), reader); }
@@ -314,41 +306,41 @@ public sealed partial class ProtoSerializer : TypeModel {
     private static void Write(LorriTra.DataModel.PlayerProfile.GameplayState obj, ProtoWriter writer)
     {
         if (obj.GetType() != typeof(LorriTra.DataModel.PlayerProfile.GameplayState)) TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.PlayerProfile.GameplayState), obj.GetType());
-        float tmp1 = obj.energy;
-        if (tmp1 != 0F)
+        float energy = obj.energy;
+        if (energy != 0F)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
-            ProtoWriter.WriteSingle(tmp1, writer);
+            ProtoWriter.WriteSingle(energy, writer);
         }
-        float tmp11 = obj.moral;
-        if (tmp11 != 0F)
+        float moral = obj.moral;
+        if (moral != 0F)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
-            ProtoWriter.WriteSingle(tmp11, writer);
+            ProtoWriter.WriteSingle(moral, writer);
         }
-        float tmp2 = obj.health;
-        if (tmp2 != 0F)
+        float health = obj.health;
+        if (health != 0F)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
-            ProtoWriter.WriteSingle(tmp2, writer);
+            ProtoWriter.WriteSingle(health, writer);
         }
-        int tmp21 = obj.rank;
-        if (tmp21 != 0)
+        int rank = obj.rank;
+        if (rank != 0)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmp21, writer);
+            ProtoWriter.WriteInt32(rank, writer);
         }
-        int tmp3 = obj.score;
-        if (tmp3 != 0)
+        int score = obj.score;
+        if (score != 0)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmp3, writer);
+            ProtoWriter.WriteInt32(score, writer);
         }
-        int tmp31 = obj.unlimitedEnergyMatches;
-        if (tmp31 != 0)
+        int unlimitedEnergyMatches = obj.unlimitedEnergyMatches;
+        if (unlimitedEnergyMatches != 0)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmp31, writer);
+            ProtoWriter.WriteInt32(unlimitedEnergyMatches, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -358,39 +350,39 @@ public sealed partial class ProtoSerializer : TypeModel {
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            float tmpEnergy;
-            int tmpRank;
+            float floatValue;
+            int intValue;
             switch (fieldNumber)
             {
                 case 1:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile.GameplayState()), reader); }
-                    tmpEnergy = reader.ReadSingle();
-                    obj.energy = tmpEnergy;
+                    floatValue = reader.ReadSingle();
+                    obj.energy = floatValue;
                     break;
                 case 2:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile.GameplayState()), reader); }
-                    tmpEnergy = reader.ReadSingle();
-                    obj.moral = tmpEnergy;
+                    floatValue = reader.ReadSingle();
+                    obj.moral = floatValue;
                     break;
                 case 3:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile.GameplayState()), reader); }
-                    tmpEnergy = reader.ReadSingle();
-                    obj.health = tmpEnergy;
+                    floatValue = reader.ReadSingle();
+                    obj.health = floatValue;
                     break;
                 case 4:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile.GameplayState()), reader); }
-                    tmpRank = reader.ReadInt32();
-                    obj.rank = tmpRank;
+                    intValue = reader.ReadInt32();
+                    obj.rank = intValue;
                     break;
                 case 5:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile.GameplayState()), reader); }
-                    tmpRank = reader.ReadInt32();
-                    obj.score = tmpRank;
+                    intValue = reader.ReadInt32();
+                    obj.score = intValue;
                     break;
                 case 6:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile.GameplayState()), reader); }
-                    tmpRank = reader.ReadInt32();
-                    obj.unlimitedEnergyMatches = tmpRank;
+                    intValue = reader.ReadInt32();
+                    obj.unlimitedEnergyMatches = intValue;
                     break;
                 default:
                     if (obj == null) { ProtoReader.NoteObject((obj = new LorriTra.DataModel.PlayerProfile.GameplayState()), reader); }
