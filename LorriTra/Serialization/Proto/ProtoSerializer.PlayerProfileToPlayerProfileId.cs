@@ -38,27 +38,27 @@ public sealed partial class ProtoSerializer : TypeModel
                         // newly made instance with the reader so reference-tracked data read later
                         // can point back to it.
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.Inventory.SpecialOfferHistory(); ProtoReader.NoteObject(value, source); }
-                        global::System.String val10 = source.ReadString();
+                        global::System.String idSpecialOffer = source.ReadString();
                         // The null guard keeps the member's current value if the reader yields no
                         // string, so merging never wipes an id to null.
-                        if (val10 != null) value.idSpecialOffer = val10;
+                        if (idSpecialOffer != null) value.idSpecialOffer = idSpecialOffer;
                         break;
                     case 2:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.Inventory.SpecialOfferHistory(); ProtoReader.NoteObject(value, source); }
-                        global::System.Int32 val11 = source.ReadInt32();
+                        global::System.Int32 numberTimeBought = source.ReadInt32();
                         // Scalar fields are overwritten outright, so if the same field number
                         // appears twice in the stream, the last occurrence wins.
-                        value.numberTimeBought = val11;
+                        value.numberTimeBought = numberTimeBought;
                         break;
                     case 3:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.Inventory.SpecialOfferHistory(); ProtoReader.NoteObject(value, source); }
-                        global::System.Boolean val12 = source.ReadBoolean();
-                        value.popUpDisplayedOnce = val12;
+                        global::System.Boolean popUpDisplayedOnce = source.ReadBoolean();
+                        value.popUpDisplayedOnce = popUpDisplayedOnce;
                         break;
                     case 4:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.Inventory.SpecialOfferHistory(); ProtoReader.NoteObject(value, source); }
-                        global::System.String val13 = source.ReadString();
-                        if (val13 != null) value.offerCampaignId = val13;
+                        global::System.String offerCampaignId = source.ReadString();
+                        if (offerCampaignId != null) value.offerCampaignId = offerCampaignId;
                         break;
                     default:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.Inventory.SpecialOfferHistory(); ProtoReader.NoteObject(value, source); }
@@ -89,30 +89,30 @@ public sealed partial class ProtoSerializer : TypeModel
             // dropped by this field list, so it throws instead of writing a partial object.
             if((object)value.GetType() != (object)typeof(global::LorriTra.DataModel.PlayerProfile.Inventory.StaffClassMeta)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.PlayerProfile.Inventory.StaffClassMeta), value.GetType());
             {
-                global::System.String val2 = value.staffClassId;
+                global::System.String staffClassId = value.staffClassId;
                 // Null and empty ids are both omitted, so on reading back an empty string and a
                 // missing id look the same: the field is absent and the member keeps whatever it
                 // already held.
-                if (val2 != null && val2 != (global::System.String)"") 
+                if (staffClassId != null && staffClassId != "") 
                 {
                     // For example, staffClassId "abc" with seenStatus 0 produces the header byte
                     // (1 << 3) | 2 = 0x0A, a length byte 0x03 and the three characters, five bytes
                     // in total, and nothing for field 2.
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                    ProtoWriter.WriteString(val2, dest);
+                    ProtoWriter.WriteString(staffClassId, dest);
                 }
             }
             {
-                global::System.Int32 val3 = value.seenStatus;
+                global::System.Int32 seenStatus = value.seenStatus;
                 // A seenStatus of zero is not written at all; a reader therefore leaves the member
                 // at whatever value the object held before reading.
-                if (val3 != (global::System.Int32)0) 
+                if (seenStatus != 0) 
                 {
                     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     // Under the protobuf varint rule, small non-negative values take one byte
                     // after the header (0x10 for field 2), while a negative Int32 is sign-extended
                     // and takes ten bytes.
-                    ProtoWriter.WriteInt32(val3, dest);
+                    ProtoWriter.WriteInt32(seenStatus, dest);
                 }
             }
             // Extension data collected by an earlier Read is written after the known fields, so
@@ -134,15 +134,15 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     case 1:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.Inventory.StaffClassMeta(); ProtoReader.NoteObject(value, source); }
-                        global::System.String val6 = source.ReadString();
-                        if (val6 != null) value.staffClassId = val6;
+                        global::System.String staffClassId = source.ReadString();
+                        if (staffClassId != null) value.staffClassId = staffClassId;
                         break;
                     case 2:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.Inventory.StaffClassMeta(); ProtoReader.NoteObject(value, source); }
-                        global::System.Int32 val7 = source.ReadInt32();
+                        global::System.Int32 seenStatus = source.ReadInt32();
                         // Any Int32 is accepted for seenStatus; no range check is applied here, so
                         // interpreting the number is left to the code that uses it.
-                        value.seenStatus = val7;
+                        value.seenStatus = seenStatus;
                         break;
                     default:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.Inventory.StaffClassMeta(); ProtoReader.NoteObject(value, source); }
@@ -171,29 +171,29 @@ public sealed partial class ProtoSerializer : TypeModel
             // below would be saved.
             if((object)value.GetType() != (object)typeof(global::LorriTra.DataModel.PlayerProfile.Inventory.TacticClassMeta)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.PlayerProfile.Inventory.TacticClassMeta), value.GetType());
             {
-                global::System.String val2 = value.tacticClassId;
-                if (val2 != null && val2 != (global::System.String)"") 
+                global::System.String tacticClassId = value.tacticClassId;
+                if (tacticClassId != null && tacticClassId != "") 
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                    ProtoWriter.WriteString(val2, dest);
+                    ProtoWriter.WriteString(tacticClassId, dest);
                 }
             }
             {
-                global::System.Int32 val3 = value.seenStatus;
-                if (val3 != (global::System.Int32)0) 
+                global::System.Int32 seenStatus = value.seenStatus;
+                if (seenStatus != 0) 
                 {
                     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                    ProtoWriter.WriteInt32(val3, dest);
+                    ProtoWriter.WriteInt32(seenStatus, dest);
                 }
             }
             {
-                global::System.Boolean val4 = value.unseenCraftStatus;
+                global::System.Boolean unseenCraftStatus = value.unseenCraftStatus;
                 // Only true is written, as header (3 << 3) | 0 = 0x18 followed by the varint byte
                 // 0x01; false costs no bytes and reads back as the member's existing value.
-                if (val4 != (global::System.Boolean)false) 
+                if (unseenCraftStatus != false) 
                 {
                     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-                    ProtoWriter.WriteBoolean(val4, dest);
+                    ProtoWriter.WriteBoolean(unseenCraftStatus, dest);
                 }
             }
             // Retained unknown fields follow the known ones, keeping round trips lossless.
@@ -213,20 +213,20 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     case 1:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.Inventory.TacticClassMeta(); ProtoReader.NoteObject(value, source); }
-                        global::System.String val8 = source.ReadString();
-                        if (val8 != null) value.tacticClassId = val8;
+                        global::System.String tacticClassId = source.ReadString();
+                        if (tacticClassId != null) value.tacticClassId = tacticClassId;
                         break;
                     case 2:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.Inventory.TacticClassMeta(); ProtoReader.NoteObject(value, source); }
-                        global::System.Int32 val9 = source.ReadInt32();
-                        value.seenStatus = val9;
+                        global::System.Int32 seenStatus = source.ReadInt32();
+                        value.seenStatus = seenStatus;
                         break;
                     case 3:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.Inventory.TacticClassMeta(); ProtoReader.NoteObject(value, source); }
-                        global::System.Boolean val10 = source.ReadBoolean();
+                        global::System.Boolean unseenCraftStatus = source.ReadBoolean();
                         // ReadBoolean treats any non-zero varint as true, so a stream holding 2
                         // for field 3 still sets unseenCraftStatus.
-                        value.unseenCraftStatus = val10;
+                        value.unseenCraftStatus = unseenCraftStatus;
                         break;
                     default:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.Inventory.TacticClassMeta(); ProtoReader.NoteObject(value, source); }
@@ -253,34 +253,34 @@ public sealed partial class ProtoSerializer : TypeModel
             
             if((object)value.GetType() != (object)typeof(global::LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer), value.GetType());
             {
-                global::System.String val2 = value.idSpecialOffer;
-                if (val2 != null && val2 != (global::System.String)"") 
+                global::System.String idSpecialOffer = value.idSpecialOffer;
+                if (idSpecialOffer != null && idSpecialOffer != "") 
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                    ProtoWriter.WriteString(val2, dest);
+                    ProtoWriter.WriteString(idSpecialOffer, dest);
                 }
             }
             {
-                global::System.Double val3 = value.seenTime;
+                global::System.Double seenTime = value.seenTime;
                 // Because -0.0 compares equal to 0D it is skipped like 0.0, while NaN is never
                 // equal to zero and is always written.
-                if (val3 != (global::System.Double)0D) 
+                if (seenTime != 0D) 
                 {
                     // Fixed64 puts the raw 8-byte IEEE 754 double after the header byte (2 << 3) |
                     // 1 = 0x11, nine bytes in total whatever the value, so precision is kept
                     // exactly.
                     ProtoWriter.WriteFieldHeader(2, WireType.Fixed64, dest);
-                    ProtoWriter.WriteDouble(val3, dest);
+                    ProtoWriter.WriteDouble(seenTime, dest);
                 }
             }
             {
-                global::System.String val4 = value.offerCampaignId;
+                global::System.String offerCampaignId = value.offerCampaignId;
                 // A null or empty campaign id is left out, so a reader cannot tell an empty id
                 // from an absent one.
-                if (val4 != null && val4 != (global::System.String)"") 
+                if (offerCampaignId != null && offerCampaignId != "") 
                 {
                     ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                    ProtoWriter.WriteString(val4, dest);
+                    ProtoWriter.WriteString(offerCampaignId, dest);
                 }
             }
             ProtoWriter.AppendExtensionData(value, dest);
@@ -299,21 +299,21 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     case 1:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer(); ProtoReader.NoteObject(value, source); }
-                        global::System.String val12 = source.ReadString();
+                        global::System.String idSpecialOffer = source.ReadString();
                         // A missing string keeps the current idSpecialOffer instead of nulling it.
-                        if (val12 != null) value.idSpecialOffer = val12;
+                        if (idSpecialOffer != null) value.idSpecialOffer = idSpecialOffer;
                         break;
                     case 2:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer(); ProtoReader.NoteObject(value, source); }
-                        global::System.Double val13 = source.ReadDouble();
+                        global::System.Double seenTime = source.ReadDouble();
                         // The double is stored as read, with no range check, so any value the
                         // writer emitted, including NaN, comes back unchanged.
-                        value.seenTime = val13;
+                        value.seenTime = seenTime;
                         break;
                     case 3:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer(); ProtoReader.NoteObject(value, source); }
-                        global::System.String val14 = source.ReadString();
-                        if (val14 != null) value.offerCampaignId = val14;
+                        global::System.String offerCampaignId = source.ReadString();
+                        if (offerCampaignId != null) value.offerCampaignId = offerCampaignId;
                         break;
                     default:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer(); ProtoReader.NoteObject(value, source); }
@@ -338,23 +338,23 @@ public sealed partial class ProtoSerializer : TypeModel
             
             if((object)value.GetType() != (object)typeof(global::LorriTra.DataModel.PlayerProfile.Inventory.TrainingClassMeta)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.PlayerProfile.Inventory.TrainingClassMeta), value.GetType());
             {
-                global::System.String val2 = value.trainingClassId;
+                global::System.String trainingClassId = value.trainingClassId;
                 // Null and empty ids are both skipped, so an empty id is not preserved across a
                 // round trip.
-                if (val2 != null && val2 != (global::System.String)"") 
+                if (trainingClassId != null && trainingClassId != "") 
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                    ProtoWriter.WriteString(val2, dest);
+                    ProtoWriter.WriteString(trainingClassId, dest);
                 }
             }
             {
-                global::System.Int32 val3 = value.seenStatus;
+                global::System.Int32 seenStatus = value.seenStatus;
                 // A seenStatus of zero produces no bytes; a negative one produces a ten-byte
                 // varint after the header.
-                if (val3 != (global::System.Int32)0) 
+                if (seenStatus != 0) 
                 {
                     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                    ProtoWriter.WriteInt32(val3, dest);
+                    ProtoWriter.WriteInt32(seenStatus, dest);
                 }
             }
             // Unknown fields carried over from a previous read are written last.
@@ -374,14 +374,14 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     case 1:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.Inventory.TrainingClassMeta(); ProtoReader.NoteObject(value, source); }
-                        global::System.String val5 = source.ReadString();
-                        if (val5 != null) value.trainingClassId = val5;
+                        global::System.String trainingClassId = source.ReadString();
+                        if (trainingClassId != null) value.trainingClassId = trainingClassId;
                         break;
                     case 2:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.Inventory.TrainingClassMeta(); ProtoReader.NoteObject(value, source); }
-                        global::System.Int32 val6 = source.ReadInt32();
+                        global::System.Int32 seenStatus = source.ReadInt32();
                         // The last field-2 value in the stream wins if the field repeats.
-                        value.seenStatus = val6;
+                        value.seenStatus = seenStatus;
                         break;
                     default:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.Inventory.TrainingClassMeta(); ProtoReader.NoteObject(value, source); }
@@ -407,159 +407,159 @@ public sealed partial class ProtoSerializer : TypeModel
             // members.
             if((object)value.GetType() != (object)typeof(global::LorriTra.DataModel.PlayerProfile.PersonalInformation)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.PlayerProfile.PersonalInformation), value.GetType());
             {
-                global::System.String val2 = value.firstName;
+                global::System.String firstName = value.firstName;
                 // First name, last name and country code are each omitted when null or empty, so
                 // they read back as the object's existing values.
-                if (val2 != null && val2 != (global::System.String)"") 
+                if (firstName != null && firstName != "") 
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                    ProtoWriter.WriteString(val2, dest);
+                    ProtoWriter.WriteString(firstName, dest);
                 }
             }
             {
-                global::System.String val3 = value.lastName;
-                if (val3 != null && val3 != (global::System.String)"") 
+                global::System.String lastName = value.lastName;
+                if (lastName != null && lastName != "") 
                 {
                     ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                    ProtoWriter.WriteString(val3, dest);
+                    ProtoWriter.WriteString(lastName, dest);
                 }
             }
             {
-                global::System.String val4 = value.countryCode;
-                if (val4 != null && val4 != (global::System.String)"") 
+                global::System.String countryCode = value.countryCode;
+                if (countryCode != null && countryCode != "") 
                 {
                     ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                    ProtoWriter.WriteString(val4, dest);
+                    ProtoWriter.WriteString(countryCode, dest);
                 }
             }
             {
-                global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand val5 = value.mainHand;
+                global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand mainHand = value.mainHand;
                 // Right is the default and not written, so only Left takes up space; a
                 // reader that sees no field 4 leaves mainHand unchanged.
-                if (val5 != (global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Right) 
+                if (mainHand != global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Right) 
                 {
                     ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                     // Mapping each declared member explicitly means an undeclared numeric value
                     // stored in the enum throws instead of being written as a raw number.
-                    switch (val5)
+                    switch (mainHand)
                     {
-                        case (global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Left:
+                        case global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Left:
                             ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Left, dest);
                             break;
-                        case (global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Right:
+                        case global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Right:
                             ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Right, dest);
                             break;
                         default:
-                            ProtoWriter.ThrowEnumException(dest, val5);
+                            ProtoWriter.ThrowEnumException(dest, mainHand);
                             break;
                     }
                 }
             }
             {
-                global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand val6 = value.backHand;
+                global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand backHand = value.backHand;
                 // OneHanded is the default for backHand and produces no bytes; only TwoHanded
                 // or an undeclared value reaches the switch below.
-                if (val6 != (global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.OneHanded) 
+                if (backHand != global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.OneHanded) 
                 {
                     ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-                    switch (val6)
+                    switch (backHand)
                     {
-                        case (global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.OneHanded:
+                        case global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.OneHanded:
                             ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.OneHanded, dest);
                             break;
-                        case (global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.TwoHanded:
+                        case global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.TwoHanded:
                             ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.TwoHanded, dest);
                             break;
                         default:
                             // An undeclared BackHand value aborts the write with an exception,
                             // leaving whatever was already written to dest in place.
-                            ProtoWriter.ThrowEnumException(dest, val6);
+                            ProtoWriter.ThrowEnumException(dest, backHand);
                             break;
                     }
                 }
             }
             {
-                global::System.Int32 val7 = value.height;
+                global::System.Int32 height = value.height;
                 // For example, height 180 writes header 0x30 ((6 << 3) | 0) and the varint bytes
                 // 0xB4 0x01, three bytes in total, while height 0 writes nothing.
-                if (val7 != (global::System.Int32)0) 
+                if (height != 0) 
                 {
                     ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-                    ProtoWriter.WriteInt32(val7, dest);
+                    ProtoWriter.WriteInt32(height, dest);
                 }
             }
             {
-                global::System.Int32 val8 = value.weight;
+                global::System.Int32 weight = value.weight;
                 // Weight follows the same rule as height: zero is omitted and any other Int32 is
                 // written as a varint.
-                if (val8 != (global::System.Int32)0) 
+                if (weight != 0) 
                 {
                     ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-                    ProtoWriter.WriteInt32(val8, dest);
+                    ProtoWriter.WriteInt32(weight, dest);
                 }
             }
             {
-                global::System.Int32 val9 = value.age;
+                global::System.Int32 age = value.age;
                 // Age 0 is not written, so a profile with age 0 reads back with whatever age the
                 // target object already had.
-                if (val9 != (global::System.Int32)0) 
+                if (age != 0) 
                 {
                     ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-                    ProtoWriter.WriteInt32(val9, dest);
+                    ProtoWriter.WriteInt32(age, dest);
                 }
             }
             {
-                global::System.String val10 = value.portraitSpriteId;
+                global::System.String portraitSpriteId = value.portraitSpriteId;
                 // The portrait sprite id is length-delimited field 9 and is omitted when null or
                 // empty.
-                if (val10 != null && val10 != (global::System.String)"") 
+                if (portraitSpriteId != null && portraitSpriteId != "") 
                 {
                     ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-                    ProtoWriter.WriteString(val10, dest);
+                    ProtoWriter.WriteString(portraitSpriteId, dest);
                 }
             }
             {
-                global::System.Collections.Generic.List<global::System.String> list11 = value.bodyPartsIds;
+                global::System.Collections.Generic.List<global::System.String> bodyPartsIds = value.bodyPartsIds;
                 // A null list and an empty list both write nothing, so after a round trip the
                 // reader cannot tell them apart.
-                if(list11 != null)
+                if(bodyPartsIds != null)
                 {
-                    global::System.Collections.Generic.List<global::System.String>.Enumerator enumerator11 = list11.GetEnumerator();
+                    global::System.Collections.Generic.List<global::System.String>.Enumerator enumerator = bodyPartsIds.GetEnumerator();
                     try
                     {
                         // Each entry gets its own header: strings cannot be packed, so three ids
                         // produce three field-10 records, each starting with the byte (10 << 3) |
                         // 2 = 0x52.
-                        while(enumerator11.MoveNext())
+                        while(enumerator.MoveNext())
                         {
-                            global::System.String val11 = enumerator11.Current;
+                            global::System.String bodyPartsId = enumerator.Current;
                             ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-                            ProtoWriter.WriteString(val11, dest);
+                            ProtoWriter.WriteString(bodyPartsId, dest);
                         }
                     }
                     finally
                     {
                         // The list enumerator is disposed in finally, so it is released even if
                         // writing an element throws.
-                        enumerator11.Dispose();
+                        enumerator.Dispose();
                     }
                 }
             }
             {
-                global::LorriTra.DataModel.PlayerPortraitNotification val12 = value.stateNotification;
+                global::LorriTra.DataModel.PlayerPortraitNotification stateNotification = value.stateNotification;
                 // A null notification is skipped entirely; field 11 is written only when a
                 // sub-object exists.
-                if ((object)val12 != null)
+                if (stateNotification != null)
                 {
                     ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
                     // StartSubItem opens a length-prefixed region and the token returned must be
                     // passed to EndSubItem, which closes the region so the reader can tell where
                     // the nested message ends.
-                    SubItemToken val13 = ProtoWriter.StartSubItem(val12, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(stateNotification, dest);
                     // Overload resolution on the PlayerPortraitNotification type sends this call
                     // to that type's writer, which writes the nested fields inside the sub-item.
-                    Write(val12, dest);
-                    ProtoWriter.EndSubItem(val13, dest);
+                    Write(stateNotification, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
             // Retained unknown fields are written after all eleven known fields.
@@ -580,118 +580,115 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     case 1:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PersonalInformation(); ProtoReader.NoteObject(value, source); }
-                        global::System.String val24 = source.ReadString();
-                        if (val24 != null) value.firstName = val24;
+                        global::System.String firstName = source.ReadString();
+                        if (firstName != null) value.firstName = firstName;
                         break;
                     case 2:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PersonalInformation(); ProtoReader.NoteObject(value, source); }
-                        global::System.String val25 = source.ReadString();
-                        if (val25 != null) value.lastName = val25;
+                        global::System.String lastName = source.ReadString();
+                        if (lastName != null) value.lastName = lastName;
                         break;
                     case 3:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PersonalInformation(); ProtoReader.NoteObject(value, source); }
-                        global::System.String val26 = source.ReadString();
-                        if (val26 != null) value.countryCode = val26;
+                        global::System.String countryCode = source.ReadString();
+                        if (countryCode != null) value.countryCode = countryCode;
                         break;
                     case 4:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PersonalInformation(); ProtoReader.NoteObject(value, source); }
                         // The enum arrives as a plain Int32 varint and is mapped back to a
                         // declared member; any other number is rejected rather than cast.
-                        global::System.Int32 enumVal27 = source.ReadInt32();
-                        global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand val28 = default(global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand);
-                        switch (enumVal27)
+                        global::System.Int32 mainHandValue = source.ReadInt32();
+                        global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand mainHand = default(global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand);
+                        switch (mainHandValue)
                         {
                             case (int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Left:
-                                val28 = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Left;
+                                mainHand = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Left;
                                 break;
                             case (int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Right:
-                                val28 = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Right;
+                                mainHand = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Right;
                                 break;
                             default:
                                 // An undeclared MainHand number makes ThrowEnumException raise, so
                                 // mainHand is never set to a value outside the enum.
-                                source.ThrowEnumException(typeof(global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand), enumVal27);
+                                source.ThrowEnumException(typeof(global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand), mainHandValue);
                                 break;
                         }
                         // The assignment is reached only for Left or Right, so a stream that omits
                         // field 4 leaves mainHand as it was.
-                        value.mainHand = val28;
+                        value.mainHand = mainHand;
                         break;
                     case 5:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PersonalInformation(); ProtoReader.NoteObject(value, source); }
-                        global::System.Int32 enumVal29 = source.ReadInt32();
-                        global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand val30 = default(global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand);
-                        switch (enumVal29)
+                        global::System.Int32 backHandValue = source.ReadInt32();
+                        global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand backHand = default(global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand);
+                        switch (backHandValue)
                         {
                             case (int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.OneHanded:
-                                val30 = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.OneHanded;
+                                backHand = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.OneHanded;
                                 break;
                             case (int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.TwoHanded:
-                                val30 = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.TwoHanded;
+                                backHand = global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.TwoHanded;
                                 break;
                             default:
                                 // As for MainHand, only OneHanded and TwoHanded are accepted;
                                 // any other number raises an exception and stops the read.
-                                source.ThrowEnumException(typeof(global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand), enumVal29);
+                                source.ThrowEnumException(typeof(global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand), backHandValue);
                                 break;
                         }
-                        value.backHand = val30;
+                        value.backHand = backHand;
                         break;
                     case 6:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PersonalInformation(); ProtoReader.NoteObject(value, source); }
-                        global::System.Int32 val31 = source.ReadInt32();
+                        global::System.Int32 height = source.ReadInt32();
                         // Height, weight and age are read as plain Int32 values, with no range
                         // checks.
-                        value.height = val31;
+                        value.height = height;
                         break;
                     case 7:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PersonalInformation(); ProtoReader.NoteObject(value, source); }
-                        global::System.Int32 val32 = source.ReadInt32();
-                        value.weight = val32;
+                        global::System.Int32 weight = source.ReadInt32();
+                        value.weight = weight;
                         break;
                     case 8:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PersonalInformation(); ProtoReader.NoteObject(value, source); }
-                        global::System.Int32 val33 = source.ReadInt32();
-                        value.age = val33;
+                        global::System.Int32 age = source.ReadInt32();
+                        value.age = age;
                         break;
                     case 9:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PersonalInformation(); ProtoReader.NoteObject(value, source); }
-                        global::System.String val34 = source.ReadString();
-                        if (val34 != null) value.portraitSpriteId = val34;
+                        global::System.String portraitSpriteId = source.ReadString();
+                        if (portraitSpriteId != null) value.portraitSpriteId = portraitSpriteId;
                         break;
                     case 10:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PersonalInformation(); ProtoReader.NoteObject(value, source); }
                         // When the object already holds a list, new ids are appended to it instead
                         // of replacing it, so reading into a populated object adds to its existing
                         // entries.
-                        global::System.Collections.Generic.List<global::System.String> list35 = value.bodyPartsIds;
-                        if (list35 == null) list35 = new global::System.Collections.Generic.List<global::System.String>();
+                        global::System.Collections.Generic.List<global::System.String> bodyPartsIds = value.bodyPartsIds;
+                        if (bodyPartsIds == null) bodyPartsIds = new global::System.Collections.Generic.List<global::System.String>();
                         // The current field number (10) is remembered so the loop below can
                         // recognise further entries of the same field.
-                        int num35 = source.FieldNumber;
+                        int bodyPartsField = source.FieldNumber;
                         do
                         {
-                            list35.Add(source.ReadString());
+                            bodyPartsIds.Add(source.ReadString());
                         }
-                        while (source.TryReadFieldHeader(num35));
+                        while (source.TryReadFieldHeader(bodyPartsField));
                         break;
                     case 11:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PersonalInformation(); ProtoReader.NoteObject(value, source); }
                         // The existing notification is passed to its reader so the nested fields
                         // merge into it instead of creating a new object each time.
-                        global::LorriTra.DataModel.PlayerPortraitNotification val37 = value.stateNotification;
-                        global::LorriTra.DataModel.PlayerPortraitNotification val36 = val37;
+                        global::LorriTra.DataModel.PlayerPortraitNotification stateNotification = value.stateNotification;
                         // StartSubItem reads the length prefix and limits the nested Read to that
                         // many bytes; EndSubItem then checks that the sub-message was fully
                         // consumed and restores the outer limit.
-                        SubItemToken val38 = ProtoReader.StartSubItem(source);
-                        global::LorriTra.DataModel.PlayerPortraitNotification val39 = Read(val36, source);
-                        ProtoReader.EndSubItem(val38, source);
-                        global::LorriTra.DataModel.PlayerPortraitNotification val40 = val39;
-                        val37 = val40;
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        stateNotification = Read(stateNotification, source);
+                        ProtoReader.EndSubItem(token, source);
                         // The result replaces stateNotification only when it is non-null, so an
                         // existing notification is never cleared by this field.
-                        if ((object)val37 != null) value.stateNotification = val37;
+                        if (stateNotification != null) value.stateNotification = stateNotification;
                         break;
                     default:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PersonalInformation(); ProtoReader.NoteObject(value, source); }
@@ -716,10 +713,10 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
-                case (global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.OneHanded:
+                case global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.OneHanded:
                     ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.OneHanded, dest);
                     break;
-                case (global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.TwoHanded:
+                case global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.TwoHanded:
                     ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.TwoHanded, dest);
                     break;
                 default:
@@ -736,8 +733,8 @@ public sealed partial class ProtoSerializer : TypeModel
         /// </summary>
         private static global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand Read(global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand value, ProtoReader source)
         {
-            global::System.Int32 enumValue131 = source.ReadInt32();
-            switch (enumValue131)
+            global::System.Int32 enumValue = source.ReadInt32();
+            switch (enumValue)
             {
                 case (int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.OneHanded:
                     return global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand.OneHanded;
@@ -746,7 +743,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 default:
                     // An undeclared number raises an exception here, so the method never returns
                     // an undeclared BackHand.
-                    source.ThrowEnumException(typeof(global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand), enumValue131);
+                    source.ThrowEnumException(typeof(global::LorriTra.DataModel.PlayerProfile.PersonalInformation.BackHand), enumValue);
                     break;
             }
             // C# requires every path to return a value; this line is reached only if the default
@@ -763,10 +760,10 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
-                case (global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Left:
+                case global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Left:
                     ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Left, dest);
                     break;
-                case (global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Right:
+                case global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Right:
                     ProtoWriter.WriteInt32((int)global::LorriTra.DataModel.PlayerProfile.PersonalInformation.MainHand.Right, dest);
                     break;
                 default:
@@ -806,51 +803,51 @@ public sealed partial class ProtoSerializer : TypeModel
         {
             if((object)value.GetType() != (object)typeof(global::LorriTra.DataModel.PlayerProfile.PlayerEarning)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.PlayerProfile.PlayerEarning), value.GetType());
             {
-                global::LorriTra.DataModel.PlayerProfileId val1 = value.playerProfileId;
-                if ((object)val1 != null)
+                global::LorriTra.DataModel.PlayerProfileId playerProfileId = value.playerProfileId;
+                if ((object)playerProfileId != null)
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                    SubItemToken token1 = ProtoWriter.StartSubItem(val1, dest);
-                    Write(val1, dest);
-                    ProtoWriter.EndSubItem(token1, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(playerProfileId, dest);
+                    Write(playerProfileId, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
             {
-                global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail val2 = value.softCurrency;
-                if ((object)val2 != null)
+                global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail softCurrency = value.softCurrency;
+                if (softCurrency != null)
                 {
                     ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                    SubItemToken token2 = ProtoWriter.StartSubItem(val2, dest);
-                    Write(val2, dest);
-                    ProtoWriter.EndSubItem(token2, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(softCurrency, dest);
+                    Write(softCurrency, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
             {
-                global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail val3 = value.hardCurrency;
-                if ((object)val3 != null)
+                global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail hardCurrency = value.hardCurrency;
+                if (hardCurrency != null)
                 {
                     ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                    SubItemToken token3 = ProtoWriter.StartSubItem(val3, dest);
-                    Write(val3, dest);
-                    ProtoWriter.EndSubItem(token3, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(hardCurrency, dest);
+                    Write(hardCurrency, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
             {
-                global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail val4 = value.experience;
-                if ((object)val4 != null)
+                global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail experience = value.experience;
+                if (experience != null)
                 {
                     ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-                    SubItemToken token4 = ProtoWriter.StartSubItem(val4, dest);
-                    Write(val4, dest);
-                    ProtoWriter.EndSubItem(token4, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(experience, dest);
+                    Write(experience, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
             {
-                global::System.Boolean val5 = value.collected;
-                if (val5)
+                global::System.Boolean collected = value.collected;
+                if (collected)
                 {
                     ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-                    ProtoWriter.WriteBoolean(val5, dest);
+                    ProtoWriter.WriteBoolean(collected, dest);
                 }
             }
             ProtoWriter.AppendExtensionData(value, dest);
@@ -869,31 +866,31 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     case 1:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PlayerEarning(); ProtoReader.NoteObject(value, source); }
-                        SubItemToken token1 = ProtoReader.StartSubItem(source);
-                        global::LorriTra.DataModel.PlayerProfileId val1 = Read(value.playerProfileId, source);
-                        ProtoReader.EndSubItem(token1, source);
-                        if ((object)val1 != null) value.playerProfileId = val1;
+                        SubItemToken playerProfileIdToken = ProtoReader.StartSubItem(source);
+                        global::LorriTra.DataModel.PlayerProfileId playerProfileId = Read(value.playerProfileId, source);
+                        ProtoReader.EndSubItem(playerProfileIdToken, source);
+                        if ((object)playerProfileId != null) value.playerProfileId = playerProfileId;
                         break;
                     case 2:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PlayerEarning(); ProtoReader.NoteObject(value, source); }
-                        SubItemToken token2 = ProtoReader.StartSubItem(source);
-                        global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail val2 = Read(value.softCurrency, source);
-                        ProtoReader.EndSubItem(token2, source);
-                        if ((object)val2 != null) value.softCurrency = val2;
+                        SubItemToken softCurrencyToken = ProtoReader.StartSubItem(source);
+                        global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail softCurrency = Read(value.softCurrency, source);
+                        ProtoReader.EndSubItem(softCurrencyToken, source);
+                        if (softCurrency != null) value.softCurrency = softCurrency;
                         break;
                     case 3:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PlayerEarning(); ProtoReader.NoteObject(value, source); }
-                        SubItemToken token3 = ProtoReader.StartSubItem(source);
-                        global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail val3 = Read(value.hardCurrency, source);
-                        ProtoReader.EndSubItem(token3, source);
-                        if ((object)val3 != null) value.hardCurrency = val3;
+                        SubItemToken hardCurrencyToken = ProtoReader.StartSubItem(source);
+                        global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail hardCurrency = Read(value.hardCurrency, source);
+                        ProtoReader.EndSubItem(hardCurrencyToken, source);
+                        if (hardCurrency != null) value.hardCurrency = hardCurrency;
                         break;
                     case 4:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PlayerEarning(); ProtoReader.NoteObject(value, source); }
-                        SubItemToken token4 = ProtoReader.StartSubItem(source);
-                        global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail val4 = Read(value.experience, source);
-                        ProtoReader.EndSubItem(token4, source);
-                        if ((object)val4 != null) value.experience = val4;
+                        SubItemToken experienceToken = ProtoReader.StartSubItem(source);
+                        global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail experience = Read(value.experience, source);
+                        ProtoReader.EndSubItem(experienceToken, source);
+                        if (experience != null) value.experience = experience;
                         break;
                     case 5:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PlayerEarning(); ProtoReader.NoteObject(value, source); }
@@ -916,15 +913,15 @@ public sealed partial class ProtoSerializer : TypeModel
         {
             if((object)value.GetType() != (object)typeof(global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail), value.GetType());
             {
-                global::System.Collections.Generic.List<global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry> list1 = value.currency;
-                if (list1 != null)
+                global::System.Collections.Generic.List<global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry> currency = value.currency;
+                if (currency != null)
                 {
-                    foreach (global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry item in list1)
+                    foreach (global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry item in currency)
                     {
                         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                        SubItemToken token1 = ProtoWriter.StartSubItem(item, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(item, dest);
                         Write(item, dest);
-                        ProtoWriter.EndSubItem(token1, dest);
+                        ProtoWriter.EndSubItem(token, dest);
                     }
                 }
             }
@@ -945,16 +942,16 @@ public sealed partial class ProtoSerializer : TypeModel
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail(); ProtoReader.NoteObject(value, source); }
                         {
                             // The list is get-only, so entries are added to it in place.
-                            global::System.Collections.Generic.List<global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry> list1 = value.currency;
-                            int num1 = source.FieldNumber;
+                            global::System.Collections.Generic.List<global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry> currency = value.currency;
+                            int currencyField = source.FieldNumber;
                             do
                             {
-                                SubItemToken token1 = ProtoReader.StartSubItem(source);
-                                global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry item1 = Read((global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry)null, source);
-                                ProtoReader.EndSubItem(token1, source);
-                                list1.Add(item1);
+                                SubItemToken token = ProtoReader.StartSubItem(source);
+                                global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry entry = Read((global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry)null, source);
+                                ProtoReader.EndSubItem(token, source);
+                                currency.Add(entry);
                             }
-                            while (source.TryReadFieldHeader(num1));
+                            while (source.TryReadFieldHeader(currencyField));
                         }
                         break;
                     default:
@@ -977,11 +974,11 @@ public sealed partial class ProtoSerializer : TypeModel
         {
             if((object)value.GetType() != (object)typeof(global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.PlayerProfile.PlayerEarning.PlayerEarningDetail.PlayerEarningDetailEntry), value.GetType());
             {
-                global::LorriTra.DataModel.EarningType val1 = value.key;
-                if (val1 != global::LorriTra.DataModel.EarningType.BASE_REWARD)
+                global::LorriTra.DataModel.EarningType key = value.key;
+                if (key != global::LorriTra.DataModel.EarningType.BASE_REWARD)
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                    switch (val1)
+                    switch (key)
                     {
                         case global::LorriTra.DataModel.EarningType.BASE_REWARD:
                             ProtoWriter.WriteInt32(1, dest);
@@ -1014,25 +1011,25 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoWriter.WriteInt32(240, dest);
                             break;
                         default:
-                            ProtoWriter.ThrowEnumException(dest, val1);
+                            ProtoWriter.ThrowEnumException(dest, key);
                             break;
                     }
                 }
             }
             {
-                global::System.Int32 val2 = value.value;
-                if (val2 != (global::System.Int32)0)
+                global::System.Int32 entryValue = value.value;
+                if (entryValue != 0)
                 {
                     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                    ProtoWriter.WriteInt32(val2, dest);
+                    ProtoWriter.WriteInt32(entryValue, dest);
                 }
             }
             {
-                global::System.Int32 val3 = value.value2;
-                if (val3 != (global::System.Int32)0)
+                global::System.Int32 value2 = value.value2;
+                if (value2 != 0)
                 {
                     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-                    ProtoWriter.WriteInt32(val3, dest);
+                    ProtoWriter.WriteInt32(value2, dest);
                 }
             }
             ProtoWriter.AppendExtensionData(value, dest);
@@ -1116,28 +1113,28 @@ public sealed partial class ProtoSerializer : TypeModel
         {
             if((object)value.GetType() != (object)typeof(global::LorriTra.DataModel.PlayerProfileDB)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.PlayerProfileDB), value.GetType());
             {
-                global::System.Collections.Generic.List<global::LorriTra.DataModel.PlayerProfile> list1 = value.npcs;
-                if (list1 != null)
+                global::System.Collections.Generic.List<global::LorriTra.DataModel.PlayerProfile> npcs = value.npcs;
+                if (npcs != null)
                 {
-                    foreach (global::LorriTra.DataModel.PlayerProfile item in list1)
+                    foreach (global::LorriTra.DataModel.PlayerProfile item in npcs)
                     {
                         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                        SubItemToken token1 = ProtoWriter.StartSubItem(item, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(item, dest);
                         Write(item, dest);
-                        ProtoWriter.EndSubItem(token1, dest);
+                        ProtoWriter.EndSubItem(token, dest);
                     }
                 }
             }
             {
-                global::System.Collections.Generic.List<global::LorriTra.DataModel.PlayerProfile> list2 = value.pcs;
-                if (list2 != null)
+                global::System.Collections.Generic.List<global::LorriTra.DataModel.PlayerProfile> pcs = value.pcs;
+                if (pcs != null)
                 {
-                    foreach (global::LorriTra.DataModel.PlayerProfile item in list2)
+                    foreach (global::LorriTra.DataModel.PlayerProfile item in pcs)
                     {
                         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                        SubItemToken token2 = ProtoWriter.StartSubItem(item, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(item, dest);
                         Write(item, dest);
-                        ProtoWriter.EndSubItem(token2, dest);
+                        ProtoWriter.EndSubItem(token, dest);
                     }
                 }
             }
@@ -1158,32 +1155,32 @@ public sealed partial class ProtoSerializer : TypeModel
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfileDB(); ProtoReader.NoteObject(value, source); }
                         {
                             // The list is get-only, so entries are added to it in place.
-                            global::System.Collections.Generic.List<global::LorriTra.DataModel.PlayerProfile> list1 = value.npcs;
-                            int num1 = source.FieldNumber;
+                            global::System.Collections.Generic.List<global::LorriTra.DataModel.PlayerProfile> npcs = value.npcs;
+                            int npcsField = source.FieldNumber;
                             do
                             {
-                                SubItemToken token1 = ProtoReader.StartSubItem(source);
-                                global::LorriTra.DataModel.PlayerProfile item1 = Read((global::LorriTra.DataModel.PlayerProfile)null, source);
-                                ProtoReader.EndSubItem(token1, source);
-                                list1.Add(item1);
+                                SubItemToken token = ProtoReader.StartSubItem(source);
+                                global::LorriTra.DataModel.PlayerProfile npc = Read((global::LorriTra.DataModel.PlayerProfile)null, source);
+                                ProtoReader.EndSubItem(token, source);
+                                npcs.Add(npc);
                             }
-                            while (source.TryReadFieldHeader(num1));
+                            while (source.TryReadFieldHeader(npcsField));
                         }
                         break;
                     case 2:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfileDB(); ProtoReader.NoteObject(value, source); }
                         {
                             // The list is get-only, so entries are added to it in place.
-                            global::System.Collections.Generic.List<global::LorriTra.DataModel.PlayerProfile> list2 = value.pcs;
-                            int num2 = source.FieldNumber;
+                            global::System.Collections.Generic.List<global::LorriTra.DataModel.PlayerProfile> pcs = value.pcs;
+                            int pcsField = source.FieldNumber;
                             do
                             {
-                                SubItemToken token2 = ProtoReader.StartSubItem(source);
-                                global::LorriTra.DataModel.PlayerProfile item2 = Read((global::LorriTra.DataModel.PlayerProfile)null, source);
-                                ProtoReader.EndSubItem(token2, source);
-                                list2.Add(item2);
+                                SubItemToken token = ProtoReader.StartSubItem(source);
+                                global::LorriTra.DataModel.PlayerProfile pc = Read((global::LorriTra.DataModel.PlayerProfile)null, source);
+                                ProtoReader.EndSubItem(token, source);
+                                pcs.Add(pc);
                             }
-                            while (source.TryReadFieldHeader(num2));
+                            while (source.TryReadFieldHeader(pcsField));
                         }
                         break;
                     default:
@@ -1204,19 +1201,19 @@ public sealed partial class ProtoSerializer : TypeModel
         {
             if((object)value.GetType() != (object)typeof(global::LorriTra.DataModel.PlayerProfileId)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.PlayerProfileId), value.GetType());
             {
-                global::System.String val1 = value.id;
-                if (val1 != null && val1 != (global::System.String)"")
+                global::System.String id = value.id;
+                if (id != null && id != "")
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                    ProtoWriter.WriteString(val1, dest);
+                    ProtoWriter.WriteString(id, dest);
                 }
             }
             {
-                global::LorriTra.DataModel.ProfileType val2 = value.type;
-                if (val2 != global::LorriTra.DataModel.ProfileType.NONE)
+                global::LorriTra.DataModel.ProfileType type = value.type;
+                if (type != global::LorriTra.DataModel.ProfileType.NONE)
                 {
                     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                    switch (val2)
+                    switch (type)
                     {
                         case global::LorriTra.DataModel.ProfileType.NONE:
                             ProtoWriter.WriteInt32(0, dest);
@@ -1228,7 +1225,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoWriter.WriteInt32(2, dest);
                             break;
                         default:
-                            ProtoWriter.ThrowEnumException(dest, val2);
+                            ProtoWriter.ThrowEnumException(dest, type);
                             break;
                     }
                 }
@@ -1248,8 +1245,8 @@ public sealed partial class ProtoSerializer : TypeModel
                 {
                     case 1:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfileId(); ProtoReader.NoteObject(value, source); }
-                        global::System.String val1 = source.ReadString();
-                        if (val1 != null) value.id = val1;
+                        global::System.String id = source.ReadString();
+                        if (id != null) value.id = id;
                         break;
                     case 2:
                         if(value == null) { value = new global::LorriTra.DataModel.PlayerProfileId(); ProtoReader.NoteObject(value, source); }
