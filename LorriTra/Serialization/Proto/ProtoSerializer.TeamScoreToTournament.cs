@@ -6,38 +6,38 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
   /// keeps its last value.
   /// </summary>
   private static LorriTra.DataModel.TeamScore Read(LorriTra.DataModel.TeamScore obj, global::ProtoBuf.ProtoReader source)
-  { int num;
+  { int field;
     // ReadFieldHeader yields the next field number and 0 at the end of the message or of the
     // enclosing sub-item, which ends the loop.
-    while ((num = source.ReadFieldHeader()) > 0)
+    while ((field = source.ReadFieldHeader()) > 0)
     {
-      switch(num) {
+      switch(field) {
         case 1: {
           // Every case creates the instance lazily and registers it with NoteObject, so the reader
           // knows the object before any field is stored on it.
-          if ((object)obj == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new LorriTra.DataModel.TeamScore()), source);
+          if (obj == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new LorriTra.DataModel.TeamScore(), source);
           }
           // The hint makes the varint zigzag-decoded, so wire value 1 reads as -1, 2 as 1 and 3 as
           // -2. Negative team numbers therefore stay short on the wire.
           source.Hint(global::ProtoBuf.WireType.SignedVariant);
-          int x0 = source.ReadInt32();
-           obj.teamNumber = x0;
+          int teamNumber = source.ReadInt32();
+           obj.teamNumber = teamNumber;
           continue;
         }
         case 2: {
-          if ((object)obj == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new LorriTra.DataModel.TeamScore()), source);
+          if (obj == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new LorriTra.DataModel.TeamScore(), source);
           }
           // Same zigzag decoding as field 1: a score of -5 arrives as wire value 9.
           source.Hint(global::ProtoBuf.WireType.SignedVariant);
-          int x1 = source.ReadInt32();
-           obj.score = x1;
+          int score = source.ReadInt32();
+           obj.score = score;
           continue;
         }
         default: {
-          if ((object)obj == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new LorriTra.DataModel.TeamScore()), source);
+          if (obj == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new LorriTra.DataModel.TeamScore(), source);
           }
           // Unknown field numbers are stored raw on the object instead of being dropped, so
           // AppendExtensionData can write them back unchanged.
@@ -46,8 +46,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
         }
       }
     }
-    if ((object)obj == null) {
-      global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new LorriTra.DataModel.TeamScore()), source);
+    if (obj == null) {
+      global::ProtoBuf.ProtoReader.NoteObject(obj = new LorriTra.DataModel.TeamScore(), source);
     }
     return obj;
   }
@@ -58,16 +58,16 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
   /// same bytes.
   /// </summary>
   private static void Write(LorriTra.DataModel.TeamScores obj, global::ProtoBuf.ProtoWriter dest)
-  { if (((object)obj).GetType()!=typeof(LorriTra.DataModel.TeamScores)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.TeamScores), ((object)obj).GetType());}
-    System.Collections.Generic.List<LorriTra.DataModel.TeamScore> x0 = obj.scoreEntries;
-    if (x0 != null)
+  { if (obj.GetType()!=typeof(LorriTra.DataModel.TeamScores)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.TeamScores), obj.GetType());}
+    System.Collections.Generic.List<LorriTra.DataModel.TeamScore> scoreEntries = obj.scoreEntries;
+    if (scoreEntries != null)
     {
       // The finally block disposes the enumerator even when a nested Write throws partway through
       // the list.
-      System.Collections.Generic.List<LorriTra.DataModel.TeamScore>.Enumerator en = x0.GetEnumerator();
+      System.Collections.Generic.List<LorriTra.DataModel.TeamScore>.Enumerator en = scoreEntries.GetEnumerator();
       try{
       while ( en.MoveNext())
-      { var item = (LorriTra.DataModel.TeamScore)en.Current;
+      { var item = en.Current;
         {
           // Field 1 uses the length-delimited wire type. StartSubItem reserves the length prefix,
           // and EndSubItem fills it in once the nested TeamScore bytes are known.
@@ -87,18 +87,18 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
   /// field number is kept as extension data.
   /// </summary>
   private static LorriTra.DataModel.TeamScores Read(LorriTra.DataModel.TeamScores obj, global::ProtoBuf.ProtoReader source)
-  { int num;
-    while ((num = source.ReadFieldHeader()) > 0)
+  { int field;
+    while ((field = source.ReadFieldHeader()) > 0)
     {
-      switch(num) {
+      switch(field) {
         case 1: {
-          if ((object)obj == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new LorriTra.DataModel.TeamScores()), source);
+          if (obj == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new LorriTra.DataModel.TeamScores(), source);
           }
-          System.Collections.Generic.List<LorriTra.DataModel.TeamScore> x0 = obj.scoreEntries;
-          if (x0 == null)
+          System.Collections.Generic.List<LorriTra.DataModel.TeamScore> scoreEntries = obj.scoreEntries;
+          if (scoreEntries == null)
           {
-            x0 = new System.Collections.Generic.List<LorriTra.DataModel.TeamScore>();
+            scoreEntries = new System.Collections.Generic.List<LorriTra.DataModel.TeamScore>();
           }
           // The current field number is saved so TryReadFieldHeader consumes further headers only
           // while they repeat it. Five consecutive entries are read in one pass of this do-while;
@@ -113,21 +113,21 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
             // than refilling one.
             LorriTra.DataModel.TeamScore item = Read((LorriTra.DataModel.TeamScore)null, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-            x0.Add(item);
+            scoreEntries.Add(item);
           }while(source.TryReadFieldHeader(fieldNumber));
           continue;
         }
         default: {
-          if ((object)obj == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new LorriTra.DataModel.TeamScores()), source);
+          if (obj == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new LorriTra.DataModel.TeamScores(), source);
           }
           source.AppendExtensionData(obj);
           continue;
         }
       }
     }
-    if ((object)obj == null) {
-      global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new LorriTra.DataModel.TeamScores()), source);
+    if (obj == null) {
+      global::ProtoBuf.ProtoReader.NoteObject(obj = new LorriTra.DataModel.TeamScores(), source);
     }
     return obj;
   }
@@ -137,14 +137,14 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
   /// message, apart from any extension data.
   /// </summary>
   private static void Write(LorriTra.DataModel.TennisLevelModifier obj, global::ProtoBuf.ProtoWriter dest)
-  { if (((object)obj).GetType()!=typeof(LorriTra.DataModel.TennisLevelModifier)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.TennisLevelModifier), ((object)obj).GetType());}
-    LorriTra.DataModel.TennisLevelModifierContext x0 = obj.context;
+  { if (obj.GetType()!=typeof(LorriTra.DataModel.TennisLevelModifier)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.TennisLevelModifier), obj.GetType());}
+    LorriTra.DataModel.TennisLevelModifierContext context = obj.context;
     // The context is written only when it differs from the enum default. CONSTANT and
     // ChallengerTournament are written as their integer values; any other value raises an error
     // instead of writing a number a reader would reject.
-    if (x0 != default(LorriTra.DataModel.TennisLevelModifierContext))
+    if (context != default(LorriTra.DataModel.TennisLevelModifierContext))
     { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      switch(x0) {
+      switch(context) {
         case LorriTra.DataModel.TennisLevelModifierContext.CONSTANT: 
           global::ProtoBuf.ProtoWriter.WriteInt32((int)LorriTra.DataModel.TennisLevelModifierContext.CONSTANT, dest);
         break;
@@ -152,37 +152,37 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)LorriTra.DataModel.TennisLevelModifierContext.ChallengerTournament, dest);
         break;
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x0);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, context);
         break;
       }
        }
-    int x1 = obj.tennisLevelDifference;
+    int tennisLevelDifference = obj.tennisLevelDifference;
     // A level difference of 0 is omitted, and a reader that finds no field 2 leaves
     // tennisLevelDifference as the object already had it. Negative values use a plain varint, not
     // zigzag, so -1 takes ten bytes.
-    if (x1 != default(int))
+    if (tennisLevelDifference != default(int))
     { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-    global::ProtoBuf.ProtoWriter.WriteInt32(x1, dest); }
-    float x2 = obj.offsetPlayer;
+    global::ProtoBuf.ProtoWriter.WriteInt32(tennisLevelDifference, dest); }
+    float offsetPlayer = obj.offsetPlayer;
     // Floats are fixed 4-byte fields. The comparison with 0 treats -0.0f as equal to zero, so
     // negative zero is skipped too. NaN compares unequal and is written.
-    if (x2 != default(float))
+    if (offsetPlayer != default(float))
     { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, dest);
-    global::ProtoBuf.ProtoWriter.WriteSingle(x2, dest); }
+    global::ProtoBuf.ProtoWriter.WriteSingle(offsetPlayer, dest); }
     // The factor and opponent values follow the same skip-on-zero rule. A factor of exactly 0 is
     // not written, so it reads back as the object's own starting value.
-    float x3 = obj.factorPlayer;
-    if (x3 != default(float))
+    float factorPlayer = obj.factorPlayer;
+    if (factorPlayer != default(float))
     { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed32, dest);
-    global::ProtoBuf.ProtoWriter.WriteSingle(x3, dest); }
-    float x4 = obj.offsetOpponent;
-    if (x4 != default(float))
+    global::ProtoBuf.ProtoWriter.WriteSingle(factorPlayer, dest); }
+    float offsetOpponent = obj.offsetOpponent;
+    if (offsetOpponent != default(float))
     { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, dest);
-    global::ProtoBuf.ProtoWriter.WriteSingle(x4, dest); }
-    float x5 = obj.factorOpponent;
-    if (x5 != default(float))
+    global::ProtoBuf.ProtoWriter.WriteSingle(offsetOpponent, dest); }
+    float factorOpponent = obj.factorOpponent;
+    if (factorOpponent != default(float))
     { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Fixed32, dest);
-    global::ProtoBuf.ProtoWriter.WriteSingle(x5, dest); }
+    global::ProtoBuf.ProtoWriter.WriteSingle(factorOpponent, dest); }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
   /// <summary>
@@ -190,82 +190,82 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
   /// occurrence wins.
   /// </summary>
   private static LorriTra.DataModel.TennisLevelModifier Read(LorriTra.DataModel.TennisLevelModifier obj, global::ProtoBuf.ProtoReader source)
-  { LorriTra.DataModel.TennisLevelModifierContext tmp0 = default(LorriTra.DataModel.TennisLevelModifierContext);
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0)
+  { LorriTra.DataModel.TennisLevelModifierContext context = default(LorriTra.DataModel.TennisLevelModifierContext);
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0)
     {
-      switch(num) {
+      switch(field) {
         case 1: {
-          if ((object)obj == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new LorriTra.DataModel.TennisLevelModifier()), source);
+          if (obj == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new LorriTra.DataModel.TennisLevelModifier(), source);
           }
-          int x0 = source.ReadInt32();
+          int wireValue = source.ReadInt32();
           // Wire value 0 maps to CONSTANT and 1 to ChallengerTournament. Any other number, such
           // as 2, raises an error, so a modifier with an unknown context cannot be read.
-          switch (x0)
+          switch (wireValue)
           {
             case 0:
-              tmp0 = LorriTra.DataModel.TennisLevelModifierContext.CONSTANT; break;
+              context = LorriTra.DataModel.TennisLevelModifierContext.CONSTANT; break;
             case 1:
-              tmp0 = LorriTra.DataModel.TennisLevelModifierContext.ChallengerTournament; break;
+              context = LorriTra.DataModel.TennisLevelModifierContext.ChallengerTournament; break;
             default:
-              source.ThrowEnumException(typeof(LorriTra.DataModel.TennisLevelModifierContext), x0); break;
+              source.ThrowEnumException(typeof(LorriTra.DataModel.TennisLevelModifierContext), wireValue); break;
           }
-          obj.context = tmp0;
+          obj.context = context;
           continue;
         }
         case 2: {
-          if ((object)obj == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new LorriTra.DataModel.TennisLevelModifier()), source);
+          if (obj == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new LorriTra.DataModel.TennisLevelModifier(), source);
           }
-          int x1 = source.ReadInt32();
-           obj.tennisLevelDifference = x1;
+          int tennisLevelDifference = source.ReadInt32();
+           obj.tennisLevelDifference = tennisLevelDifference;
           continue;
         }
         case 3: {
-          if ((object)obj == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new LorriTra.DataModel.TennisLevelModifier()), source);
+          if (obj == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new LorriTra.DataModel.TennisLevelModifier(), source);
           }
           // Fields 3 to 6 each read a 4-byte float, so a value written as 1.5f reads back exactly.
-          float x2 = source.ReadSingle();
-           obj.offsetPlayer = x2;
+          float offsetPlayer = source.ReadSingle();
+           obj.offsetPlayer = offsetPlayer;
           continue;
         }
         case 4: {
-          if ((object)obj == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new LorriTra.DataModel.TennisLevelModifier()), source);
+          if (obj == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new LorriTra.DataModel.TennisLevelModifier(), source);
           }
-          float x3 = source.ReadSingle();
-           obj.factorPlayer = x3;
+          float factorPlayer = source.ReadSingle();
+           obj.factorPlayer = factorPlayer;
           continue;
         }
         case 5: {
-          if ((object)obj == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new LorriTra.DataModel.TennisLevelModifier()), source);
+          if (obj == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new LorriTra.DataModel.TennisLevelModifier(), source);
           }
-          float x4 = source.ReadSingle();
-           obj.offsetOpponent = x4;
+          float offsetOpponent = source.ReadSingle();
+           obj.offsetOpponent = offsetOpponent;
           continue;
         }
         case 6: {
-          if ((object)obj == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new LorriTra.DataModel.TennisLevelModifier()), source);
+          if (obj == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new LorriTra.DataModel.TennisLevelModifier(), source);
           }
-          float x5 = source.ReadSingle();
-           obj.factorOpponent = x5;
+          float factorOpponent = source.ReadSingle();
+           obj.factorOpponent = factorOpponent;
           continue;
         }
         default: {
-          if ((object)obj == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new LorriTra.DataModel.TennisLevelModifier()), source);
+          if (obj == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new LorriTra.DataModel.TennisLevelModifier(), source);
           }
           source.AppendExtensionData(obj);
           continue;
         }
       }
     }
-    if ((object)obj == null) {
-      global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new LorriTra.DataModel.TennisLevelModifier()), source);
+    if (obj == null) {
+      global::ProtoBuf.ProtoReader.NoteObject(obj = new LorriTra.DataModel.TennisLevelModifier(), source);
     }
     return obj;
   }
@@ -293,15 +293,15 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static LorriTra.DataModel.TennisLevelModifierContext Read(LorriTra.DataModel.TennisLevelModifierContext obj, global::ProtoBuf.ProtoReader source)
   { LorriTra.DataModel.TennisLevelModifierContext result = default(LorriTra.DataModel.TennisLevelModifierContext);
-    int x0 = source.ReadInt32();
-    switch (x0)
+    int wireValue = source.ReadInt32();
+    switch (wireValue)
     {
       case 0:
         result = LorriTra.DataModel.TennisLevelModifierContext.CONSTANT; break;
       case 1:
         result = LorriTra.DataModel.TennisLevelModifierContext.ChallengerTournament; break;
       default:
-        source.ThrowEnumException(typeof(LorriTra.DataModel.TennisLevelModifierContext), x0); break;
+        source.ThrowEnumException(typeof(LorriTra.DataModel.TennisLevelModifierContext), wireValue); break;
     }
     return result;
   }
@@ -310,25 +310,25 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
   /// that member as the object already had it. Field 2 is never written.
   /// </summary>
   private static void Write(LorriTra.DataModel.TestDeviceUUID obj, global::ProtoBuf.ProtoWriter dest)
-  { if (((object)obj).GetType()!=typeof(LorriTra.DataModel.TestDeviceUUID)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.TestDeviceUUID), ((object)obj).GetType());}
-    string x0 = obj.deviceUUID;
-    if (x0 != default(string) && x0 != "")
+  { if (obj.GetType()!=typeof(LorriTra.DataModel.TestDeviceUUID)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.TestDeviceUUID), obj.GetType());}
+    string deviceUUID = obj.deviceUUID;
+    if (deviceUUID != default(string) && deviceUUID != "")
     { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-    global::ProtoBuf.ProtoWriter.WriteString(x0, dest); }
-    bool x1 = obj.useLiveopsTest;
+    global::ProtoBuf.ProtoWriter.WriteString(deviceUUID, dest); }
+    bool useLiveopsTest = obj.useLiveopsTest;
     // These booleans use true as their skip value: only false is written. A stream that lacks
     // field 3 or 4 therefore carries no value, and the reader keeps the object's own value for it.
-    if (x1 != true)
+    if (useLiveopsTest != true)
     { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-    global::ProtoBuf.ProtoWriter.WriteBoolean(x1, dest); }
-    bool x2 = obj.disableAnalytics;
-    if (x2 != true)
+    global::ProtoBuf.ProtoWriter.WriteBoolean(useLiveopsTest, dest); }
+    bool disableAnalytics = obj.disableAnalytics;
+    if (disableAnalytics != true)
     { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-    global::ProtoBuf.ProtoWriter.WriteBoolean(x2, dest); }
-    string x3 = obj.advertisingId;
-    if (x3 != default(string) && x3 != "")
+    global::ProtoBuf.ProtoWriter.WriteBoolean(disableAnalytics, dest); }
+    string advertisingId = obj.advertisingId;
+    if (advertisingId != default(string) && advertisingId != "")
     { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-    global::ProtoBuf.ProtoWriter.WriteString(x3, dest); }
+    global::ProtoBuf.ProtoWriter.WriteString(advertisingId, dest); }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
   /// <summary>
@@ -336,55 +336,55 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
   /// extension data.
   /// </summary>
   private static LorriTra.DataModel.TestDeviceUUID Read(LorriTra.DataModel.TestDeviceUUID obj, global::ProtoBuf.ProtoReader source)
-  { int num;
-    while ((num = source.ReadFieldHeader()) > 0)
+  { int field;
+    while ((field = source.ReadFieldHeader()) > 0)
     {
-      switch(num) {
+      switch(field) {
         case 1: {
-          if ((object)obj == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new LorriTra.DataModel.TestDeviceUUID()), source);
+          if (obj == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new LorriTra.DataModel.TestDeviceUUID(), source);
           }
-          string x0 = source.ReadString();
+          string deviceUUID = source.ReadString();
           // A null result leaves the current deviceUUID untouched instead of clearing it. The same
           // rule applies to advertisingId below.
-          if (x0!=null)  obj.deviceUUID = x0;
+          if (deviceUUID!=null)  obj.deviceUUID = deviceUUID;
           continue;
         }
         case 3: {
-          if ((object)obj == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new LorriTra.DataModel.TestDeviceUUID()), source);
+          if (obj == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new LorriTra.DataModel.TestDeviceUUID(), source);
           }
-          bool x1 = source.ReadBoolean();
-           obj.useLiveopsTest = x1;
+          bool useLiveopsTest = source.ReadBoolean();
+           obj.useLiveopsTest = useLiveopsTest;
           continue;
         }
         case 4: {
-          if ((object)obj == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new LorriTra.DataModel.TestDeviceUUID()), source);
+          if (obj == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new LorriTra.DataModel.TestDeviceUUID(), source);
           }
-          bool x2 = source.ReadBoolean();
-           obj.disableAnalytics = x2;
+          bool disableAnalytics = source.ReadBoolean();
+           obj.disableAnalytics = disableAnalytics;
           continue;
         }
         case 5: {
-          if ((object)obj == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new LorriTra.DataModel.TestDeviceUUID()), source);
+          if (obj == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new LorriTra.DataModel.TestDeviceUUID(), source);
           }
-          string x3 = source.ReadString();
-          if (x3!=null)  obj.advertisingId = x3;
+          string advertisingId = source.ReadString();
+          if (advertisingId!=null)  obj.advertisingId = advertisingId;
           continue;
         }
         default: {
-          if ((object)obj == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new LorriTra.DataModel.TestDeviceUUID()), source);
+          if (obj == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new LorriTra.DataModel.TestDeviceUUID(), source);
           }
           source.AppendExtensionData(obj);
           continue;
         }
       }
     }
-    if ((object)obj == null) {
-      global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new LorriTra.DataModel.TestDeviceUUID()), source);
+    if (obj == null) {
+      global::ProtoBuf.ProtoReader.NoteObject(obj = new LorriTra.DataModel.TestDeviceUUID(), source);
     }
     return obj;
   }
@@ -393,29 +393,29 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
   /// threshold and amount as plain varints when they are non-zero.
   /// </summary>
   private static void Write(LorriTra.DataModel.Time2CurrencyConfiguration obj, global::ProtoBuf.ProtoWriter dest)
-  { if (((object)obj).GetType()!=typeof(LorriTra.DataModel.Time2CurrencyConfiguration)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.Time2CurrencyConfiguration), ((object)obj).GetType());}
-    LorriTra.DataModel.Time2CurrencyConfigurationType x0 = obj.type;
-    if (x0 != default(LorriTra.DataModel.Time2CurrencyConfigurationType))
+  { if (obj.GetType()!=typeof(LorriTra.DataModel.Time2CurrencyConfiguration)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.Time2CurrencyConfiguration), obj.GetType());}
+    LorriTra.DataModel.Time2CurrencyConfigurationType type = obj.type;
+    if (type != default(LorriTra.DataModel.Time2CurrencyConfigurationType))
     { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       // HCSpeedUp is the only value this switch accepts. Any other value raises an error rather
       // than writing its number.
-      switch(x0) {
+      switch(type) {
         case LorriTra.DataModel.Time2CurrencyConfigurationType.HCSpeedUp: 
           global::ProtoBuf.ProtoWriter.WriteInt32((int)LorriTra.DataModel.Time2CurrencyConfigurationType.HCSpeedUp, dest);
         break;
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x0);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, type);
         break;
       }
        }
-    int x1 = obj.threshold;
-    if (x1 != default(int))
+    int threshold = obj.threshold;
+    if (threshold != default(int))
     { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-    global::ProtoBuf.ProtoWriter.WriteInt32(x1, dest); }
-    int x2 = obj.amount;
-    if (x2 != default(int))
+    global::ProtoBuf.ProtoWriter.WriteInt32(threshold, dest); }
+    int amount = obj.amount;
+    if (amount != default(int))
     { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-    global::ProtoBuf.ProtoWriter.WriteInt32(x2, dest); }
+    global::ProtoBuf.ProtoWriter.WriteInt32(amount, dest); }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
   /// <summary>
@@ -423,55 +423,55 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
   /// HCSpeedUp; any other value raises an error.
   /// </summary>
   private static LorriTra.DataModel.Time2CurrencyConfiguration Read(LorriTra.DataModel.Time2CurrencyConfiguration obj, global::ProtoBuf.ProtoReader source)
-  { LorriTra.DataModel.Time2CurrencyConfigurationType tmp0 = default(LorriTra.DataModel.Time2CurrencyConfigurationType);
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0)
+  { LorriTra.DataModel.Time2CurrencyConfigurationType type = default(LorriTra.DataModel.Time2CurrencyConfigurationType);
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0)
     {
-      switch(num) {
+      switch(field) {
         case 1: {
-          if ((object)obj == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new LorriTra.DataModel.Time2CurrencyConfiguration()), source);
+          if (obj == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new LorriTra.DataModel.Time2CurrencyConfiguration(), source);
           }
-          int x0 = source.ReadInt32();
-          switch (x0)
+          int wireValue = source.ReadInt32();
+          switch (wireValue)
           {
             case 0:
-              tmp0 = LorriTra.DataModel.Time2CurrencyConfigurationType.HCSpeedUp; break;
+              type = LorriTra.DataModel.Time2CurrencyConfigurationType.HCSpeedUp; break;
             default:
-              source.ThrowEnumException(typeof(LorriTra.DataModel.Time2CurrencyConfigurationType), x0); break;
+              source.ThrowEnumException(typeof(LorriTra.DataModel.Time2CurrencyConfigurationType), wireValue); break;
           }
-          obj.type = tmp0;
+          obj.type = type;
           continue;
         }
         case 2: {
-          if ((object)obj == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new LorriTra.DataModel.Time2CurrencyConfiguration()), source);
+          if (obj == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new LorriTra.DataModel.Time2CurrencyConfiguration(), source);
           }
           // Threshold and amount are read as plain varints, matching the writer. For example, an
           // amount of 300 arrives as the two bytes 0xAC 0x02.
-          int x1 = source.ReadInt32();
-           obj.threshold = x1;
+          int threshold = source.ReadInt32();
+           obj.threshold = threshold;
           continue;
         }
         case 3: {
-          if ((object)obj == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new LorriTra.DataModel.Time2CurrencyConfiguration()), source);
+          if (obj == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new LorriTra.DataModel.Time2CurrencyConfiguration(), source);
           }
-          int x2 = source.ReadInt32();
-           obj.amount = x2;
+          int amount = source.ReadInt32();
+           obj.amount = amount;
           continue;
         }
         default: {
-          if ((object)obj == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new LorriTra.DataModel.Time2CurrencyConfiguration()), source);
+          if (obj == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(obj = new LorriTra.DataModel.Time2CurrencyConfiguration(), source);
           }
           source.AppendExtensionData(obj);
           continue;
         }
       }
     }
-    if ((object)obj == null) {
-      global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new LorriTra.DataModel.Time2CurrencyConfiguration()), source);
+    if (obj == null) {
+      global::ProtoBuf.ProtoReader.NoteObject(obj = new LorriTra.DataModel.Time2CurrencyConfiguration(), source);
     }
     return obj;
   }
@@ -494,13 +494,13 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static LorriTra.DataModel.Time2CurrencyConfigurationType Read(LorriTra.DataModel.Time2CurrencyConfigurationType obj, global::ProtoBuf.ProtoReader source)
   { LorriTra.DataModel.Time2CurrencyConfigurationType result = default(LorriTra.DataModel.Time2CurrencyConfigurationType);
-    int x0 = source.ReadInt32();
-    switch (x0)
+    int wireValue = source.ReadInt32();
+    switch (wireValue)
     {
       case 0:
         result = LorriTra.DataModel.Time2CurrencyConfigurationType.HCSpeedUp; break;
       default:
-        source.ThrowEnumException(typeof(LorriTra.DataModel.Time2CurrencyConfigurationType), x0); break;
+        source.ThrowEnumException(typeof(LorriTra.DataModel.Time2CurrencyConfigurationType), wireValue); break;
     }
     return result;
   }
@@ -510,47 +510,47 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
   /// null, and extension data comes last.
   /// </summary>
   private static void Write(LorriTra.DataModel.Tournament obj, global::ProtoBuf.ProtoWriter dest)
-  { if (((object)obj).GetType()!=typeof(LorriTra.DataModel.Tournament)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.Tournament), ((object)obj).GetType());}
-    string x0 = obj.tournamentId;
-    if (x0 != default(string) && x0 != "")
+  { if (obj.GetType()!=typeof(LorriTra.DataModel.Tournament)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.Tournament), obj.GetType());}
+    string tournamentId = obj.tournamentId;
+    if (tournamentId != default(string) && tournamentId != "")
     { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-    global::ProtoBuf.ProtoWriter.WriteString(x0, dest); }
-    LorriTra.DataModel.OperationStatus x1 = obj.operationStatus;
+    global::ProtoBuf.ProtoWriter.WriteString(tournamentId, dest); }
+    LorriTra.DataModel.OperationStatus operationStatus = obj.operationStatus;
     // Nested objects are length-delimited. StartSubItem reserves room for the length, and
     // EndSubItem writes it after the matching Write overload has produced the nested bytes.
-    if (x1 != null)
+    if (operationStatus != null)
     { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-    global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(x1, dest);
-      Write(x1, dest);
+    global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(operationStatus, dest);
+      Write(operationStatus, dest);
       global::ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
       	}
-    int x2 = obj.season;
+    int season = obj.season;
     // Season and startWeek are omitted when they are 0, so a reader keeps the object's starting
     // value for them.
-    if (x2 != default(int))
+    if (season != default(int))
     { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-    global::ProtoBuf.ProtoWriter.WriteInt32(x2, dest); }
-    int x3 = obj.startWeek;
-    if (x3 != default(int))
+    global::ProtoBuf.ProtoWriter.WriteInt32(season, dest); }
+    int startWeek = obj.startWeek;
+    if (startWeek != default(int))
     { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-    global::ProtoBuf.ProtoWriter.WriteInt32(x3, dest); }
-    LorriTra.DataModel.TournamentDefinition x4 = obj.definition;
-    if (x4 != null)
+    global::ProtoBuf.ProtoWriter.WriteInt32(startWeek, dest); }
+    LorriTra.DataModel.TournamentDefinition definition = obj.definition;
+    if (definition != null)
     { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-    global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(x4, dest);
-      Write(x4, dest);
+    global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(definition, dest);
+      Write(definition, dest);
       global::ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
       	}
-    System.Collections.Generic.List<LorriTra.DataModel.TournamentTurn> x5 = obj.turns;
+    System.Collections.Generic.List<LorriTra.DataModel.TournamentTurn> turns = obj.turns;
     // Each turn becomes its own field-6 entry, in list order. No count is written, so a reader
     // rebuilds the list by collecting every field-6 entry.
-    if (x5 != null)
+    if (turns != null)
     {
       // The finally block disposes the enumerator even when writing a turn throws.
-      System.Collections.Generic.List<LorriTra.DataModel.TournamentTurn>.Enumerator en = x5.GetEnumerator();
+      System.Collections.Generic.List<LorriTra.DataModel.TournamentTurn>.Enumerator en = turns.GetEnumerator();
       try{
       while ( en.MoveNext())
-      { var item = (LorriTra.DataModel.TournamentTurn)en.Current;
+      { var item = en.Current;
         {  global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
           Write(item, dest);
@@ -558,15 +558,15 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
             	}
       }  }finally{(en as System.IDisposable)?.Dispose();}
     }
-    System.Collections.Generic.List<LorriTra.DataModel.PlayerProfile.PlayerEarning> x6 = obj.playerEarnings;
+    System.Collections.Generic.List<LorriTra.DataModel.PlayerProfile.PlayerEarning> playerEarnings = obj.playerEarnings;
     // Player earnings as repeated field 7, and below them earnings as repeated field 8, follow the
     // same rule: one length-prefixed entry per item, and nothing for a null or empty list.
-    if (x6 != null)
+    if (playerEarnings != null)
     {
-      System.Collections.Generic.List<LorriTra.DataModel.PlayerProfile.PlayerEarning>.Enumerator en = x6.GetEnumerator();
+      System.Collections.Generic.List<LorriTra.DataModel.PlayerProfile.PlayerEarning>.Enumerator en = playerEarnings.GetEnumerator();
       try{
       while ( en.MoveNext())
-      { var item = (LorriTra.DataModel.PlayerProfile.PlayerEarning)en.Current;
+      { var item = en.Current;
         {  global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
           Write(item, dest);
@@ -574,13 +574,13 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
             	}
       }  }finally{(en as System.IDisposable)?.Dispose();}
     }
-    System.Collections.Generic.List<LorriTra.DataModel.Tournament.Earnings> x7 = obj.earnings;
-    if (x7 != null)
+    System.Collections.Generic.List<LorriTra.DataModel.Tournament.Earnings> earnings = obj.earnings;
+    if (earnings != null)
     {
-      System.Collections.Generic.List<LorriTra.DataModel.Tournament.Earnings>.Enumerator en = x7.GetEnumerator();
+      System.Collections.Generic.List<LorriTra.DataModel.Tournament.Earnings>.Enumerator en = earnings.GetEnumerator();
       try{
       while ( en.MoveNext())
-      { var item = (LorriTra.DataModel.Tournament.Earnings)en.Current;
+      { var item = en.Current;
         {  global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
           Write(item, dest);
@@ -588,12 +588,12 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
             	}
       }  }finally{(en as System.IDisposable)?.Dispose();}
     }
-    int x8 = obj.chestSeed;
+    int chestSeed = obj.chestSeed;
     // chestSeed goes to field 10 as a plain varint when it is non-zero; a seed of 0 is not
     // written.
-    if (x8 != default(int))
+    if (chestSeed != default(int))
     { global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-    global::ProtoBuf.ProtoWriter.WriteInt32(x8, dest); }
+    global::ProtoBuf.ProtoWriter.WriteInt32(chestSeed, dest); }
     // Kept unknown fields are written after all known fields, so they survive a round trip through
     // this writer.
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
