@@ -520,9 +520,9 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     // EndSubItem writes it after the matching Write overload has produced the nested bytes.
     if (operationStatus != null)
     { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-    global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(operationStatus, dest);
+    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(operationStatus, dest);
       Write(operationStatus, dest);
-      global::ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       	}
     int season = obj.season;
     // Season and startWeek are omitted when they are 0, so a reader keeps the object's starting
@@ -537,9 +537,9 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     LorriTra.DataModel.TournamentDefinition definition = obj.definition;
     if (definition != null)
     { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-    global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(definition, dest);
+    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(definition, dest);
       Write(definition, dest);
-      global::ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       	}
     System.Collections.Generic.List<LorriTra.DataModel.TournamentTurn> turns = obj.turns;
     // Each turn becomes its own field-6 entry, in list order. No count is written, so a reader
