@@ -17,380 +17,379 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// <summary>
 	/// Writes numStars as field 1 and buttonToDisplay as field 2, both as plain varints.
 	/// </summary>
-	private static void Write(StarRatingMatch a, ProtoWriter b)
+	private static void Write(StarRatingMatch obj, ProtoWriter writer)
 	{
 		// Only the exact type is accepted, so an instance of a derived class throws here instead
 		// of silently losing its extra members.
-		if (a.GetType() != typeof(StarRatingMatch))
+		if (obj.GetType() != typeof(StarRatingMatch))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(StarRatingMatch), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(StarRatingMatch), obj.GetType());
 		}
-		int num = a.numStars;
+		int numStars = obj.numStars;
 		// A zero value is not written at all, so reading it back leaves that member as the target
 		// instance already holds it.
-		if (num != 0)
+		if (numStars != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			ProtoWriter.WriteInt32(num, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(numStars, writer);
 		}
-		int num2 = a.buttonToDisplay;
-		if (num2 != 0)
+		int buttonToDisplay = obj.buttonToDisplay;
+		if (buttonToDisplay != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-			ProtoWriter.WriteInt32(num2, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(buttonToDisplay, writer);
 		}
 		// Writes out any unknown fields captured by a previous Read, after the known fields, so
 		// data from other schemas survives a round trip.
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
 	/// Merges fields into the given instance when one is passed in; fields absent from the stream
 	/// keep their current values.
 	/// </summary>
-	private static StarRatingMatch Read(StarRatingMatch a, ProtoReader b)
+	private static StarRatingMatch Read(StarRatingMatch obj, ProtoReader reader)
 	{
-		int num;
+		int field;
 		// The loop stops when the reader reports no further field header, which is at the end of
 		// this message.
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			// The instance is created on the first field only, so a caller-supplied instance is
 			// reused untouched until data actually arrives.
-			if (a == null)
+			if (obj == null)
 			{
 				StarRatingMatch match = new StarRatingMatch();
 				// Registers the new instance with the reader before any member is assigned.
-				ProtoReader.NoteObject(match, b);
-				a = match;
+				ProtoReader.NoteObject(match, reader);
+				obj = match;
 			}
-			switch (num)
+			switch (field)
 			{
 			case 1:
-				a.numStars = b.ReadInt32();
+				obj.numStars = reader.ReadInt32();
 				break;
 			case 2:
-				a.buttonToDisplay = b.ReadInt32();
+				obj.buttonToDisplay = reader.ReadInt32();
 				break;
 			// An unrecognised field number is stored as extension data on the instance, and the
 			// matching Write emits it again.
 			default:
-				b.AppendExtensionData(a);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
 		// An empty message still yields a fresh instance, so this method never returns null.
-		if (a == null)
+		if (obj == null)
 		{
-			StarRatingMatch match2 = new StarRatingMatch();
-			ProtoReader.NoteObject(match2, b);
-			a = match2;
+			StarRatingMatch match = new StarRatingMatch();
+			ProtoReader.NoteObject(match, reader);
+			obj = match;
 		}
-		return a;
+		return obj;
 	}
 
 	/// <summary>
 	/// Writes nine string members as fields 1 to 9, in declaration order, all with the
 	/// length-delimited wire type.
 	/// </summary>
-	private static void Write(TacticCardClassAudio a, ProtoWriter b)
+	private static void Write(TacticCardClassAudio obj, ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(TacticCardClassAudio))
+		if (obj.GetType() != typeof(TacticCardClassAudio))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(TacticCardClassAudio), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(TacticCardClassAudio), obj.GetType());
 		}
-		string text = a.matchTacticCardClassId;
+		string matchTacticCardClassId = obj.matchTacticCardClassId;
 		// Null and empty strings are both skipped. An empty string therefore reads back as
 		// whatever the new instance's member starts with, not necessarily as "".
-		if (text != null && text != "")
+		if (matchTacticCardClassId != null && matchTacticCardClassId != "")
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-			ProtoWriter.WriteString(text, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			ProtoWriter.WriteString(matchTacticCardClassId, writer);
 		}
-		string matchTacticCardId = a.matchTacticCardId;
+		string matchTacticCardId = obj.matchTacticCardId;
 		if (matchTacticCardId != null && matchTacticCardId != "")
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-			ProtoWriter.WriteString(matchTacticCardId, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			ProtoWriter.WriteString(matchTacticCardId, writer);
 		}
-		string favourableContextAudio = a.favourableContextAudio;
+		string favourableContextAudio = obj.favourableContextAudio;
 		if (favourableContextAudio != null && favourableContextAudio != "")
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-			ProtoWriter.WriteString(favourableContextAudio, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+			ProtoWriter.WriteString(favourableContextAudio, writer);
 		}
-		string unfavourableContextAudio = a.unfavourableContextAudio;
+		string unfavourableContextAudio = obj.unfavourableContextAudio;
 		if (unfavourableContextAudio != null && unfavourableContextAudio != "")
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-			ProtoWriter.WriteString(unfavourableContextAudio, b);
+			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+			ProtoWriter.WriteString(unfavourableContextAudio, writer);
 		}
-		string normalContextAudio = a.normalContextAudio;
+		string normalContextAudio = obj.normalContextAudio;
 		if (normalContextAudio != null && normalContextAudio != "")
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-			ProtoWriter.WriteString(normalContextAudio, b);
+			ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+			ProtoWriter.WriteString(normalContextAudio, writer);
 		}
-		string dismissAudio = a.dismissAudio;
+		string dismissAudio = obj.dismissAudio;
 		if (dismissAudio != null && dismissAudio != "")
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-			ProtoWriter.WriteString(dismissAudio, b);
+			ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+			ProtoWriter.WriteString(dismissAudio, writer);
 		}
-		string displayDetailsAudioID = a.displayDetailsAudioID;
+		string displayDetailsAudioID = obj.displayDetailsAudioID;
 		if (displayDetailsAudioID != null && displayDetailsAudioID != "")
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.String, b);
-			ProtoWriter.WriteString(displayDetailsAudioID, b);
+			ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+			ProtoWriter.WriteString(displayDetailsAudioID, writer);
 		}
-		string unlockedDetailsAudioID = a.unlockedDetailsAudioID;
+		string unlockedDetailsAudioID = obj.unlockedDetailsAudioID;
 		if (unlockedDetailsAudioID != null && unlockedDetailsAudioID != "")
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.String, b);
-			ProtoWriter.WriteString(unlockedDetailsAudioID, b);
+			ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+			ProtoWriter.WriteString(unlockedDetailsAudioID, writer);
 		}
-		string lootAudioID = a.lootAudioID;
+		string lootAudioID = obj.lootAudioID;
 		if (lootAudioID != null && lootAudioID != "")
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.String, b);
-			ProtoWriter.WriteString(lootAudioID, b);
+			ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+			ProtoWriter.WriteString(lootAudioID, writer);
 		}
 		// Unknown fields captured on read are appended last.
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
 	/// Reads fields 1 to 9 into the matching string members; any other number goes to extension
 	/// data.
 	/// </summary>
-	private static TacticCardClassAudio Read(TacticCardClassAudio a, ProtoReader b)
+	private static TacticCardClassAudio Read(TacticCardClassAudio obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			if (a == null)
+			if (obj == null)
 			{
 				TacticCardClassAudio tacticCardClassAudio = new TacticCardClassAudio();
-				ProtoReader.NoteObject(tacticCardClassAudio, b);
-				a = tacticCardClassAudio;
+				ProtoReader.NoteObject(tacticCardClassAudio, reader);
+				obj = tacticCardClassAudio;
 			}
 			string text;
-			switch (num)
+			switch (field)
 			{
 			case 1:
-				text = b.ReadString();
+				text = reader.ReadString();
 				// A null result from the reader is ignored, so the member keeps its previous value
 				// instead of being cleared.
 				if (text != null)
 				{
-					a.matchTacticCardClassId = text;
+					obj.matchTacticCardClassId = text;
 				}
 				break;
 			case 2:
-				text = b.ReadString();
+				text = reader.ReadString();
 				if (text != null)
 				{
-					a.matchTacticCardId = text;
+					obj.matchTacticCardId = text;
 				}
 				break;
 			case 3:
-				text = b.ReadString();
+				text = reader.ReadString();
 				if (text != null)
 				{
-					a.favourableContextAudio = text;
+					obj.favourableContextAudio = text;
 				}
 				break;
 			case 4:
-				text = b.ReadString();
+				text = reader.ReadString();
 				if (text != null)
 				{
-					a.unfavourableContextAudio = text;
+					obj.unfavourableContextAudio = text;
 				}
 				break;
 			case 5:
-				text = b.ReadString();
+				text = reader.ReadString();
 				if (text != null)
 				{
-					a.normalContextAudio = text;
+					obj.normalContextAudio = text;
 				}
 				break;
 			case 6:
-				text = b.ReadString();
+				text = reader.ReadString();
 				if (text != null)
 				{
-					a.dismissAudio = text;
+					obj.dismissAudio = text;
 				}
 				break;
 			case 7:
-				text = b.ReadString();
+				text = reader.ReadString();
 				if (text != null)
 				{
-					a.displayDetailsAudioID = text;
+					obj.displayDetailsAudioID = text;
 				}
 				break;
 			case 8:
-				text = b.ReadString();
+				text = reader.ReadString();
 				if (text != null)
 				{
-					a.unlockedDetailsAudioID = text;
+					obj.unlockedDetailsAudioID = text;
 				}
 				break;
 			case 9:
-				text = b.ReadString();
+				text = reader.ReadString();
 				if (text != null)
 				{
-					a.lootAudioID = text;
+					obj.lootAudioID = text;
 				}
 				break;
 			default:
-				b.AppendExtensionData(a);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
-		if (a == null)
+		if (obj == null)
 		{
-			TacticCardClassAudio tacticCardClassAudio2 = new TacticCardClassAudio();
-			ProtoReader.NoteObject(tacticCardClassAudio2, b);
-			a = tacticCardClassAudio2;
+			TacticCardClassAudio tacticCardClassAudio = new TacticCardClassAudio();
+			ProtoReader.NoteObject(tacticCardClassAudio, reader);
+			obj = tacticCardClassAudio;
 		}
-		return a;
+		return obj;
 	}
 
 	/// <summary>
 	/// Writes the trigger type as field 1 using an explicit number per enum member, then four
 	/// string identifiers (fields 2 to 5), energyLevel as field 6 and target as field 7.
 	/// </summary>
-	private static void Write(TacticContext a, ProtoWriter b)
+	private static void Write(TacticContext obj, ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(TacticContext))
+		if (obj.GetType() != typeof(TacticContext))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(TacticContext), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(TacticContext), obj.GetType());
 		}
-		MatchTacticCardClass.ContextTriggerType type = a.type;
+		MatchTacticCardClass.ContextTriggerType type = obj.type;
 		// None is treated as the default and is never written, so an absent field 1 means
 		// None on read.
 		if (type != MatchTacticCardClass.ContextTriggerType.None)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// Each enum member is mapped to a fixed wire number by comparison rather than by its
 			// underlying value, so reordering the enum does not change stored data. For example,
 			// FinalSet is written as 3 and HighTL as 6.
-			MatchTacticCardClass.ContextTriggerType contextTriggerType = type;
-			if (contextTriggerType != MatchTacticCardClass.ContextTriggerType.None)
+			if (type != MatchTacticCardClass.ContextTriggerType.None)
 			{
-				if (contextTriggerType != MatchTacticCardClass.ContextTriggerType.Surface)
+				if (type != MatchTacticCardClass.ContextTriggerType.Surface)
 				{
-					if (contextTriggerType != MatchTacticCardClass.ContextTriggerType.TieBreak)
+					if (type != MatchTacticCardClass.ContextTriggerType.TieBreak)
 					{
-						if (contextTriggerType != MatchTacticCardClass.ContextTriggerType.FinalSet)
+						if (type != MatchTacticCardClass.ContextTriggerType.FinalSet)
 						{
-							if (contextTriggerType != MatchTacticCardClass.ContextTriggerType.LowEnergy)
+							if (type != MatchTacticCardClass.ContextTriggerType.LowEnergy)
 							{
-								if (contextTriggerType != MatchTacticCardClass.ContextTriggerType.LowTL)
+								if (type != MatchTacticCardClass.ContextTriggerType.LowTL)
 								{
-									if (contextTriggerType != MatchTacticCardClass.ContextTriggerType.HighTL)
+									if (type != MatchTacticCardClass.ContextTriggerType.HighTL)
 									{
 										// Any value outside the seven listed members throws
 										// instead of writing an undefined number.
-										ProtoWriter.ThrowEnumException(b, type);
+										ProtoWriter.ThrowEnumException(writer, type);
 									}
 									else
 									{
-										ProtoWriter.WriteInt32(6, b);
+										ProtoWriter.WriteInt32(6, writer);
 									}
 								}
 								else
 								{
-									ProtoWriter.WriteInt32(5, b);
+									ProtoWriter.WriteInt32(5, writer);
 								}
 							}
 							else
 							{
-								ProtoWriter.WriteInt32(4, b);
+								ProtoWriter.WriteInt32(4, writer);
 							}
 						}
 						else
 						{
-							ProtoWriter.WriteInt32(3, b);
+							ProtoWriter.WriteInt32(3, writer);
 						}
 					}
 					else
 					{
-						ProtoWriter.WriteInt32(2, b);
+						ProtoWriter.WriteInt32(2, writer);
 					}
 				}
 				else
 				{
-					ProtoWriter.WriteInt32(1, b);
+					ProtoWriter.WriteInt32(1, writer);
 				}
 			}
 			else
 			{
-				ProtoWriter.WriteInt32(0, b);
+				ProtoWriter.WriteInt32(0, writer);
 			}
 		}
-		string text = a.nameId;
-		if (text != null && text != "")
+		string nameId = obj.nameId;
+		if (nameId != null && nameId != "")
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-			ProtoWriter.WriteString(text, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			ProtoWriter.WriteString(nameId, writer);
 		}
-		string spriteId = a.spriteId;
+		string spriteId = obj.spriteId;
 		if (spriteId != null && spriteId != "")
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-			ProtoWriter.WriteString(spriteId, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+			ProtoWriter.WriteString(spriteId, writer);
 		}
-		string surfaceId = a.surfaceId;
+		string surfaceId = obj.surfaceId;
 		if (surfaceId != null && surfaceId != "")
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-			ProtoWriter.WriteString(surfaceId, b);
+			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+			ProtoWriter.WriteString(surfaceId, writer);
 		}
-		string usedDescriptionId = a.usedDescriptionId;
+		string usedDescriptionId = obj.usedDescriptionId;
 		if (usedDescriptionId != null && usedDescriptionId != "")
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-			ProtoWriter.WriteString(usedDescriptionId, b);
+			ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+			ProtoWriter.WriteString(usedDescriptionId, writer);
 		}
 		// energyLevel is skipped when zero, like the other integer members.
-		int energyLevel = a.energyLevel;
+		int energyLevel = obj.energyLevel;
 		if (energyLevel != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-			ProtoWriter.WriteInt32(energyLevel, b);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(energyLevel, writer);
 		}
-		string target = a.target;
+		string target = obj.target;
 		if (target != null && target != "")
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.String, b);
-			ProtoWriter.WriteString(target, b);
+			ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+			ProtoWriter.WriteString(target, writer);
 		}
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
-	private static TacticContext Read(TacticContext a, ProtoReader b)
+	private static TacticContext Read(TacticContext obj, ProtoReader reader)
 	{
 		// Starts at None, matching the writer, which omits that value.
 		MatchTacticCardClass.ContextTriggerType contextTriggerType = MatchTacticCardClass.ContextTriggerType.None;
-		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			if (a == null)
+			if (obj == null)
 			{
 				TacticContext tacticContext = new TacticContext();
-				ProtoReader.NoteObject(tacticContext, b);
-				a = tacticContext;
+				ProtoReader.NoteObject(tacticContext, reader);
+				obj = tacticContext;
 			}
 			string text;
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
-				int num2 = b.ReadInt32();
+				int wireValue = reader.ReadInt32();
 				// Maps the wire number back to its member using the same table as Write. For
 				// example, wire value 4 becomes LowEnergy.
-				switch (num2)
+				switch (wireValue)
 				{
 				case 0:
 					contextTriggerType = MatchTacticCardClass.ContextTriggerType.None;
@@ -416,334 +415,333 @@ public sealed partial class ProtoSerializer : TypeModel
 				default:
 					// An unknown number throws rather than being kept as extension data, so a
 					// stream with a trigger value outside 0 to 6 cannot be read.
-					b.ThrowEnumException(typeof(MatchTacticCardClass.ContextTriggerType), num2);
+					reader.ThrowEnumException(typeof(MatchTacticCardClass.ContextTriggerType), wireValue);
 					break;
 				}
-				// If field 1 appears more than once, each occurrence overwrites a.type, so the
+				// If field 1 appears more than once, each occurrence overwrites obj.type, so the
 				// last one wins.
-				MatchTacticCardClass.ContextTriggerType type = contextTriggerType;
-				a.type = type;
+				obj.type = contextTriggerType;
 				break;
 			}
 			case 2:
-				text = b.ReadString();
+				text = reader.ReadString();
 				if (text != null)
 				{
-					a.nameId = text;
+					obj.nameId = text;
 				}
 				break;
 			case 3:
-				text = b.ReadString();
+				text = reader.ReadString();
 				if (text != null)
 				{
-					a.spriteId = text;
+					obj.spriteId = text;
 				}
 				break;
 			case 4:
-				text = b.ReadString();
+				text = reader.ReadString();
 				if (text != null)
 				{
-					a.surfaceId = text;
+					obj.surfaceId = text;
 				}
 				break;
 			case 5:
-				text = b.ReadString();
+				text = reader.ReadString();
 				if (text != null)
 				{
-					a.usedDescriptionId = text;
+					obj.usedDescriptionId = text;
 				}
 				break;
 			case 6:
 				// A missing field 6 leaves energyLevel as the instance already holds it.
-				a.energyLevel = b.ReadInt32();
+				obj.energyLevel = reader.ReadInt32();
 				break;
 			case 7:
-				text = b.ReadString();
+				text = reader.ReadString();
 				if (text != null)
 				{
-					a.target = text;
+					obj.target = text;
 				}
 				break;
 			default:
-				b.AppendExtensionData(a);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
-		if (a == null)
+		if (obj == null)
 		{
-			TacticContext tacticContext2 = new TacticContext();
-			ProtoReader.NoteObject(tacticContext2, b);
-			a = tacticContext2;
+			TacticContext tacticContext = new TacticContext();
+			ProtoReader.NoteObject(tacticContext, reader);
+			obj = tacticContext;
 		}
-		return a;
+		return obj;
 	}
 
 	/// <summary>
 	/// Writes tacticCardClassId as field 1 and count as field 2, skipping an empty id and a zero
 	/// count.
 	/// </summary>
-	private static void Write(TacticInstance a, ProtoWriter b)
+	private static void Write(TacticInstance obj, ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(TacticInstance))
+		if (obj.GetType() != typeof(TacticInstance))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(TacticInstance), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(TacticInstance), obj.GetType());
 		}
-		string text = a.tacticCardClassId;
-		if (text != null && text != "")
+		string tacticCardClassId = obj.tacticCardClassId;
+		if (tacticCardClassId != null && tacticCardClassId != "")
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-			ProtoWriter.WriteString(text, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			ProtoWriter.WriteString(tacticCardClassId, writer);
 		}
-		int count = a.count;
+		int count = obj.count;
 		if (count != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-			ProtoWriter.WriteInt32(count, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(count, writer);
 		}
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
 	/// Reads the id and count. An absent count leaves the instance's current value rather than
 	/// forcing zero.
 	/// </summary>
-	private static TacticInstance Read(TacticInstance a, ProtoReader b)
+	private static TacticInstance Read(TacticInstance obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			if (a == null)
+			if (obj == null)
 			{
 				TacticInstance tacticInstance = new TacticInstance();
-				ProtoReader.NoteObject(tacticInstance, b);
-				a = tacticInstance;
+				ProtoReader.NoteObject(tacticInstance, reader);
+				obj = tacticInstance;
 			}
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
-				string text = b.ReadString();
+				string text = reader.ReadString();
 				if (text != null)
 				{
-					a.tacticCardClassId = text;
+					obj.tacticCardClassId = text;
 				}
 				break;
 			}
 			case 2:
-				a.count = b.ReadInt32();
+				obj.count = reader.ReadInt32();
 				break;
 			default:
-				b.AppendExtensionData(a);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
-		if (a == null)
+		if (obj == null)
 		{
-			TacticInstance tacticInstance2 = new TacticInstance();
-			ProtoReader.NoteObject(tacticInstance2, b);
-			a = tacticInstance2;
+			TacticInstance tacticInstance = new TacticInstance();
+			ProtoReader.NoteObject(tacticInstance, reader);
+			obj = tacticInstance;
 		}
-		return a;
+		return obj;
 	}
 
 	/// <summary>
 	/// Writes the crafting rule with its integer and string members interleaved: triggerNumber 1,
 	/// sourceTacticId 2, inputNumber 3, targetTacticId 4, outputNumber 5.
 	/// </summary>
-	private static void Write(TacticsCraftingDefinition a, ProtoWriter b)
+	private static void Write(TacticsCraftingDefinition obj, ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(TacticsCraftingDefinition))
+		if (obj.GetType() != typeof(TacticsCraftingDefinition))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(TacticsCraftingDefinition), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(TacticsCraftingDefinition), obj.GetType());
 		}
-		int triggerNumber = a.triggerNumber;
+		int triggerNumber = obj.triggerNumber;
 		if (triggerNumber != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			ProtoWriter.WriteInt32(triggerNumber, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(triggerNumber, writer);
 		}
-		string text = a.sourceTacticId;
-		if (text != null && text != "")
+		string sourceTacticId = obj.sourceTacticId;
+		if (sourceTacticId != null && sourceTacticId != "")
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-			ProtoWriter.WriteString(text, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			ProtoWriter.WriteString(sourceTacticId, writer);
 		}
-		int inputNumber = a.inputNumber;
+		int inputNumber = obj.inputNumber;
 		if (inputNumber != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-			ProtoWriter.WriteInt32(inputNumber, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(inputNumber, writer);
 		}
-		string text2 = a.targetTacticId;
-		if (text2 != null && text2 != "")
+		string targetTacticId = obj.targetTacticId;
+		if (targetTacticId != null && targetTacticId != "")
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-			ProtoWriter.WriteString(text2, b);
+			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+			ProtoWriter.WriteString(targetTacticId, writer);
 		}
-		int outputNumber = a.outputNumber;
+		int outputNumber = obj.outputNumber;
 		if (outputNumber != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-			ProtoWriter.WriteInt32(outputNumber, b);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(outputNumber, writer);
 		}
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
 	/// Field numbers here must stay aligned with the Write above, because the two string fields sit
 	/// between the integer ones.
 	/// </summary>
-	private static TacticsCraftingDefinition Read(TacticsCraftingDefinition a, ProtoReader b)
+	private static TacticsCraftingDefinition Read(TacticsCraftingDefinition obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			if (a == null)
+			if (obj == null)
 			{
 				TacticsCraftingDefinition tacticsCraftingDefinition = new TacticsCraftingDefinition();
-				ProtoReader.NoteObject(tacticsCraftingDefinition, b);
-				a = tacticsCraftingDefinition;
+				ProtoReader.NoteObject(tacticsCraftingDefinition, reader);
+				obj = tacticsCraftingDefinition;
 			}
 			string text;
-			switch (num)
+			switch (field)
 			{
 			case 1:
-				a.triggerNumber = b.ReadInt32();
+				obj.triggerNumber = reader.ReadInt32();
 				break;
 			case 2:
-				text = b.ReadString();
+				text = reader.ReadString();
 				if (text != null)
 				{
-					a.sourceTacticId = text;
+					obj.sourceTacticId = text;
 				}
 				break;
 			case 3:
-				a.inputNumber = b.ReadInt32();
+				obj.inputNumber = reader.ReadInt32();
 				break;
 			case 4:
-				text = b.ReadString();
+				text = reader.ReadString();
 				if (text != null)
 				{
-					a.targetTacticId = text;
+					obj.targetTacticId = text;
 				}
 				break;
 			case 5:
-				a.outputNumber = b.ReadInt32();
+				obj.outputNumber = reader.ReadInt32();
 				break;
 			default:
-				b.AppendExtensionData(a);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
-		if (a == null)
+		if (obj == null)
 		{
-			TacticsCraftingDefinition tacticsCraftingDefinition2 = new TacticsCraftingDefinition();
-			ProtoReader.NoteObject(tacticsCraftingDefinition2, b);
-			a = tacticsCraftingDefinition2;
+			TacticsCraftingDefinition tacticsCraftingDefinition = new TacticsCraftingDefinition();
+			ProtoReader.NoteObject(tacticsCraftingDefinition, reader);
+			obj = tacticsCraftingDefinition;
 		}
-		return a;
+		return obj;
 	}
 
 	/// <summary>
 	/// Writes slotCount, xpLevelRequired and scCost as fields 1 to 3. Zero means absent for each of
 	/// them.
 	/// </summary>
-	private static void Write(TacticSlotRequirements a, ProtoWriter b)
+	private static void Write(TacticSlotRequirements obj, ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(TacticSlotRequirements))
+		if (obj.GetType() != typeof(TacticSlotRequirements))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(TacticSlotRequirements), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(TacticSlotRequirements), obj.GetType());
 		}
-		int slotCount = a.slotCount;
+		int slotCount = obj.slotCount;
 		if (slotCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			ProtoWriter.WriteInt32(slotCount, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(slotCount, writer);
 		}
-		int xpLevelRequired = a.xpLevelRequired;
+		int xpLevelRequired = obj.xpLevelRequired;
 		if (xpLevelRequired != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-			ProtoWriter.WriteInt32(xpLevelRequired, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(xpLevelRequired, writer);
 		}
-		int scCost = a.scCost;
+		int scCost = obj.scCost;
 		if (scCost != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-			ProtoWriter.WriteInt32(scCost, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(scCost, writer);
 		}
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
 	/// Each of the three fields is read as a plain varint; any other number is kept as extension
 	/// data.
 	/// </summary>
-	private static TacticSlotRequirements Read(TacticSlotRequirements a, ProtoReader b)
+	private static TacticSlotRequirements Read(TacticSlotRequirements obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			if (a == null)
+			if (obj == null)
 			{
 				TacticSlotRequirements tacticSlotRequirements = new TacticSlotRequirements();
-				ProtoReader.NoteObject(tacticSlotRequirements, b);
-				a = tacticSlotRequirements;
+				ProtoReader.NoteObject(tacticSlotRequirements, reader);
+				obj = tacticSlotRequirements;
 			}
-			switch (num)
+			switch (field)
 			{
 			case 1:
-				a.slotCount = b.ReadInt32();
+				obj.slotCount = reader.ReadInt32();
 				break;
 			case 2:
-				a.xpLevelRequired = b.ReadInt32();
+				obj.xpLevelRequired = reader.ReadInt32();
 				break;
 			case 3:
-				a.scCost = b.ReadInt32();
+				obj.scCost = reader.ReadInt32();
 				break;
 			default:
-				b.AppendExtensionData(a);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
-		if (a == null)
+		if (obj == null)
 		{
-			TacticSlotRequirements tacticSlotRequirements2 = new TacticSlotRequirements();
-			ProtoReader.NoteObject(tacticSlotRequirements2, b);
-			a = tacticSlotRequirements2;
+			TacticSlotRequirements tacticSlotRequirements = new TacticSlotRequirements();
+			ProtoReader.NoteObject(tacticSlotRequirements, reader);
+			obj = tacticSlotRequirements;
 		}
-		return a;
+		return obj;
 	}
 
 	/// <summary>
 	/// Writes teamNumber and score using the zigzag varint wire type, which keeps small negative
 	/// numbers short.
 	/// </summary>
-	private static void Write(TeamScore a, ProtoWriter b)
+	private static void Write(TeamScore obj, ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(TeamScore))
+		if (obj.GetType() != typeof(TeamScore))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(TeamScore), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(TeamScore), obj.GetType());
 		}
-		int teamNumber = a.teamNumber;
+		int teamNumber = obj.teamNumber;
 		// -1 is the default here rather than 0, so a team number of -1 is omitted, while team 0 is
 		// written explicitly and costs one byte.
 		if (teamNumber != -1)
 		{
 			// With zigzag encoding, -1 would become 1 and 5 would become 10, each fitting in one
 			// byte, whereas a plain varint spends ten bytes on any negative int.
-			ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, b);
-			ProtoWriter.WriteInt32(teamNumber, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
+			ProtoWriter.WriteInt32(teamNumber, writer);
 		}
-		int score = a.score;
+		int score = obj.score;
 		// A zero score is omitted; negative scores are written, for example -3 encodes as zigzag
 		// 5.
 		if (score != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, b);
-			ProtoWriter.WriteInt32(score, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, writer);
+			ProtoWriter.WriteInt32(score, writer);
 		}
 		// Unknown fields captured from an earlier read are appended after teamNumber and score.
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 }
