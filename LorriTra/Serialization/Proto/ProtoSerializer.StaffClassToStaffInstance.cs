@@ -16,17 +16,17 @@ public sealed partial class ProtoSerializer : TypeModel {
 	/// non-null obj is merged: fields absent from the stream keep their current values. Fields 1 to
 	/// 21 map to named members; any other number is kept as extension data.
 	/// </summary>
-	private static global::LorriTra.DataModel.StaffClass Read(global::LorriTra.DataModel.StaffClass obj, ProtoReader reader) { int num;
+	private static global::LorriTra.DataModel.StaffClass Read(global::LorriTra.DataModel.StaffClass obj, ProtoReader reader) { int field;
 		// Enum locals are declared outside the loop so each case can map the raw integer before
 		// assigning it. If the mapping throws, the member on obj is left untouched.
 		global::LorriTra.DataModel.Gender __gender = default(global::LorriTra.DataModel.Gender);
 		global::LorriTra.DataModel.StaffCategory __category = default(global::LorriTra.DataModel.StaffCategory);
 		global::LorriTra.DataModel.UniqueBonusCategory __uniqueBonusType = default(global::LorriTra.DataModel.UniqueBonusCategory);
-		while ((num = reader.ReadFieldHeader()) > 0) { string s;
+		while ((field = reader.ReadFieldHeader()) > 0) { string s;
 			// ReadFieldHeader returns 0 at the end of the message, which ends the loop. Each case
 			// either continues or breaks out of the switch; both resume the loop for the next
 			// field.
-			switch (num) {
+			switch (field) {
 				// The instance is created lazily on the first field and registered with the reader
 				// through NoteObject. Every case repeats this guard because any field may arrive
 				// first.
@@ -186,14 +186,13 @@ public sealed partial class ProtoSerializer : TypeModel {
 		// absent leaves obj.type at whatever value it already holds.
 		if (__type != global::LorriTra.DataModel.StaffContractEconomicsType.Terminate) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			global::LorriTra.DataModel.StaffContractEconomicsType tmp4 = __type;
 			// The switch runs on the raw integer, so a value cast into the enum outside 0 and 1
 			// reaches ThrowEnumException rather than being written. The field header has already
 			// been emitted by that point.
-			switch ((int)tmp4) {
+			switch ((int)__type) {
 				case 0: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffContractEconomicsType.Terminate, writer); break;
 				case 1: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffContractEconomicsType.PercentageCompanyGoals, writer); break;
-				default: ProtoWriter.ThrowEnumException(writer, tmp4); break;
+				default: ProtoWriter.ThrowEnumException(writer, __type); break;
 			}
 		}
 		float __factor = obj.factor;
@@ -213,10 +212,10 @@ public sealed partial class ProtoSerializer : TypeModel {
 	/// Reads a StaffContractEconomics, merging into obj when one is supplied. A field it does not
 	/// know goes to extension data, as in the other readers.
 	/// </summary>
-	private static global::LorriTra.DataModel.StaffContractEconomics Read(global::LorriTra.DataModel.StaffContractEconomics obj, ProtoReader reader) { int num;
+	private static global::LorriTra.DataModel.StaffContractEconomics Read(global::LorriTra.DataModel.StaffContractEconomics obj, ProtoReader reader) { int field;
 		global::LorriTra.DataModel.StaffContractEconomicsType __type = default(global::LorriTra.DataModel.StaffContractEconomicsType);
-		while ((num = reader.ReadFieldHeader()) > 0) {
-			switch (num) {
+		while ((field = reader.ReadFieldHeader()) > 0) {
+			switch (field) {
 				case 1: if (obj == null) {global::LorriTra.DataModel.StaffContractEconomics __obj = new global::LorriTra.DataModel.StaffContractEconomics(); ProtoReader.NoteObject(__obj, reader); obj = __obj;}
 					int ___type = reader.ReadInt32();
 					// Only 0 and 1 are valid. Any other number throws before obj.type is changed.
@@ -261,11 +260,11 @@ public sealed partial class ProtoSerializer : TypeModel {
 		// The result starts at the enum default, but it is returned only after a case has matched.
 		// Any unmatched number goes to ThrowEnumException instead.
 		global::LorriTra.DataModel.StaffContractEconomicsType __value = default(global::LorriTra.DataModel.StaffContractEconomicsType);
-		int num = reader.ReadInt32();
-		switch (num) {
+		int wireValue = reader.ReadInt32();
+		switch (wireValue) {
 			case 0: __value = global::LorriTra.DataModel.StaffContractEconomicsType.Terminate; break;
 			case 1: __value = global::LorriTra.DataModel.StaffContractEconomicsType.PercentageCompanyGoals; break;
-			default: reader.ThrowEnumException(typeof(global::LorriTra.DataModel.StaffContractEconomicsType), num); break;
+			default: reader.ThrowEnumException(typeof(global::LorriTra.DataModel.StaffContractEconomicsType), wireValue); break;
 		}
 		return __value;
 	}
@@ -299,27 +298,25 @@ public sealed partial class ProtoSerializer : TypeModel {
 		// Field 3 as a varint gives the tag 24 (0x18). HiringInProcess is then written as 04, so
 		// the field is the two bytes 18 04.
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			global::LorriTra.DataModel.StaffInstance.Status tmp41 = __status;
-			switch ((int)tmp41) {
+			switch ((int)__status) {
 				case 1: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.Status.Unavailable, writer); break;
 				case 2: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.Status.OffDuty, writer); break;
 				case 4: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.Status.HiringInProcess, writer); break;
 				case 8: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffInstance.Status.Hired, writer); break;
-				default: ProtoWriter.ThrowEnumException(writer, tmp41); break;
+				default: ProtoWriter.ThrowEnumException(writer, __status); break;
 			}
 		}
 		global::LorriTra.DataModel.StaffCategory __category = obj.category;
 		// TENNIS_COACH is omitted. Cook produces the tag (4<<3)|0 = 32 (0x20) followed by 02.
 		if (__category != global::LorriTra.DataModel.StaffCategory.TENNIS_COACH) {
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			global::LorriTra.DataModel.StaffCategory tmp42 = __category;
-			switch ((int)tmp42) {
+			switch ((int)__category) {
 				case 1: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffCategory.TENNIS_COACH, writer); break;
 				case 2: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffCategory.Cook, writer); break;
 				case 4: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffCategory.Manager, writer); break;
 				case 8: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffCategory.Countersingle, writer); break;
 				case 16: ProtoWriter.WriteInt32((int) global::LorriTra.DataModel.StaffCategory.FloorAgent, writer); break;
-				default: ProtoWriter.ThrowEnumException(writer, tmp42); break;
+				default: ProtoWriter.ThrowEnumException(writer, __category); break;
 			}
 		}
 		long __hiringStartTimestamp = obj.hiringStartTimestamp;
@@ -363,11 +360,11 @@ public sealed partial class ProtoSerializer : TypeModel {
 	/// Reads a StaffInstance into obj, or into a new instance when obj is null. Fields 1 to 9 are
 	/// known; any other field number is preserved as extension data.
 	/// </summary>
-	private static global::LorriTra.DataModel.StaffInstance Read(global::LorriTra.DataModel.StaffInstance obj, ProtoReader reader) { int num;
+	private static global::LorriTra.DataModel.StaffInstance Read(global::LorriTra.DataModel.StaffInstance obj, ProtoReader reader) { int field;
 		global::LorriTra.DataModel.StaffInstance.Status __status = default(global::LorriTra.DataModel.StaffInstance.Status);
 		global::LorriTra.DataModel.StaffCategory __category = default(global::LorriTra.DataModel.StaffCategory);
-		while ((num = reader.ReadFieldHeader()) > 0) { string s;
-			switch (num) {
+		while ((field = reader.ReadFieldHeader()) > 0) { string s;
+			switch (field) {
 				case 1: if (obj == null) {global::LorriTra.DataModel.StaffInstance __obj = new global::LorriTra.DataModel.StaffInstance(); ProtoReader.NoteObject(__obj, reader); obj = __obj;}
 					s = reader.ReadString();
 					if (s != null) {obj.staffInstanceId = s;}
@@ -458,12 +455,12 @@ public sealed partial class ProtoSerializer : TypeModel {
 	/// </summary>
 	private static global::LorriTra.DataModel.StaffInstance.NotificationStatus Read(global::LorriTra.DataModel.StaffInstance.NotificationStatus value, ProtoReader reader) {
 		global::LorriTra.DataModel.StaffInstance.NotificationStatus __value = default(global::LorriTra.DataModel.StaffInstance.NotificationStatus);
-		int num = reader.ReadInt32();
-		switch (num) {
+		int wireValue = reader.ReadInt32();
+		switch (wireValue) {
 			case 0: __value = global::LorriTra.DataModel.StaffInstance.NotificationStatus.None; break;
 			case 1: __value = global::LorriTra.DataModel.StaffInstance.NotificationStatus.CloseToEnd; break;
 			case 2: __value = global::LorriTra.DataModel.StaffInstance.NotificationStatus.Ended; break;
-			default: reader.ThrowEnumException(typeof(global::LorriTra.DataModel.StaffInstance.NotificationStatus), num); break;
+			default: reader.ThrowEnumException(typeof(global::LorriTra.DataModel.StaffInstance.NotificationStatus), wireValue); break;
 		}
 		return __value;
 	}
@@ -488,13 +485,13 @@ public sealed partial class ProtoSerializer : TypeModel {
 	/// </summary>
 	private static global::LorriTra.DataModel.StaffInstance.Status Read(global::LorriTra.DataModel.StaffInstance.Status value, ProtoReader reader) {
 		global::LorriTra.DataModel.StaffInstance.Status __value = default(global::LorriTra.DataModel.StaffInstance.Status);
-		int num = reader.ReadInt32();
-		switch (num) {
+		int wireValue = reader.ReadInt32();
+		switch (wireValue) {
 			case 1: __value = global::LorriTra.DataModel.StaffInstance.Status.Unavailable; break;
 			case 2: __value = global::LorriTra.DataModel.StaffInstance.Status.OffDuty; break;
 			case 4: __value = global::LorriTra.DataModel.StaffInstance.Status.HiringInProcess; break;
 			case 8: __value = global::LorriTra.DataModel.StaffInstance.Status.Hired; break;
-			default: reader.ThrowEnumException(typeof(global::LorriTra.DataModel.StaffInstance.Status), num); break;
+			default: reader.ThrowEnumException(typeof(global::LorriTra.DataModel.StaffInstance.Status), wireValue); break;
 		}
 		return __value;
 	}
