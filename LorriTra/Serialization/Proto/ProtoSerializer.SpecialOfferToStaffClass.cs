@@ -23,7 +23,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         private static LorriTra.DataModel.SpecialOffer.SpecialOfferItem Read(LorriTra.DataModel.SpecialOffer.SpecialOfferItem value, ProtoBuf.ProtoReader source)
     {
         int fieldNumber;
-        global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType converted_type;
+        global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType typeItem;
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
             switch (fieldNumber) {
                 case 1:
@@ -42,12 +42,12 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(value = new global::LorriTra.DataModel.SpecialOffer.SpecialOfferItem(), source);
                     }
                     {
-                        var t__3 = source.ReadString();
+                        var name = source.ReadString();
                         // A null from ReadString leaves the current name untouched, while an empty
                         // string is still assigned.
-                        if (t__3 != null)
+                        if (name != null)
                         {
-                            value.name = t__3;
+                            value.name = name;
                         }
                     }
                     continue;
@@ -58,10 +58,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         // Same null guard as for name: icon keeps its prior value when ReadString
                         // yields null.
-                        var t__3 = source.ReadString();
-                        if (t__3 != null)
+                        var icon = source.ReadString();
+                        if (icon != null)
                         {
-                            value.icon = t__3;
+                            value.icon = icon;
                         }
                     }
                     continue;
@@ -79,10 +79,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         // chestSpecialID follows the same null-guarded string pattern as fields 2
                         // and 3.
-                        var t__3 = source.ReadString();
-                        if (t__3 != null)
+                        var chestSpecialID = source.ReadString();
+                        if (chestSpecialID != null)
                         {
-                            value.chestSpecialID = t__3;
+                            value.chestSpecialID = chestSpecialID;
                         }
                     }
                     continue;
@@ -98,30 +98,30 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     switch (enumValue)
                     {
                         case 0:
-                            converted_type = default(global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType);
+                            typeItem = default(global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType);
                             break;
                         case 1:
-                            converted_type = global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.SC;
+                            typeItem = global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.SC;
                             break;
                         case 2:
-                            converted_type = global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.ENERGY_DRINK;
+                            typeItem = global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.ENERGY_DRINK;
                             break;
                         case 3:
-                            converted_type = global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.ENERGY_ILLIMITED;
+                            typeItem = global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.ENERGY_ILLIMITED;
                             break;
                         case 4:
-                            converted_type = global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.SPECIAL_CHEST;
+                            typeItem = global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType.SPECIAL_CHEST;
                             break;
                         default:
                             // ThrowEnumException reports the unknown number together with the enum
-                            // type. The assignment after it only gives converted_type a value, so
+                            // type. The assignment after it only gives typeItem a value, so
                             // the variable counts as definitely assigned.
                             source.ThrowEnumException(typeof(global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType), enumValue);
-                            converted_type = default(global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType);
+                            typeItem = default(global::LorriTra.DataModel.SpecialOffer.SpecialOfferItemType);
                             break;
                     }
                     // typeItem is set only after the switch has produced a mapped member.
-                    value.typeItem = converted_type;
+                    value.typeItem = typeItem;
                     continue;
                 default:
                     if (value == null) {
@@ -130,7 +130,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     // Any field number other than 1 to 6 is passed to AppendExtensionData, which
                     // stores it on value through IExtensible so the unknown data is kept rather
                     // than dropped.
-                    source.AppendExtensionData((ProtoBuf.IExtensible)value);
+                    source.AppendExtensionData(value);
                     continue;
             }
         }
@@ -264,54 +264,54 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         // Only an exact StaffClass is accepted; a derived instance makes ThrowUnexpectedSubtype
         // fail rather than being written as its base. value must be non-null, since GetType is
         // called on it.
-        if(((object)value).GetType() != typeof(global::LorriTra.DataModel.StaffClass))
+        if(value.GetType() != typeof(global::LorriTra.DataModel.StaffClass))
         {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.StaffClass), ((object)value).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.StaffClass), value.GetType());
         }
         {
-            var t__1 = value.staffClassId;
+            var staffClassId = value.staffClassId;
             // Null and empty strings are both omitted, so the two cannot be told apart in the
             // output.
-            if (t__1 != null && t__1 != "")
+            if (staffClassId != null && staffClassId != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(t__1, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(staffClassId, dest);
             }
         }
         {
-            var t__2 = value.level;
+            var level = value.level;
             // Zero is skipped, and any other value goes out as a varint. For example, level 3
             // writes the field-2 header and then the single byte 3.
-            if (t__2 != default(int))
+            if (level != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(t__2, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(level, dest);
             }
         }
         {
-            var t__3 = value.firstName;
-            if (t__3 != null && t__3 != "")
+            var firstName = value.firstName;
+            if (firstName != null && firstName != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(t__3, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(firstName, dest);
             }
         }
         {
-            var t__4 = value.lastName;
-            if (t__4 != null && t__4 != "")
+            var lastName = value.lastName;
+            if (lastName != null && lastName != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(t__4, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(lastName, dest);
             }
         }
         {
-            var t__5 = value.gender;
+            var gender = value.gender;
             // MALE is the omitted default. FEMALE writes 2, and a value that is neither member
             // goes to ThrowEnumException.
-            if (t__5 != LorriTra.DataModel.Gender.MALE)
+            if (gender != LorriTra.DataModel.Gender.MALE)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                switch (t__5) {
+                switch (gender) {
                     case global::LorriTra.DataModel.Gender.MALE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
@@ -319,81 +319,81 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, t__5);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, gender);
                         break;
                 }
             }
         }
         {
-            var t__6 = value.portraitId;
-            if (t__6 != null && t__6 != "")
+            var portraitId = value.portraitId;
+            if (portraitId != null && portraitId != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(t__6, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(portraitId, dest);
             }
         }
         {
-            var t__7 = value.countryCode;
-            if (t__7 != null && t__7 != "")
+            var countryCode = value.countryCode;
+            if (countryCode != null && countryCode != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(t__7, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(countryCode, dest);
             }
         }
         {
-            var t__8 = value.requiredExperienceLevel;
+            var requiredExperienceLevel = value.requiredExperienceLevel;
             // requiredExperienceLevel, requiredRank and softCurrencyCost below follow the same
             // zero-skip varint rule as level, on fields 8, 9 and 10.
-            if (t__8 != default(int))
+            if (requiredExperienceLevel != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(t__8, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(requiredExperienceLevel, dest);
             }
         }
         {
-            var t__9 = value.requiredRank;
-            if (t__9 != default(int))
+            var requiredRank = value.requiredRank;
+            if (requiredRank != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(t__9, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(requiredRank, dest);
             }
         }
         {
-            var t__10 = value.softCurrencyCost;
-            if (t__10 != default(int))
+            var softCurrencyCost = value.softCurrencyCost;
+            if (softCurrencyCost != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(t__10, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(softCurrencyCost, dest);
             }
         }
         {
-            var t__11 = value.negociationTime;
+            var negociationTime = value.negociationTime;
             // A negative value is still written. As a varint, an int32 below zero takes ten bytes.
-            if (t__11 != default(int))
+            if (negociationTime != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(t__11, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(negociationTime, dest);
             }
         }
         {
-            var t__12 = value.salaryPercent;
+            var salaryPercent = value.salaryPercent;
             // salaryPercent is written as a 4-byte Fixed32 float. The comparison with 0 also skips
             // -0.0f, because it equals 0, while NaN compares unequal and is written.
-            if (t__12 != default(float))
+            if (salaryPercent != default(float))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Fixed32, dest);
-                global::ProtoBuf.ProtoWriter.WriteSingle(t__12, dest);
+                global::ProtoBuf.ProtoWriter.WriteSingle(salaryPercent, dest);
             }
         }
         {
-            var t__13 = value.category;
+            var category = value.category;
             // TENNIS_COACH is the omitted default here. The other categories use the same 2, 4, 8,
             // 16 numbers as the standalone category writer, repeated inline, so the two tables must
             // be changed together.
-            if (t__13 != LorriTra.DataModel.StaffCategory.TENNIS_COACH)
+            if (category != LorriTra.DataModel.StaffCategory.TENNIS_COACH)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
-                switch (t__13) {
+                switch (category) {
                     case global::LorriTra.DataModel.StaffCategory.TENNIS_COACH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
@@ -410,38 +410,38 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, t__13);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, category);
                         break;
                 }
             }
         }
         {
-            var t__14 = value.contractWeekDuration;
+            var contractWeekDuration = value.contractWeekDuration;
             // contractWeekDuration and contractEndingWarningBeforeWeek are zero-skip varints on
             // fields 14 and 15.
-            if (t__14 != default(int))
+            if (contractWeekDuration != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(t__14, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(contractWeekDuration, dest);
             }
         }
         {
-            var t__15 = value.contractEndingWarningBeforeWeek;
-            if (t__15 != default(int))
+            var contractEndingWarningBeforeWeek = value.contractEndingWarningBeforeWeek;
+            if (contractEndingWarningBeforeWeek != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(t__15, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(contractEndingWarningBeforeWeek, dest);
             }
         }
         {
-            var t__16 = value.uniqueBonusType;
+            var uniqueBonusType = value.uniqueBonusType;
             // TENNIS_LEVEL_ALL_COURTS is the omitted default. The wire numbers run from 1 to 9 and
             // then from 16 to 20, so no member is written as 10 to 15; a member missing from this
             // table throws instead of being written.
-            if (t__16 != LorriTra.DataModel.UniqueBonusCategory.TENNIS_LEVEL_ALL_COURTS)
+            if (uniqueBonusType != LorriTra.DataModel.UniqueBonusCategory.TENNIS_LEVEL_ALL_COURTS)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
-                switch (t__16) {
+                switch (uniqueBonusType) {
                     case global::LorriTra.DataModel.UniqueBonusCategory.TENNIS_LEVEL_ALL_COURTS:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
@@ -485,58 +485,58 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, t__16);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, uniqueBonusType);
                         break;
                 }
             }
         }
         {
-            var t__17 = value.uniqueBonusDescriptionID;
-            if (t__17 != null && t__17 != "")
+            var uniqueBonusDescriptionID = value.uniqueBonusDescriptionID;
+            if (uniqueBonusDescriptionID != null && uniqueBonusDescriptionID != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(t__17, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(uniqueBonusDescriptionID, dest);
             }
         }
         {
-            var t__18 = value.uniqueBonusIconID;
-            if (t__18 != null && t__18 != "")
+            var uniqueBonusIconID = value.uniqueBonusIconID;
+            if (uniqueBonusIconID != null && uniqueBonusIconID != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(t__18, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(uniqueBonusIconID, dest);
             }
         }
         {
-            var t__19 = value.uniqueBonusValue;
+            var uniqueBonusValue = value.uniqueBonusValue;
             // uniqueBonusValue uses the same Fixed32 float encoding and zero test as
             // salaryPercent.
-            if (t__19 != default(float))
+            if (uniqueBonusValue != default(float))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Fixed32, dest);
-                global::ProtoBuf.ProtoWriter.WriteSingle(t__19, dest);
+                global::ProtoBuf.ProtoWriter.WriteSingle(uniqueBonusValue, dest);
             }
         }
         {
-            var t__20 = value.uniqueBonusMatchDescription;
-            if (t__20 != null && t__20 != "")
+            var uniqueBonusMatchDescription = value.uniqueBonusMatchDescription;
+            if (uniqueBonusMatchDescription != null && uniqueBonusMatchDescription != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(t__20, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(uniqueBonusMatchDescription, dest);
             }
         }
         {
-            var t__21 = value.specialityID;
+            var specialityID = value.specialityID;
             // specialityID is the last known field. Like the other strings, it is omitted when
             // null or empty.
-            if (t__21 != null && t__21 != "")
+            if (specialityID != null && specialityID != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(t__21, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(specialityID, dest);
             }
         }
         // Extension data held on value, such as unknown fields kept when it was read, is written
         // last, after field 21. The cast requires StaffClass to implement IExtensible.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
 }
