@@ -11,50 +11,48 @@ public sealed partial class ProtoSerializer : TypeModel {
     // Only the exact type is accepted, and a derived instance makes ThrowUnexpectedSubtype throw
     // before anything is written. A null obj fails at the GetType call.
     if (obj.GetType() != typeof(global::LorriTra.DataModel.TrainingInstance)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.TrainingInstance), obj.GetType());
-    global::System.String val0 = (obj).trainingInstanceId;
+    global::System.String trainingInstanceId = (obj).trainingInstanceId;
     // Null and empty both count as absent and write nothing. Otherwise the header for field 1 with
     // wire type String (tag byte 10, from 1<<3|2) comes before the length-prefixed UTF-8 text.
-    if (val0 != null) if (val0 != "") { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(val0, dest); }
-    global::System.String val1 = (obj).trainingClassId;
-    if (val1 != null) if (val1 != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(val1, dest); }
-    global::LorriTra.DataModel.TrainingInstance.Status val2 = (obj).status;
+    if (trainingInstanceId != null) if (trainingInstanceId != "") { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(trainingInstanceId, dest); }
+    global::System.String trainingClassId = (obj).trainingClassId;
+    if (trainingClassId != null) if (trainingClassId != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(trainingClassId, dest); }
+    global::LorriTra.DataModel.TrainingInstance.Status status = (obj).status;
     // Unavailable counts as the default and writes nothing. Any other value writes tag 24 (3<<3|0)
     // and then its mapped number, so Available becomes the bytes 24, 4.
-    if (val2 != global::LorriTra.DataModel.TrainingInstance.Status.Unavailable) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); {
-      global::LorriTra.DataModel.TrainingInstance.Status tmpEnumVal = val2;
+    if (status != global::LorriTra.DataModel.TrainingInstance.Status.Unavailable) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); {
       // This table sets the wire numbers Unavailable 1, InProgress 2 and Available 4. It must stay in
       // step with the standalone Status reader below. A value outside these members reaches
       // ThrowEnumException after the header has already been written.
-      switch (tmpEnumVal) {
+      switch (status) {
         case global::LorriTra.DataModel.TrainingInstance.Status.Unavailable: ProtoWriter.WriteInt32((int)1, dest); break;
         case global::LorriTra.DataModel.TrainingInstance.Status.InProgress: ProtoWriter.WriteInt32((int)2, dest); break;
         case global::LorriTra.DataModel.TrainingInstance.Status.Available: ProtoWriter.WriteInt32((int)4, dest); break;
-        default: ProtoWriter.ThrowEnumException(dest, val2); break;
+        default: ProtoWriter.ThrowEnumException(dest, status); break;
       }
     }}
-    global::LorriTra.DataModel.TrainingCategory val3 = (obj).category;
+    global::LorriTra.DataModel.TrainingCategory category = (obj).category;
     // Physical is the skipped default. INDIVIDUAL writes tag 32 (field 4, varint) and then 2, and
     // OTHER writes 3.
-    if (val3 != global::LorriTra.DataModel.TrainingCategory.Physical) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); {
-      global::LorriTra.DataModel.TrainingCategory tmpEnumVal = val3;
-      switch (tmpEnumVal) {
+    if (category != global::LorriTra.DataModel.TrainingCategory.Physical) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); {
+      switch (category) {
         case global::LorriTra.DataModel.TrainingCategory.Physical: ProtoWriter.WriteInt32((int)1, dest); break;
         case global::LorriTra.DataModel.TrainingCategory.INDIVIDUAL: ProtoWriter.WriteInt32((int)2, dest); break;
         case global::LorriTra.DataModel.TrainingCategory.OTHER: ProtoWriter.WriteInt32((int)3, dest); break;
-        default: ProtoWriter.ThrowEnumException(dest, val3); break;
+        default: ProtoWriter.ThrowEnumException(dest, category); break;
       }
     }}
-    global::System.Int64 val4 = (obj).trainingStartTimestamp;
+    global::System.Int64 trainingStartTimestamp = (obj).trainingStartTimestamp;
     // Only zero is skipped, so a start timestamp of 0 reads back the same as one never set.
     // Negative values are still written.
-    if (val4 != (global::System.Int64)0) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt64((global::System.Int64)val4, dest); }
-    global::System.Boolean val5 = (obj).justUnlocked;
+    if (trainingStartTimestamp != (global::System.Int64)0) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt64((global::System.Int64)trainingStartTimestamp, dest); }
+    global::System.Boolean justUnlocked = (obj).justUnlocked;
     // A flag is written only when true, as a varint after the header, and false leaves field 6 out
     // entirely.
-    if (val5 != (global::System.Boolean)false) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest); ProtoWriter.WriteBoolean((global::System.Boolean)val5, dest); }
-    global::System.Boolean val6 = (obj).justUnlockedPopup;
+    if (justUnlocked != (global::System.Boolean)false) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest); ProtoWriter.WriteBoolean((global::System.Boolean)justUnlocked, dest); }
+    global::System.Boolean justUnlockedPopup = (obj).justUnlockedPopup;
     // Field 7 follows the same true-only rule and is written independently of field 6.
-    if (val6 != (global::System.Boolean)false) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest); ProtoWriter.WriteBoolean((global::System.Boolean)val6, dest); }
+    if (justUnlockedPopup != (global::System.Boolean)false) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest); ProtoWriter.WriteBoolean((global::System.Boolean)justUnlockedPopup, dest); }
     // Fields that Read could not match are replayed after the known ones, so they survive a read
     // followed by a write.
     ProtoWriter.AppendExtensionData(obj, dest);
@@ -65,21 +63,21 @@ public sealed partial class ProtoSerializer : TypeModel {
   /// passing an existing object merges rather than resets.
   /// </summary>
   static global::LorriTra.DataModel.TrainingInstance Read(global::LorriTra.DataModel.TrainingInstance obj, ProtoReader source) {
-    int num;
+    int fieldNumber;
     // val2 and val3 hold a decoded enum before it is stored. Each is either assigned by its switch
     // or the read throws before the store.
     global::LorriTra.DataModel.TrainingInstance.Status val2 = default(global::LorriTra.DataModel.TrainingInstance.Status);
     global::LorriTra.DataModel.TrainingCategory val3 = default(global::LorriTra.DataModel.TrainingCategory);
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
         // Every case creates the object if needed, because any field may arrive first. NoteObject
         // registers the new instance with the reader. A string is stored only when ReadString
         // returns non-null.
         case 1: if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingInstance(); ProtoReader.NoteObject(obj, source); }
-        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).trainingInstanceId = tmpSrcVal; }
+        { global::System.String trainingInstanceId = source.ReadString(); if (trainingInstanceId != null) (obj).trainingInstanceId = trainingInstanceId; }
         break;
         case 2: if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingInstance(); ProtoReader.NoteObject(obj, source); }
-        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).trainingClassId = tmpSrcVal; }
+        { global::System.String trainingClassId = source.ReadString(); if (trainingClassId != null) (obj).trainingClassId = trainingClassId; }
         break;
         // The raw varint is cast to Status and matched by member. Only numbers equal to a member's
         // own enum value get through, and any other number goes to ThrowEnumException with the
@@ -159,10 +157,10 @@ public sealed partial class ProtoSerializer : TypeModel {
   /// </summary>
   static void Write(LorriTra.DataModel.TrainingLimits obj, ProtoWriter dest) {
     if (obj.GetType() != typeof(global::LorriTra.DataModel.TrainingLimits)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.TrainingLimits), obj.GetType());
-    global::System.String val0 = (obj).trainingLimitId;
-    if (val0 != null) if (val0 != "") { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(val0, dest); }
-    global::System.String val1 = (obj).trainingType;
-    if (val1 != null) if (val1 != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(val1, dest); }
+    global::System.String trainingLimitId = (obj).trainingLimitId;
+    if (trainingLimitId != null) if (trainingLimitId != "") { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(trainingLimitId, dest); }
+    global::System.String trainingType = (obj).trainingType;
+    if (trainingType != null) if (trainingType != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(trainingType, dest); }
     global::System.Collections.Generic.List<global::System.Int32> val2 = (obj).ageLimits;
     // ageLimits is written unpacked, so every element, zero included, gets its own field 3 header.
     // For example, [5, 0] becomes 24,5,24,0, and a null or empty list writes nothing.
@@ -179,14 +177,14 @@ public sealed partial class ProtoSerializer : TypeModel {
   /// TrainingInstance reader.
   /// </summary>
   static global::LorriTra.DataModel.TrainingLimits Read(global::LorriTra.DataModel.TrainingLimits obj, ProtoReader source) {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
         case 1: if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingLimits(); ProtoReader.NoteObject(obj, source); }
-        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).trainingLimitId = tmpSrcVal; }
+        { global::System.String trainingLimitId = source.ReadString(); if (trainingLimitId != null) (obj).trainingLimitId = trainingLimitId; }
         break;
         case 2: if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingLimits(); ProtoReader.NoteObject(obj, source); }
-        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).trainingType = tmpSrcVal; }
+        { global::System.String trainingType = source.ReadString(); if (trainingType != null) (obj).trainingType = trainingType; }
         break;
         // Takes the current ageLimits list, or a new one when it is null, and appends decoded
         // values. Entries already in an existing list are kept, so reading twice into one object
@@ -221,12 +219,12 @@ public sealed partial class ProtoSerializer : TypeModel {
   /// </summary>
   static void Write(LorriTra.DataModel.TranslateSystemObject obj, ProtoWriter dest) {
     if (obj.GetType() != typeof(global::LorriTra.DataModel.TranslateSystemObject)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.TranslateSystemObject), obj.GetType());
-    global::System.String val0 = (obj).IDSystem;
-    if (val0 != null) if (val0 != "") { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(val0, dest); }
-    global::System.String val1 = (obj).IDDorrobex;
-    if (val1 != null) if (val1 != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(val1, dest); }
-    global::System.String val2 = (obj).CultureInfo;
-    if (val2 != null) if (val2 != "") { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); ProtoWriter.WriteString(val2, dest); }
+    global::System.String idSystem = (obj).IDSystem;
+    if (idSystem != null) if (idSystem != "") { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(idSystem, dest); }
+    global::System.String idDorrobex = (obj).IDDorrobex;
+    if (idDorrobex != null) if (idDorrobex != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(idDorrobex, dest); }
+    global::System.String cultureInfo = (obj).CultureInfo;
+    if (cultureInfo != null) if (cultureInfo != "") { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); ProtoWriter.WriteString(cultureInfo, dest); }
     ProtoWriter.AppendExtensionData(obj, dest);
   }
   /// <summary>
@@ -234,17 +232,17 @@ public sealed partial class ProtoSerializer : TypeModel {
   /// to 3 goes to the extension store.
   /// </summary>
   static global::LorriTra.DataModel.TranslateSystemObject Read(global::LorriTra.DataModel.TranslateSystemObject obj, ProtoReader source) {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
         case 1: if (obj== null) { obj =  new global::LorriTra.DataModel.TranslateSystemObject(); ProtoReader.NoteObject(obj, source); }
-        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).IDSystem = tmpSrcVal; }
+        { global::System.String idSystem = source.ReadString(); if (idSystem != null) (obj).IDSystem = idSystem; }
         break;
         case 2: if (obj== null) { obj =  new global::LorriTra.DataModel.TranslateSystemObject(); ProtoReader.NoteObject(obj, source); }
-        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).IDDorrobex = tmpSrcVal; }
+        { global::System.String idDorrobex = source.ReadString(); if (idDorrobex != null) (obj).IDDorrobex = idDorrobex; }
         break;
         case 3: if (obj== null) { obj =  new global::LorriTra.DataModel.TranslateSystemObject(); ProtoReader.NoteObject(obj, source); }
-        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).CultureInfo = tmpSrcVal; }
+        { global::System.String cultureInfo = source.ReadString(); if (cultureInfo != null) (obj).CultureInfo = cultureInfo; }
         break;
         default: if (obj== null) { obj =  new global::LorriTra.DataModel.TranslateSystemObject(); ProtoReader.NoteObject(obj, source); }
         source.AppendExtensionData(obj);
@@ -260,16 +258,16 @@ public sealed partial class ProtoSerializer : TypeModel {
   /// </summary>
   static void Write(LorriTra.DataModel.Tweet obj, ProtoWriter dest) {
     if (obj.GetType() != typeof(global::LorriTra.DataModel.Tweet)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.Tweet), obj.GetType());
-    global::System.String val0 = (obj).tweetTopicId;
-    if (val0 != null) if (val0 != "") { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(val0, dest); }
-    global::System.String val1 = (obj).tweetFormat;
-    if (val1 != null) if (val1 != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(val1, dest); }
-    global::System.String val2 = (obj).authorTypeId;
-    if (val2 != null) if (val2 != "") { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); ProtoWriter.WriteString(val2, dest); }
-    global::System.Collections.Generic.List<global::System.String> val3 = (obj).values;
+    global::System.String tweetTopicId = (obj).tweetTopicId;
+    if (tweetTopicId != null) if (tweetTopicId != "") { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(tweetTopicId, dest); }
+    global::System.String tweetFormat = (obj).tweetFormat;
+    if (tweetFormat != null) if (tweetFormat != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(tweetFormat, dest); }
+    global::System.String authorTypeId = (obj).authorTypeId;
+    if (authorTypeId != null) if (authorTypeId != "") { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); ProtoWriter.WriteString(authorTypeId, dest); }
+    global::System.Collections.Generic.List<global::System.String> values = (obj).values;
     // List elements are not filtered the way the scalar strings are, and each gets its own field 4
     // header (tag 34) in list order. For example, ["a", "b"] writes 34,1,'a',34,1,'b'.
-    if (val3 != null) { var tmpElem3 = val3; foreach (global::System.String elem in tmpElem3) {
+    if (values != null) { var tmpElem3 = values; foreach (global::System.String elem in tmpElem3) {
     ProtoWriter.WriteFieldHeader(4, WireType.String, dest); ProtoWriter.WriteString(elem, dest); } }
     ProtoWriter.AppendExtensionData(obj, dest);
   }
@@ -278,17 +276,17 @@ public sealed partial class ProtoSerializer : TypeModel {
   /// next write.
   /// </summary>
   static global::LorriTra.DataModel.Tweet Read(global::LorriTra.DataModel.Tweet obj, ProtoReader source) {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
         case 1: if (obj== null) { obj =  new global::LorriTra.DataModel.Tweet(); ProtoReader.NoteObject(obj, source); }
-        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).tweetTopicId = tmpSrcVal; }
+        { global::System.String tweetTopicId = source.ReadString(); if (tweetTopicId != null) (obj).tweetTopicId = tweetTopicId; }
         break;
         case 2: if (obj== null) { obj =  new global::LorriTra.DataModel.Tweet(); ProtoReader.NoteObject(obj, source); }
-        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).tweetFormat = tmpSrcVal; }
+        { global::System.String tweetFormat = source.ReadString(); if (tweetFormat != null) (obj).tweetFormat = tweetFormat; }
         break;
         case 3: if (obj== null) { obj =  new global::LorriTra.DataModel.Tweet(); ProtoReader.NoteObject(obj, source); }
-        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).authorTypeId = tmpSrcVal; }
+        { global::System.String authorTypeId = source.ReadString(); if (authorTypeId != null) (obj).authorTypeId = authorTypeId; }
         break;
         // values is read only in the unpacked form. One string is read, then reading continues
         // while the next header is field 4 again. Strings are appended in stream order to the
@@ -312,18 +310,18 @@ public sealed partial class ProtoSerializer : TypeModel {
   /// </summary>
   static void Write(LorriTra.DataModel.TweetTopic obj, ProtoWriter dest) {
     if (obj.GetType() != typeof(global::LorriTra.DataModel.TweetTopic)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.TweetTopic), obj.GetType());
-    global::System.String val0 = (obj).tweetTopicId;
-    if (val0 != null) if (val0 != "") { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(val0, dest); }
-    global::System.String val1 = (obj).topic;
-    if (val1 != null) if (val1 != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(val1, dest); }
-    global::System.String val2 = (obj).statusVictoryOrDefeat;
-    if (val2 != null) if (val2 != "") { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); ProtoWriter.WriteString(val2, dest); }
+    global::System.String tweetTopicId = (obj).tweetTopicId;
+    if (tweetTopicId != null) if (tweetTopicId != "") { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(tweetTopicId, dest); }
+    global::System.String topic = (obj).topic;
+    if (topic != null) if (topic != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(topic, dest); }
+    global::System.String statusVictoryOrDefeat = (obj).statusVictoryOrDefeat;
+    if (statusVictoryOrDefeat != null) if (statusVictoryOrDefeat != "") { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); ProtoWriter.WriteString(statusVictoryOrDefeat, dest); }
     global::System.Int32 val3 = (obj).rank;
     // rank is the only number here. It is skipped at zero, and any other value, negative included,
     // is written as a varint with tag 32.
     if (val3 != (global::System.Int32)0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32((global::System.Int32)val3, dest); }
-    global::System.String val4 = (obj).statusStaff;
-    if (val4 != null) if (val4 != "") { ProtoWriter.WriteFieldHeader(5, WireType.String, dest); ProtoWriter.WriteString(val4, dest); }
+    global::System.String statusStaff = (obj).statusStaff;
+    if (statusStaff != null) if (statusStaff != "") { ProtoWriter.WriteFieldHeader(5, WireType.String, dest); ProtoWriter.WriteString(statusStaff, dest); }
     ProtoWriter.AppendExtensionData(obj, dest);
   }
   /// <summary>
@@ -331,24 +329,24 @@ public sealed partial class ProtoSerializer : TypeModel {
   /// absent from the input keep their current values.
   /// </summary>
   static global::LorriTra.DataModel.TweetTopic Read(global::LorriTra.DataModel.TweetTopic obj, ProtoReader source) {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
         case 1: if (obj== null) { obj =  new global::LorriTra.DataModel.TweetTopic(); ProtoReader.NoteObject(obj, source); }
-        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).tweetTopicId = tmpSrcVal; }
+        { global::System.String tweetTopicId = source.ReadString(); if (tweetTopicId != null) (obj).tweetTopicId = tweetTopicId; }
         break;
         case 2: if (obj== null) { obj =  new global::LorriTra.DataModel.TweetTopic(); ProtoReader.NoteObject(obj, source); }
-        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).topic = tmpSrcVal; }
+        { global::System.String topic = source.ReadString(); if (topic != null) (obj).topic = topic; }
         break;
         case 3: if (obj== null) { obj =  new global::LorriTra.DataModel.TweetTopic(); ProtoReader.NoteObject(obj, source); }
-        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).statusVictoryOrDefeat = tmpSrcVal; }
+        { global::System.String statusVictoryOrDefeat = source.ReadString(); if (statusVictoryOrDefeat != null) (obj).statusVictoryOrDefeat = statusVictoryOrDefeat; }
         break;
         // rank is overwritten directly, and the last occurrence wins when field 4 repeats.
         case 4: if (obj== null) { obj =  new global::LorriTra.DataModel.TweetTopic(); ProtoReader.NoteObject(obj, source); }
         (obj).rank = (global::System.Int32)source.ReadInt32();
         break;
         case 5: if (obj== null) { obj =  new global::LorriTra.DataModel.TweetTopic(); ProtoReader.NoteObject(obj, source); }
-        { global::System.String tmpSrcVal = source.ReadString(); if (tmpSrcVal != null) (obj).statusStaff = tmpSrcVal; }
+        { global::System.String statusStaff = source.ReadString(); if (statusStaff != null) (obj).statusStaff = statusStaff; }
         break;
         default: if (obj== null) { obj =  new global::LorriTra.DataModel.TweetTopic(); ProtoReader.NoteObject(obj, source); }
         source.AppendExtensionData(obj);
@@ -371,9 +369,9 @@ public sealed partial class ProtoSerializer : TypeModel {
   /// message passes through unchanged. An empty message yields a new empty instance.
   /// </summary>
   static global::LorriTra.DataModel.UIConfiguration Read(global::LorriTra.DataModel.UIConfiguration obj, ProtoReader source) {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
         default: if (obj== null) { obj =  new global::LorriTra.DataModel.UIConfiguration(); ProtoReader.NoteObject(obj, source); }
         source.AppendExtensionData(obj);
         break;
@@ -392,8 +390,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     // None, mapped to 0, is the skipped default. The other members map to 1, 2 and 3, so
     // TimeLeftHoursMax writes tag 8 (field 1, varint) and then 3.
     if (val0 != global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.None) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); {
-      global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context tmpEnumVal = val0;
-      switch (tmpEnumVal) {
+      switch (val0) {
         case global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.None: ProtoWriter.WriteInt32((int)0, dest); break;
         case global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.TimeLeft: ProtoWriter.WriteInt32((int)1, dest); break;
         case global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.TimeLeftFull: ProtoWriter.WriteInt32((int)2, dest); break;
