@@ -25,9 +25,9 @@ public sealed partial class ProtoSerializer : TypeModel {
       // step with the standalone Status reader below. A value outside these members reaches
       // ThrowEnumException after the header has already been written.
       switch (status) {
-        case global::LorriTra.DataModel.TrainingInstance.Status.Unavailable: ProtoWriter.WriteInt32((int)1, dest); break;
-        case global::LorriTra.DataModel.TrainingInstance.Status.InProgress: ProtoWriter.WriteInt32((int)2, dest); break;
-        case global::LorriTra.DataModel.TrainingInstance.Status.Available: ProtoWriter.WriteInt32((int)4, dest); break;
+        case global::LorriTra.DataModel.TrainingInstance.Status.Unavailable: ProtoWriter.WriteInt32(1, dest); break;
+        case global::LorriTra.DataModel.TrainingInstance.Status.InProgress: ProtoWriter.WriteInt32(2, dest); break;
+        case global::LorriTra.DataModel.TrainingInstance.Status.Available: ProtoWriter.WriteInt32(4, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, status); break;
       }
     }}
@@ -36,23 +36,23 @@ public sealed partial class ProtoSerializer : TypeModel {
     // OTHER writes 3.
     if (category != global::LorriTra.DataModel.TrainingCategory.Physical) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); {
       switch (category) {
-        case global::LorriTra.DataModel.TrainingCategory.Physical: ProtoWriter.WriteInt32((int)1, dest); break;
-        case global::LorriTra.DataModel.TrainingCategory.INDIVIDUAL: ProtoWriter.WriteInt32((int)2, dest); break;
-        case global::LorriTra.DataModel.TrainingCategory.OTHER: ProtoWriter.WriteInt32((int)3, dest); break;
+        case global::LorriTra.DataModel.TrainingCategory.Physical: ProtoWriter.WriteInt32(1, dest); break;
+        case global::LorriTra.DataModel.TrainingCategory.INDIVIDUAL: ProtoWriter.WriteInt32(2, dest); break;
+        case global::LorriTra.DataModel.TrainingCategory.OTHER: ProtoWriter.WriteInt32(3, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, category); break;
       }
     }}
     global::System.Int64 trainingStartTimestamp = (obj).trainingStartTimestamp;
     // Only zero is skipped, so a start timestamp of 0 reads back the same as one never set.
     // Negative values are still written.
-    if (trainingStartTimestamp != (global::System.Int64)0) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt64((global::System.Int64)trainingStartTimestamp, dest); }
+    if (trainingStartTimestamp != (global::System.Int64)0) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt64(trainingStartTimestamp, dest); }
     global::System.Boolean justUnlocked = (obj).justUnlocked;
     // A flag is written only when true, as a varint after the header, and false leaves field 6 out
     // entirely.
-    if (justUnlocked != (global::System.Boolean)false) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest); ProtoWriter.WriteBoolean((global::System.Boolean)justUnlocked, dest); }
+    if (justUnlocked != false) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest); ProtoWriter.WriteBoolean(justUnlocked, dest); }
     global::System.Boolean justUnlockedPopup = (obj).justUnlockedPopup;
     // Field 7 follows the same true-only rule and is written independently of field 6.
-    if (justUnlockedPopup != (global::System.Boolean)false) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest); ProtoWriter.WriteBoolean((global::System.Boolean)justUnlockedPopup, dest); }
+    if (justUnlockedPopup != false) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest); ProtoWriter.WriteBoolean(justUnlockedPopup, dest); }
     // Fields that Read could not match are replayed after the known ones, so they survive a read
     // followed by a write.
     ProtoWriter.AppendExtensionData(obj, dest);
@@ -64,10 +64,10 @@ public sealed partial class ProtoSerializer : TypeModel {
   /// </summary>
   static global::LorriTra.DataModel.TrainingInstance Read(global::LorriTra.DataModel.TrainingInstance obj, ProtoReader source) {
     int fieldNumber;
-    // val2 and val3 hold a decoded enum before it is stored. Each is either assigned by its switch
+    // status and category hold a decoded enum before it is stored. Each is either assigned by its switch
     // or the read throws before the store.
-    global::LorriTra.DataModel.TrainingInstance.Status val2 = default(global::LorriTra.DataModel.TrainingInstance.Status);
-    global::LorriTra.DataModel.TrainingCategory val3 = default(global::LorriTra.DataModel.TrainingCategory);
+    global::LorriTra.DataModel.TrainingInstance.Status status = default(global::LorriTra.DataModel.TrainingInstance.Status);
+    global::LorriTra.DataModel.TrainingCategory category = default(global::LorriTra.DataModel.TrainingCategory);
     while ((fieldNumber = source.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         // Every case creates the object if needed, because any field may arrive first. NoteObject
@@ -83,33 +83,33 @@ public sealed partial class ProtoSerializer : TypeModel {
         // own enum value get through, and any other number goes to ThrowEnumException with the
         // enum type and the number.
         case 3: if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingInstance(); ProtoReader.NoteObject(obj, source); }
-        { global::LorriTra.DataModel.TrainingInstance.Status tmpSelectEnumValVariable = (global::LorriTra.DataModel.TrainingInstance.Status)source.ReadInt32();switch (tmpSelectEnumValVariable) {
-          case global::LorriTra.DataModel.TrainingInstance.Status.Unavailable: val2 = global::LorriTra.DataModel.TrainingInstance.Status.Unavailable; break;
-          case global::LorriTra.DataModel.TrainingInstance.Status.InProgress: val2 = global::LorriTra.DataModel.TrainingInstance.Status.InProgress; break;
-          case global::LorriTra.DataModel.TrainingInstance.Status.Available: val2 = global::LorriTra.DataModel.TrainingInstance.Status.Available; break;
-          default: source.ThrowEnumException(typeof(global::LorriTra.DataModel.TrainingInstance.Status), (int)tmpSelectEnumValVariable); break;}}(obj).status = (global::LorriTra.DataModel.TrainingInstance.Status)val2;
+        { global::LorriTra.DataModel.TrainingInstance.Status wireStatus = (global::LorriTra.DataModel.TrainingInstance.Status)source.ReadInt32();switch (wireStatus) {
+          case global::LorriTra.DataModel.TrainingInstance.Status.Unavailable: status = global::LorriTra.DataModel.TrainingInstance.Status.Unavailable; break;
+          case global::LorriTra.DataModel.TrainingInstance.Status.InProgress: status = global::LorriTra.DataModel.TrainingInstance.Status.InProgress; break;
+          case global::LorriTra.DataModel.TrainingInstance.Status.Available: status = global::LorriTra.DataModel.TrainingInstance.Status.Available; break;
+          default: source.ThrowEnumException(typeof(global::LorriTra.DataModel.TrainingInstance.Status), (int)wireStatus); break;}}(obj).status = status;
         break;
-        // Category is decoded the same way as status: val3 is set by the switch and then stored on
+        // Category is decoded the same way as status: category is set by the switch and then stored on
         // obj.
         case 4: if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingInstance(); ProtoReader.NoteObject(obj, source); }
-        { global::LorriTra.DataModel.TrainingCategory tmpSelectEnumValVariable = (global::LorriTra.DataModel.TrainingCategory)source.ReadInt32();switch (tmpSelectEnumValVariable) {
-          case global::LorriTra.DataModel.TrainingCategory.Physical: val3 = global::LorriTra.DataModel.TrainingCategory.Physical; break;
-          case global::LorriTra.DataModel.TrainingCategory.INDIVIDUAL: val3 = global::LorriTra.DataModel.TrainingCategory.INDIVIDUAL; break;
-          case global::LorriTra.DataModel.TrainingCategory.OTHER: val3 = global::LorriTra.DataModel.TrainingCategory.OTHER; break;
-          default: source.ThrowEnumException(typeof(global::LorriTra.DataModel.TrainingCategory), (int)tmpSelectEnumValVariable); break;}}(obj).category = (global::LorriTra.DataModel.TrainingCategory)val3;
+        { global::LorriTra.DataModel.TrainingCategory wireCategory = (global::LorriTra.DataModel.TrainingCategory)source.ReadInt32();switch (wireCategory) {
+          case global::LorriTra.DataModel.TrainingCategory.Physical: category = global::LorriTra.DataModel.TrainingCategory.Physical; break;
+          case global::LorriTra.DataModel.TrainingCategory.INDIVIDUAL: category = global::LorriTra.DataModel.TrainingCategory.INDIVIDUAL; break;
+          case global::LorriTra.DataModel.TrainingCategory.OTHER: category = global::LorriTra.DataModel.TrainingCategory.OTHER; break;
+          default: source.ThrowEnumException(typeof(global::LorriTra.DataModel.TrainingCategory), (int)wireCategory); break;}}(obj).category = category;
         break;
         // The 64-bit varint is stored as read, and a missing field 5 leaves trainingStartTimestamp
         // unchanged rather than zeroing it.
         case 5: if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingInstance(); ProtoReader.NoteObject(obj, source); }
-        (obj).trainingStartTimestamp = (global::System.Int64)source.ReadInt64();
+        (obj).trainingStartTimestamp = source.ReadInt64();
         break;
         // Fields 6 and 7 overwrite the flags directly. If a field repeats in the stream, the last
         // occurrence wins.
         case 6: if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingInstance(); ProtoReader.NoteObject(obj, source); }
-        (obj).justUnlocked = (global::System.Boolean)source.ReadBoolean();
+        (obj).justUnlocked = source.ReadBoolean();
         break;
         case 7: if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingInstance(); ProtoReader.NoteObject(obj, source); }
-        (obj).justUnlockedPopup = (global::System.Boolean)source.ReadBoolean();
+        (obj).justUnlockedPopup = source.ReadBoolean();
         break;
         // An unrecognised field number goes to AppendExtensionData, which keeps the raw field on
         // obj for Write to replay. The object must exist first, hence the same creation guard.
@@ -129,9 +129,9 @@ public sealed partial class ProtoSerializer : TypeModel {
   static void Write(global::LorriTra.DataModel.TrainingInstance.Status obj, ProtoWriter dest) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch (obj) {
-      case global::LorriTra.DataModel.TrainingInstance.Status.Unavailable: ProtoWriter.WriteInt32((int)1, dest); break;
-      case global::LorriTra.DataModel.TrainingInstance.Status.InProgress: ProtoWriter.WriteInt32((int)2, dest); break;
-      case global::LorriTra.DataModel.TrainingInstance.Status.Available: ProtoWriter.WriteInt32((int)4, dest); break;
+      case global::LorriTra.DataModel.TrainingInstance.Status.Unavailable: ProtoWriter.WriteInt32(1, dest); break;
+      case global::LorriTra.DataModel.TrainingInstance.Status.InProgress: ProtoWriter.WriteInt32(2, dest); break;
+      case global::LorriTra.DataModel.TrainingInstance.Status.Available: ProtoWriter.WriteInt32(4, dest); break;
       default: ProtoWriter.ThrowEnumException(dest, obj); break;
     }
   }
@@ -142,12 +142,12 @@ public sealed partial class ProtoSerializer : TypeModel {
   /// </summary>
   static global::LorriTra.DataModel.TrainingInstance.Status Read(global::LorriTra.DataModel.TrainingInstance.Status value, ProtoReader source) {
     value = default(global::LorriTra.DataModel.TrainingInstance.Status);
-    int tmpReadVal = source.ReadInt32();
-    switch (tmpReadVal) {
-      case (int)1: value = global::LorriTra.DataModel.TrainingInstance.Status.Unavailable; break;
-      case (int)2: value = global::LorriTra.DataModel.TrainingInstance.Status.InProgress; break;
-      case (int)4: value = global::LorriTra.DataModel.TrainingInstance.Status.Available; break;
-      default: source.ThrowEnumException(typeof(global::LorriTra.DataModel.TrainingInstance.Status), tmpReadVal); break;
+    int wireValue = source.ReadInt32();
+    switch (wireValue) {
+      case 1: value = global::LorriTra.DataModel.TrainingInstance.Status.Unavailable; break;
+      case 2: value = global::LorriTra.DataModel.TrainingInstance.Status.InProgress; break;
+      case 4: value = global::LorriTra.DataModel.TrainingInstance.Status.Available; break;
+      default: source.ThrowEnumException(typeof(global::LorriTra.DataModel.TrainingInstance.Status), wireValue); break;
     }
     return value;
   }
@@ -161,15 +161,15 @@ public sealed partial class ProtoSerializer : TypeModel {
     if (trainingLimitId != null) if (trainingLimitId != "") { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(trainingLimitId, dest); }
     global::System.String trainingType = (obj).trainingType;
     if (trainingType != null) if (trainingType != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(trainingType, dest); }
-    global::System.Collections.Generic.List<global::System.Int32> val2 = (obj).ageLimits;
+    global::System.Collections.Generic.List<global::System.Int32> ageLimits = (obj).ageLimits;
     // ageLimits is written unpacked, so every element, zero included, gets its own field 3 header.
     // For example, [5, 0] becomes 24,5,24,0, and a null or empty list writes nothing.
-    if (val2 != null) { var tmpElem1 = val2; foreach (global::System.Int32 elem in tmpElem1) {
-    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32((global::System.Int32)elem, dest); } }
-    global::System.Int32 val3 = (obj).trainingMaxLevelReference;
+    if (ageLimits != null) { foreach (global::System.Int32 elem in ageLimits) {
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(elem, dest); } }
+    global::System.Int32 trainingMaxLevelReference = (obj).trainingMaxLevelReference;
     // Zero is the skipped default for trainingMaxLevelReference, so on reading it cannot be told
     // apart from unset.
-    if (val3 != (global::System.Int32)0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32((global::System.Int32)val3, dest); }
+    if (trainingMaxLevelReference != 0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(trainingMaxLevelReference, dest); }
     ProtoWriter.AppendExtensionData(obj, dest);
   }
   /// <summary>
@@ -190,20 +190,20 @@ public sealed partial class ProtoSerializer : TypeModel {
         // values. Entries already in an existing list are kept, so reading twice into one object
         // adds to them.
         case 3: if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingLimits(); ProtoReader.NoteObject(obj, source); }
-        { global::System.Collections.Generic.List<global::System.Int32> tmpArrElemVar = (obj).ageLimits; if (tmpArrElemVar == null) { tmpArrElemVar = new System.Collections.Generic.List<global::System.Int32>();
+        { global::System.Collections.Generic.List<global::System.Int32> ageLimits = (obj).ageLimits; if (ageLimits == null) { ageLimits = new System.Collections.Generic.List<global::System.Int32>();
         }
         // Wire type String means a packed block. StartSubItem bounds the length-prefixed region
         // and HasSubValue keeps reading varints until it is used up. EndSubItem must then close
         // the region so the outer loop resumes at the right place.
-        if ((WireType)source.WireType == WireType.String) { SubItemToken tmpArrElemToken = ProtoReader.StartSubItem(source); while (ProtoReader.HasSubValue((WireType)WireType.Variant, source)) { tmpArrElemVar.Add((global::System.Int32)source.ReadInt32()); }
+        if (source.WireType == WireType.String) { SubItemToken token = ProtoReader.StartSubItem(source); while (ProtoReader.HasSubValue(WireType.Variant, source)) { ageLimits.Add(source.ReadInt32()); }
         // Otherwise each element is its own field. The first value is read, and TryReadFieldHeader
         // takes further headers only while they carry the same field number, so 24,5,24,0 yields 5
         // and 0 in one pass.
-        ProtoReader.EndSubItem(tmpArrElemToken, source); } else { int _fieldNumber = source.FieldNumber; do { tmpArrElemVar.Add((global::System.Int32)source.ReadInt32()); } while (source.TryReadFieldHeader(_fieldNumber)); }
+        ProtoReader.EndSubItem(token, source); } else { int _fieldNumber = source.FieldNumber; do { ageLimits.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(_fieldNumber)); }
         break;}
         // Overwrites trainingMaxLevelReference, and a missing field 4 leaves the old value.
         case 4: if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingLimits(); ProtoReader.NoteObject(obj, source); }
-        (obj).trainingMaxLevelReference = (global::System.Int32)source.ReadInt32();
+        (obj).trainingMaxLevelReference = source.ReadInt32();
         break;
         default: if (obj== null) { obj =  new global::LorriTra.DataModel.TrainingLimits(); ProtoReader.NoteObject(obj, source); }
         source.AppendExtensionData(obj);
@@ -267,7 +267,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     global::System.Collections.Generic.List<global::System.String> values = (obj).values;
     // List elements are not filtered the way the scalar strings are, and each gets its own field 4
     // header (tag 34) in list order. For example, ["a", "b"] writes 34,1,'a',34,1,'b'.
-    if (values != null) { var tmpElem3 = values; foreach (global::System.String elem in tmpElem3) {
+    if (values != null) { foreach (global::System.String elem in values) {
     ProtoWriter.WriteFieldHeader(4, WireType.String, dest); ProtoWriter.WriteString(elem, dest); } }
     ProtoWriter.AppendExtensionData(obj, dest);
   }
@@ -292,9 +292,9 @@ public sealed partial class ProtoSerializer : TypeModel {
         // while the next header is field 4 again. Strings are appended in stream order to the
         // current list, or to a new one when values is null.
         case 4: if (obj== null) { obj =  new global::LorriTra.DataModel.Tweet(); ProtoReader.NoteObject(obj, source); }
-        { global::System.Collections.Generic.List<global::System.String> tmpArrElemVar = (obj).values; if (tmpArrElemVar == null) { tmpArrElemVar = new System.Collections.Generic.List<global::System.String>();
+        { global::System.Collections.Generic.List<global::System.String> values = (obj).values; if (values == null) { values = new System.Collections.Generic.List<global::System.String>();
         }
-        int _fieldNumber = source.FieldNumber; do { tmpArrElemVar.Add((global::System.String)source.ReadString()); } while (source.TryReadFieldHeader(_fieldNumber));
+        int _fieldNumber = source.FieldNumber; do { values.Add(source.ReadString()); } while (source.TryReadFieldHeader(_fieldNumber));
         break;}
         default: if (obj== null) { obj =  new global::LorriTra.DataModel.Tweet(); ProtoReader.NoteObject(obj, source); }
         source.AppendExtensionData(obj);
@@ -316,10 +316,10 @@ public sealed partial class ProtoSerializer : TypeModel {
     if (topic != null) if (topic != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(topic, dest); }
     global::System.String statusVictoryOrDefeat = (obj).statusVictoryOrDefeat;
     if (statusVictoryOrDefeat != null) if (statusVictoryOrDefeat != "") { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); ProtoWriter.WriteString(statusVictoryOrDefeat, dest); }
-    global::System.Int32 val3 = (obj).rank;
+    global::System.Int32 rank = (obj).rank;
     // rank is the only number here. It is skipped at zero, and any other value, negative included,
     // is written as a varint with tag 32.
-    if (val3 != (global::System.Int32)0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32((global::System.Int32)val3, dest); }
+    if (rank != 0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(rank, dest); }
     global::System.String statusStaff = (obj).statusStaff;
     if (statusStaff != null) if (statusStaff != "") { ProtoWriter.WriteFieldHeader(5, WireType.String, dest); ProtoWriter.WriteString(statusStaff, dest); }
     ProtoWriter.AppendExtensionData(obj, dest);
@@ -343,7 +343,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         break;
         // rank is overwritten directly, and the last occurrence wins when field 4 repeats.
         case 4: if (obj== null) { obj =  new global::LorriTra.DataModel.TweetTopic(); ProtoReader.NoteObject(obj, source); }
-        (obj).rank = (global::System.Int32)source.ReadInt32();
+        (obj).rank = source.ReadInt32();
         break;
         case 5: if (obj== null) { obj =  new global::LorriTra.DataModel.TweetTopic(); ProtoReader.NoteObject(obj, source); }
         { global::System.String statusStaff = source.ReadString(); if (statusStaff != null) (obj).statusStaff = statusStaff; }
@@ -386,27 +386,27 @@ public sealed partial class ProtoSerializer : TypeModel {
   /// </summary>
   static void Write(LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration obj, ProtoWriter dest) {
     if (obj.GetType() != typeof(global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration)) TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration), obj.GetType());
-    global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context val0 = (obj).context;
+    global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context context = (obj).context;
     // None, mapped to 0, is the skipped default. The other members map to 1, 2 and 3, so
     // TimeLeftHoursMax writes tag 8 (field 1, varint) and then 3.
-    if (val0 != global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.None) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); {
-      switch (val0) {
-        case global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.None: ProtoWriter.WriteInt32((int)0, dest); break;
-        case global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.TimeLeft: ProtoWriter.WriteInt32((int)1, dest); break;
-        case global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.TimeLeftFull: ProtoWriter.WriteInt32((int)2, dest); break;
-        case global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.TimeLeftHoursMax: ProtoWriter.WriteInt32((int)3, dest); break;
+    if (context != global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.None) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); {
+      switch (context) {
+        case global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.None: ProtoWriter.WriteInt32(0, dest); break;
+        case global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.TimeLeft: ProtoWriter.WriteInt32(1, dest); break;
+        case global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.TimeLeftFull: ProtoWriter.WriteInt32(2, dest); break;
+        case global::LorriTra.DataModel.UIConfiguration.TimeDisplayConfiguration.Context.TimeLeftHoursMax: ProtoWriter.WriteInt32(3, dest); break;
         // A context outside the four named members throws after the field header has been written.
-        default: ProtoWriter.ThrowEnumException(dest, val0); break;
+        default: ProtoWriter.ThrowEnumException(dest, context); break;
       }
     }}
-    global::System.Int32 val1 = (obj).threshold;
+    global::System.Int32 threshold = (obj).threshold;
     // threshold is skipped only at zero. Any other value, negative included, is written as a
     // varint after tag 16.
-    if (val1 != (global::System.Int32)0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32((global::System.Int32)val1, dest); }
-    global::System.String val2 = (obj).format;
+    if (threshold != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(threshold, dest); }
+    global::System.String format = (obj).format;
     // format is left out when null or empty, and otherwise goes under tag 26 (field 3, wire type
     // String).
-    if (val2 != null) if (val2 != "") { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); ProtoWriter.WriteString(val2, dest); }
+    if (format != null) if (format != "") { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); ProtoWriter.WriteString(format, dest); }
     ProtoWriter.AppendExtensionData(obj, dest);
   }
 }
