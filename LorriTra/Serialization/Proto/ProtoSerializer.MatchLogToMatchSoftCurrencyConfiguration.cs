@@ -48,14 +48,13 @@ public sealed partial class ProtoSerializer : TypeModel
                     // with its own field-1 header. Items are appended to the list that eventLogs
                     // already holds, so merging into an existing log adds entries rather than
                     // replacing them.
-                    var list_println6c55196bd435464ec4ad71c2fd7aaa1a32d71971 = instance.eventLogs;
-                    if (list_println6c55196bd435464ec4ad71c2fd7aaa1a32d71971 == null) list_println6c55196bd435464ec4ad71c2fd7aaa1a32d71971 = new List<LorriTra.DataModel.EventLog> ();
+                    var eventLogs = instance.eventLogs;
+                    if (eventLogs == null) eventLogs = new List<LorriTra.DataModel.EventLog> ();
                     // Remembers the field number so the do-while can keep consuming entries that
                     // share it. TryReadFieldHeader reads the next header only when it carries this
                     // number, and otherwise leaves it for the outer loop.
-                    int key_println6c55196bd435464ec4ad71c2fd7aaa1a32d71971 = source.FieldNumber;
+                    int eventLogsFieldNumber = source.FieldNumber;
                     do {
-                        List<LorriTra.DataModel.EventLog> list_println6c55196bd435464ec4ad71c2fd7aaa1a32d71971_ = list_println6c55196bd435464ec4ad71c2fd7aaa1a32d71971;
                         // StartSubItem limits reading to this entry's length prefix, so the nested
                         // Read stops at the entry's end. EndSubItem checks that exactly that many
                         // bytes were used before control returns here.
@@ -64,8 +63,8 @@ public sealed partial class ProtoSerializer : TypeModel
                         // entry, so entries never share an object.
                         var item = Read((LorriTra.DataModel.EventLog)null, source);
                         ProtoReader.EndSubItem(tok, source);
-                        list_println6c55196bd435464ec4ad71c2fd7aaa1a32d71971_.Add(item);
-                    } while (source.TryReadFieldHeader(key_println6c55196bd435464ec4ad71c2fd7aaa1a32d71971));
+                        eventLogs.Add(item);
+                    } while (source.TryReadFieldHeader(eventLogsFieldNumber));
                     continue;
                 case 2:
                     if (instance == null)
@@ -75,16 +74,15 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                     // Repeated field 2 works like field 1, with SetLog entries read one sub-item
                     // at a time until a header with a different field number turns up.
-                    var list_println71cf299225284b409b5b4f05e116d79132d71971 = instance.setLogs;
-                    if (list_println71cf299225284b409b5b4f05e116d79132d71971 == null) list_println71cf299225284b409b5b4f05e116d79132d71971 = new List<LorriTra.DataModel.SetLog> ();
-                    int key_println71cf299225284b409b5b4f05e116d79132d71971 = source.FieldNumber;
+                    var setLogs = instance.setLogs;
+                    if (setLogs == null) setLogs = new List<LorriTra.DataModel.SetLog> ();
+                    int setLogsFieldNumber = source.FieldNumber;
                     do {
-                        List<LorriTra.DataModel.SetLog> list_println71cf299225284b409b5b4f05e116d79132d71971_ = list_println71cf299225284b409b5b4f05e116d79132d71971;
                         var tok = ProtoReader.StartSubItem(source);
                         var item = Read((LorriTra.DataModel.SetLog)null, source);
                         ProtoReader.EndSubItem(tok, source);
-                        list_println71cf299225284b409b5b4f05e116d79132d71971_.Add(item);
-                    } while (source.TryReadFieldHeader(key_println71cf299225284b409b5b4f05e116d79132d71971));
+                        setLogs.Add(item);
+                    } while (source.TryReadFieldHeader(setLogsFieldNumber));
                     continue;
                 case 3:
                     if (instance == null)
@@ -96,8 +94,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     // ints: 0 is stored as 0, -1 as 1, 1 as 2, and -3 as 5. Reading it as a plain
                     // varint would turn small negative indexes into wrong large values.
                     source.Hint(WireType.SignedVariant);
-                    int var_println7eb77fb86c244141b9cfd13bfc88934c32d71971 = source.ReadInt32();
-                    instance.winningPlayerIndex = var_println7eb77fb86c244141b9cfd13bfc88934c32d71971;
+                    instance.winningPlayerIndex = source.ReadInt32();
                     continue;
                 case 4:
                     if (instance == null)
@@ -108,8 +105,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     // winningTeamIndex uses the same zigzag encoding as winningPlayerIndex, so a
                     // negative index costs a single byte on the wire.
                     source.Hint(WireType.SignedVariant);
-                    int var_println49ac6ba4cf5240a9aec8d574ad531778000132d71971 = source.ReadInt32();
-                    instance.winningTeamIndex = var_println49ac6ba4cf5240a9aec8d574ad531778000132d71971;
+                    instance.winningTeamIndex = source.ReadInt32();
                     continue;
                 case 5:
                     if (instance == null)
@@ -120,8 +116,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     // matchTotalDuration is a 32-bit float taken from a 4-byte fixed-width
                     // payload. No hint is needed because the wire type in the header already says
                     // which form to expect.
-                    Single var_println7c88243d6AAA470e83907b363eab2b3000132d71971 = source.ReadSingle();
-                    instance.matchTotalDuration = var_println7c88243d6AAA470e83907b363eab2b3000132d71971;
+                    instance.matchTotalDuration = source.ReadSingle();
                     continue;
                 case 6:
                     if (instance == null)
@@ -133,13 +128,12 @@ public sealed partial class ProtoSerializer : TypeModel
                     // occurrence of field 6 merges its values into the object filled by the first
                     // one instead of discarding them.
                     LorriTra.DataModel.TeamScores teamMatchScores = instance.teamMatchScores;
-                    var tok_println3e2dd3ac5148414f9f013088b3dd0a1e = ProtoReader.StartSubItem(source);
-                    LorriTra.DataModel.TeamScores teamMatchScores_ = Read(teamMatchScores, source);
-                    ProtoReader.EndSubItem(tok_println3e2dd3ac5148414f9f013088b3dd0a1e, source);
-                    LorriTra.DataModel.TeamScores var_println3e2dd3ac5148414f9f013088b3dd0a1e = teamMatchScores_;
+                    var teamMatchScoresToken = ProtoReader.StartSubItem(source);
+                    teamMatchScores = Read(teamMatchScores, source);
+                    ProtoReader.EndSubItem(teamMatchScoresToken, source);
                     // The field is assigned only when the nested read returns an object, so any
                     // existing value stays in place unless one is produced.
-                    if (var_println3e2dd3ac5148414f9f013088b3dd0a1e != null) instance.teamMatchScores = var_println3e2dd3ac5148414f9f013088b3dd0a1e;
+                    if (teamMatchScores != null) instance.teamMatchScores = teamMatchScores;
                     continue;
                 case 7:
                     if (instance == null)
@@ -151,11 +145,10 @@ public sealed partial class ProtoSerializer : TypeModel
                     // existing object is handed to the nested reader and the result is stored back
                     // only if it is non-null.
                     LorriTra.DataModel.PlayerStatistics playerStatistics = instance.playerStatistics;
-                    var tok_printlnb9e59c558d38462e95fa8172cf4e28b5 = ProtoReader.StartSubItem(source);
-                    LorriTra.DataModel.PlayerStatistics playerStatistics_ = Read(playerStatistics, source);
-                    ProtoReader.EndSubItem(tok_printlnb9e59c558d38462e95fa8172cf4e28b5, source);
-                    LorriTra.DataModel.PlayerStatistics var_printlnb9e59c558d38462e95fa8172cf4e28b5 = playerStatistics_;
-                    if (var_printlnb9e59c558d38462e95fa8172cf4e28b5 != null) instance.playerStatistics = var_printlnb9e59c558d38462e95fa8172cf4e28b5;
+                    var playerStatisticsToken = ProtoReader.StartSubItem(source);
+                    playerStatistics = Read(playerStatistics, source);
+                    ProtoReader.EndSubItem(playerStatisticsToken, source);
+                    if (playerStatistics != null) instance.playerStatistics = playerStatistics;
                     continue;
                 case 8:
                     if (instance == null)
@@ -165,16 +158,15 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                     // Repeated field 8 collects PlayerEarning entries, each read as a separate
                     // length-delimited sub-item, in the order they appear on the wire.
-                    var list_printlndc4579cb812d4ad5bd1d2f8ced162d7a32d71971 = instance.playerEarnings;
-                    if (list_printlndc4579cb812d4ad5bd1d2f8ced162d7a32d71971 == null) list_printlndc4579cb812d4ad5bd1d2f8ced162d7a32d71971 = new List<LorriTra.DataModel.PlayerProfile.PlayerEarning> ();
-                    int key_printlndc4579cb812d4ad5bd1d2f8ced162d7a32d71971 = source.FieldNumber;
+                    var playerEarnings = instance.playerEarnings;
+                    if (playerEarnings == null) playerEarnings = new List<LorriTra.DataModel.PlayerProfile.PlayerEarning> ();
+                    int playerEarningsFieldNumber = source.FieldNumber;
                     do {
-                        List<LorriTra.DataModel.PlayerProfile.PlayerEarning> list_printlndc4579cb812d4ad5bd1d2f8ced162d7a32d71971_ = list_printlndc4579cb812d4ad5bd1d2f8ced162d7a32d71971;
                         var tok = ProtoReader.StartSubItem(source);
                         var item = Read((LorriTra.DataModel.PlayerProfile.PlayerEarning)null, source);
                         ProtoReader.EndSubItem(tok, source);
-                        list_printlndc4579cb812d4ad5bd1d2f8ced162d7a32d71971_.Add(item);
-                    } while (source.TryReadFieldHeader(key_printlndc4579cb812d4ad5bd1d2f8ced162d7a32d71971));
+                        playerEarnings.Add(item);
+                    } while (source.TryReadFieldHeader(playerEarningsFieldNumber));
                     continue;
             }
             // Reached only for field numbers this reader does not know. The instance must exist
@@ -206,9 +198,9 @@ public sealed partial class ProtoSerializer : TypeModel
     {
         // Rejects subclasses with an exception. This writer only knows the base type's fields, so
         // a subclass would otherwise lose its extra data without any warning.
-        if (((object)instance).GetType() != typeof(LorriTra.DataModel.MatchMentalSkillLevel))
+        if (instance.GetType() != typeof(LorriTra.DataModel.MatchMentalSkillLevel))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.MatchMentalSkillLevel), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.MatchMentalSkillLevel), instance.GetType());
         }
         string mentalSkillLevelId = instance.mentalSkillLevelId;
         // Null and empty identifiers are both skipped, so after a round trip they read back as the
@@ -218,11 +210,11 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             ProtoWriter.WriteString(mentalSkillLevelId, dest);
         }
-        LorriTra.DataModel.SkillType var_printlne7ac5212110f4e599c9c7e4b89cfb2e8 = instance.skillType;
+        LorriTra.DataModel.SkillType skillType = instance.skillType;
         // Serve counts as the default and is never written. A message without field 2 therefore
         // leaves skillType at its constructed value when read. The Serve case inside the switch
         // only runs if this check is changed.
-        if (var_printlne7ac5212110f4e599c9c7e4b89cfb2e8 != LorriTra.DataModel.SkillType.Serve)
+        if (skillType != LorriTra.DataModel.SkillType.Serve)
         {
             // The field header byte is (2 << 3) | 0 = 0x10, followed by the mapped skill number as
             // a plain varint.
@@ -230,7 +222,7 @@ public sealed partial class ProtoSerializer : TypeModel
             // Enum members map to fixed wire numbers with gaps, such as 5, 9, 12 and 50, so the
             // member order in code does not matter. Changing a number here without the matching
             // case in Read makes old data fail to load.
-            switch(var_printlne7ac5212110f4e599c9c7e4b89cfb2e8)
+            switch(skillType)
             {
                 case LorriTra.DataModel.SkillType.Serve:
                     ProtoWriter.WriteInt32(1, dest);
@@ -297,7 +289,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 // Any value with no mapped wire number, such as a cast integer, makes the write
                 // throw instead of producing a number Read could not decode.
                 default:
-                    ProtoWriter.ThrowEnumException(dest, var_printlne7ac5212110f4e599c9c7e4b89cfb2e8);
+                    ProtoWriter.ThrowEnumException(dest, skillType);
                     break;
             }
         }
@@ -307,67 +299,65 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
             ProtoWriter.WriteString(iconId, dest);
         }
-        int var_printlnc3fab3c97fd74382b69c31fabd8b855f = instance.level;
+        int level = instance.level;
         // level is written only when non-zero, using zigzag encoding, so a level of -2 goes out as
         // 3 and a level of 0 takes no bytes at all.
-        if (var_printlnc3fab3c97fd74382b69c31fabd8b855f != (int)0)
+        if (level != 0)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(var_printlnc3fab3c97fd74382b69c31fabd8b855f, dest);
+            ProtoWriter.WriteInt32(level, dest);
         }
-        int var_println7226b9a4a90d40a281110ed3d66f5c69 = instance.cooldown;
-        if (var_println7226b9a4a90d40a281110ed3d66f5c69 != (int)0)
+        int cooldown = instance.cooldown;
+        if (cooldown != 0)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(var_println7226b9a4a90d40a281110ed3d66f5c69, dest);
+            ProtoWriter.WriteInt32(cooldown, dest);
         }
-        Single var_println677e41b9d8f34e26a63bbf8d1c49705b32d71971 = instance.probability;
+        Single probability = instance.probability;
         // Float comparison treats -0.0 as equal to 0, so both are omitted and read back as the
         // default. NaN is not equal to 0, so a NaN probability is written as its 4 bytes.
-        if (var_println677e41b9d8f34e26a63bbf8d1c49705b32d71971 != (Single)0)
+        if (probability != (Single)0)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, dest);
-            ProtoWriter.WriteSingle(var_println677e41b9d8f34e26a63bbf8d1c49705b32d71971, dest);
+            ProtoWriter.WriteSingle(probability, dest);
         }
-        List<LorriTra.DataModel.MatchMentalSkillLevel.StateImpact> list_printlndae34b49b28b4ad4b976cf5bcce7da3332d71971 = instance.playerStateImpacts;
+        List<LorriTra.DataModel.MatchMentalSkillLevel.StateImpact> playerStateImpacts = instance.playerStateImpacts;
         // A null list writes nothing, and so does an empty one, since the loop has no items. On
         // reading, both cases leave playerStateImpacts as constructed.
-        if (list_printlndae34b49b28b4ad4b976cf5bcce7da3332d71971 != null)
+        if (playerStateImpacts != null)
         {
-            List<LorriTra.DataModel.MatchMentalSkillLevel.StateImpact> list_printlndae34b49b28b4ad4b976cf5bcce7da3332d71971_ = list_printlndae34b49b28b4ad4b976cf5bcce7da3332d71971;
-            foreach (LorriTra.DataModel.MatchMentalSkillLevel.StateImpact item in list_printlndae34b49b28b4ad4b976cf5bcce7da3332d71971_)
+            foreach (LorriTra.DataModel.MatchMentalSkillLevel.StateImpact item in playerStateImpacts)
             {
                 // Each item gets its own field-7 header, here (7 << 3) | 2 = 0x3A, so Read's
                 // do-while loop sees one header per entry.
                 ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
                 // StartSubItem reserves room for the length prefix and EndSubItem fills it in
                 // after the nested Write, which is what lets Read bound each entry.
-                var ctx_printlndae34b49b28b4ad4b976cf5bcce7da3332d71971 = ProtoWriter.StartSubItem(item, dest);
+                var token = ProtoWriter.StartSubItem(item, dest);
                 Write(item, dest);
-                ProtoWriter.EndSubItem(ctx_printlndae34b49b28b4ad4b976cf5bcce7da3332d71971, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
-        List<LorriTra.DataModel.MatchMentalSkillLevel.StateImpact> list_println2da5872643684612bfea46911240353032d71971 = instance.opponentStateImpacts;
-        if (list_println2da5872643684612bfea46911240353032d71971 != null)
+        List<LorriTra.DataModel.MatchMentalSkillLevel.StateImpact> opponentStateImpacts = instance.opponentStateImpacts;
+        if (opponentStateImpacts != null)
         {
-            List<LorriTra.DataModel.MatchMentalSkillLevel.StateImpact> list_println2da5872643684612bfea46911240353032d71971_ = list_println2da5872643684612bfea46911240353032d71971;
-            foreach (LorriTra.DataModel.MatchMentalSkillLevel.StateImpact item in list_println2da5872643684612bfea46911240353032d71971_)
+            foreach (LorriTra.DataModel.MatchMentalSkillLevel.StateImpact item in opponentStateImpacts)
             {
                 // opponentStateImpacts uses the same per-item layout on field 8, keeping the two
                 // impact lists separate on the wire.
                 ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-                var ctx_println2da5872643684612bfea46911240353032d71971 = ProtoWriter.StartSubItem(item, dest);
+                var token = ProtoWriter.StartSubItem(item, dest);
                 Write(item, dest);
-                ProtoWriter.EndSubItem(ctx_println2da5872643684612bfea46911240353032d71971, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         // requiredSkillValue is written the same way as level and cooldown: zigzag-encoded and
         // only when non-zero.
-        int var_println7519af90d5e3473e9d3bc605d9bf499d32d71971 = instance.requiredSkillValue;
-        if (var_println7519af90d5e3473e9d3bc605d9bf499d32d71971 != (int)0)
+        int requiredSkillValue = instance.requiredSkillValue;
+        if (requiredSkillValue != 0)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(var_println7519af90d5e3473e9d3bc605d9bf499d32d71971, dest);
+            ProtoWriter.WriteInt32(requiredSkillValue, dest);
         }
         string titleId = instance.titleId;
         if (titleId != null && titleId != "")
@@ -397,10 +387,10 @@ public sealed partial class ProtoSerializer : TypeModel
                         instance = new LorriTra.DataModel.MatchMentalSkillLevel();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    string var_println2aad427cfda84b49b59887707325cc3331dfbfa2 = source.ReadString();
+                    string mentalSkillLevelId = source.ReadString();
                     // A string field replaces the current value only when it decodes to non-null.
                     // Write never emits empty strings, so the constructor's value stays in place.
-                    if(var_println2aad427cfda84b49b59887707325cc3331dfbfa2 != null) instance.mentalSkillLevelId = var_println2aad427cfda84b49b59887707325cc3331dfbfa2;
+                    if(mentalSkillLevelId != null) instance.mentalSkillLevelId = mentalSkillLevelId;
                     continue;
                 case 2:
                     if (instance == null)
@@ -410,82 +400,82 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                     // No zigzag hint here because skillType was written as a plain varint.
                     // Reading, for example, 0x0E gives 14, which maps to Endurance.
-                    int var_println3e13fb36051f475e9fc7e9d32cc3e29631dfbfa2 = source.ReadInt32();
-                    LorriTra.DataModel.SkillType var_println511e522b3e8242079ec5f777e835d0b631dfbfa2;
+                    int skillTypeWireValue = source.ReadInt32();
+                    LorriTra.DataModel.SkillType skillType;
                     // This table must be the exact inverse of the one in Write, for example 9 to
                     // Volley and 26 to Focus. There is no case for 0, so a zero on the
                     // wire throws.
-                    switch(var_println3e13fb36051f475e9fc7e9d32cc3e29631dfbfa2)
+                    switch(skillTypeWireValue)
                     {
                         case 1:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Serve;
+                            skillType = LorriTra.DataModel.SkillType.Serve;
                             break;
                         case 2:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Return;
+                            skillType = LorriTra.DataModel.SkillType.Return;
                             break;
                         case 3:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Forehand;
+                            skillType = LorriTra.DataModel.SkillType.Forehand;
                             break;
                         case 4:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Backhand;
+                            skillType = LorriTra.DataModel.SkillType.Backhand;
                             break;
                         case 5:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Technique;
+                            skillType = LorriTra.DataModel.SkillType.Technique;
                             break;
                         case 9:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Volley;
+                            skillType = LorriTra.DataModel.SkillType.Volley;
                             break;
                         case 12:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Power;
+                            skillType = LorriTra.DataModel.SkillType.Power;
                             break;
                         case 13:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Speed;
+                            skillType = LorriTra.DataModel.SkillType.Speed;
                             break;
                         case 14:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Endurance;
+                            skillType = LorriTra.DataModel.SkillType.Endurance;
                             break;
                         case 15:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Footwork;
+                            skillType = LorriTra.DataModel.SkillType.Footwork;
                             break;
                         case 17:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Recovery;
+                            skillType = LorriTra.DataModel.SkillType.Recovery;
                             break;
                         case 18:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Explosiveness;
+                            skillType = LorriTra.DataModel.SkillType.Explosiveness;
                             break;
                         case 26:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Focus;
+                            skillType = LorriTra.DataModel.SkillType.Focus;
                             break;
                         case 22:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.FightingSpirit;
+                            skillType = LorriTra.DataModel.SkillType.FightingSpirit;
                             break;
                         case 23:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.Momentum;
+                            skillType = LorriTra.DataModel.SkillType.Momentum;
                             break;
                         case 27:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.PressureControl;
+                            skillType = LorriTra.DataModel.SkillType.PressureControl;
                             break;
                         case 25:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.HardWorker;
+                            skillType = LorriTra.DataModel.SkillType.HardWorker;
                             break;
                         case 28:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType.EagerForPlaying;
+                            skillType = LorriTra.DataModel.SkillType.EagerForPlaying;
                             break;
                         case 50:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType._NEGATIVE_STATES;
+                            skillType = LorriTra.DataModel.SkillType._NEGATIVE_STATES;
                             break;
                         case 51:
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = LorriTra.DataModel.SkillType._POSITIVE_STATES;
+                            skillType = LorriTra.DataModel.SkillType._POSITIVE_STATES;
                             break;
                         default:
                             // ThrowEnumException throws a protobuf-net exception for a number with
                             // no mapped member. The assignment that follows only satisfies C#'s
                             // definite-assignment rule.
-                            source.ThrowEnumException(typeof(LorriTra.DataModel.SkillType), var_println3e13fb36051f475e9fc7e9d32cc3e29631dfbfa2);
-                            var_println511e522b3e8242079ec5f777e835d0b631dfbfa2 = default(LorriTra.DataModel.SkillType);
+                            source.ThrowEnumException(typeof(LorriTra.DataModel.SkillType), skillTypeWireValue);
+                            skillType = default(LorriTra.DataModel.SkillType);
                             break;
                     }
-                    instance.skillType = var_println511e522b3e8242079ec5f777e835d0b631dfbfa2;
+                    instance.skillType = skillType;
                     continue;
                 case 3:
                     if (instance == null)
@@ -493,8 +483,8 @@ public sealed partial class ProtoSerializer : TypeModel
                         instance = new LorriTra.DataModel.MatchMentalSkillLevel();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    string var_println71e67e057f95486db8fc59fa4e81d79731dfbfa2 = source.ReadString();
-                    if(var_println71e67e057f95486db8fc59fa4e81d79731dfbfa2 != null) instance.iconId = var_println71e67e057f95486db8fc59fa4e81d79731dfbfa2;
+                    string iconId = source.ReadString();
+                    if(iconId != null) instance.iconId = iconId;
                     continue;
                 case 4:
                     if (instance == null)
@@ -503,8 +493,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         ProtoReader.NoteObject(instance, source);
                     }
                     source.Hint(WireType.SignedVariant);
-                    int var_println7a1de46f8bb5426984482ef4a4b65a2731dfbfa2 = source.ReadInt32();
-                    instance.level = var_println7a1de46f8bb5426984482ef4a4b65a2731dfbfa2;
+                    instance.level = source.ReadInt32();
                     continue;
                 case 5:
                     if (instance == null)
@@ -513,8 +502,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         ProtoReader.NoteObject(instance, source);
                     }
                     source.Hint(WireType.SignedVariant);
-                    int var_println4d46f0f03386462491898b9dcaa22ffd31dfbfa2 = source.ReadInt32();
-                    instance.cooldown = var_println4d46f0f03386462491898b9dcaa22ffd31dfbfa2;
+                    instance.cooldown = source.ReadInt32();
                     continue;
                 case 6:
                     if (instance == null)
@@ -522,8 +510,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         instance = new LorriTra.DataModel.MatchMentalSkillLevel();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    Single var_println40481e03632a45c89575393652a8c62631dfbfa2 = source.ReadSingle();
-                    instance.probability = var_println40481e03632a45c89575393652a8c62631dfbfa2;
+                    instance.probability = source.ReadSingle();
                     continue;
                 case 7:
                     if (instance == null)
@@ -533,16 +520,15 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                     // Repeated field 7 appends each decoded StateImpact to playerStateImpacts,
                     // reading entries for as long as consecutive headers carry field number 7.
-                    List<LorriTra.DataModel.MatchMentalSkillLevel.StateImpact> list_printlnbb065ef0b7e34602906517bd3ed0aa6231dfbfa2 = instance.playerStateImpacts;
-                    if (list_printlnbb065ef0b7e34602906517bd3ed0aa6231dfbfa2 == null) list_printlnbb065ef0b7e34602906517bd3ed0aa6231dfbfa2 = new List<LorriTra.DataModel.MatchMentalSkillLevel.StateImpact> ();
-                    int key_printlnbb065ef0b7e34602906517bd3ed0aa6231dfbfa2 = source.FieldNumber;
+                    List<LorriTra.DataModel.MatchMentalSkillLevel.StateImpact> playerStateImpacts = instance.playerStateImpacts;
+                    if (playerStateImpacts == null) playerStateImpacts = new List<LorriTra.DataModel.MatchMentalSkillLevel.StateImpact> ();
+                    int playerStateImpactsFieldNumber = source.FieldNumber;
                     do {
-                        List<LorriTra.DataModel.MatchMentalSkillLevel.StateImpact> list_printlnbb065ef0b7e34602906517bd3ed0aa6231dfbfa2_ = list_printlnbb065ef0b7e34602906517bd3ed0aa6231dfbfa2;
                         var tok = ProtoReader.StartSubItem(source);
                         var item = Read((LorriTra.DataModel.MatchMentalSkillLevel.StateImpact)null, source);
                         ProtoReader.EndSubItem(tok, source);
-                        list_printlnbb065ef0b7e34602906517bd3ed0aa6231dfbfa2_.Add(item);
-                    } while (source.TryReadFieldHeader(key_printlnbb065ef0b7e34602906517bd3ed0aa6231dfbfa2));
+                        playerStateImpacts.Add(item);
+                    } while (source.TryReadFieldHeader(playerStateImpactsFieldNumber));
                     continue;
                 case 8:
                     if (instance == null)
@@ -553,16 +539,15 @@ public sealed partial class ProtoSerializer : TypeModel
                     // Field 8 fills opponentStateImpacts the same way, so player and opponent
                     // impacts stay separate even when their entries are interleaved with other
                     // fields.
-                    List<LorriTra.DataModel.MatchMentalSkillLevel.StateImpact> list_println37d151903d9143a69d20cdf08ad9d58031dfbfa2 = instance.opponentStateImpacts;
-                    if (list_println37d151903d9143a69d20cdf08ad9d58031dfbfa2 == null) list_println37d151903d9143a69d20cdf08ad9d58031dfbfa2 = new List<LorriTra.DataModel.MatchMentalSkillLevel.StateImpact> ();
-                    int key_println37d151903d9143a69d20cdf08ad9d58031dfbfa2 = source.FieldNumber;
+                    List<LorriTra.DataModel.MatchMentalSkillLevel.StateImpact> opponentStateImpacts = instance.opponentStateImpacts;
+                    if (opponentStateImpacts == null) opponentStateImpacts = new List<LorriTra.DataModel.MatchMentalSkillLevel.StateImpact> ();
+                    int opponentStateImpactsFieldNumber = source.FieldNumber;
                     do {
-                        List<LorriTra.DataModel.MatchMentalSkillLevel.StateImpact> list_println37d151903d9143a69d20cdf08ad9d58031dfbfa2_ = list_println37d151903d9143a69d20cdf08ad9d58031dfbfa2;
                         var tok = ProtoReader.StartSubItem(source);
                         var item = Read((LorriTra.DataModel.MatchMentalSkillLevel.StateImpact)null, source);
                         ProtoReader.EndSubItem(tok, source);
-                        list_println37d151903d9143a69d20cdf08ad9d58031dfbfa2_.Add(item);
-                    } while (source.TryReadFieldHeader(key_println37d151903d9143a69d20cdf08ad9d58031dfbfa2));
+                        opponentStateImpacts.Add(item);
+                    } while (source.TryReadFieldHeader(opponentStateImpactsFieldNumber));
                     continue;
                 case 9:
                     if (instance == null)
@@ -571,8 +556,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         ProtoReader.NoteObject(instance, source);
                     }
                     source.Hint(WireType.SignedVariant);
-                    int var_printlnb9dc03b4a2c54c4da2afbc8267f8e79231dfbfa2 = source.ReadInt32();
-                    instance.requiredSkillValue = var_printlnb9dc03b4a2c54c4da2afbc8267f8e79231dfbfa2;
+                    instance.requiredSkillValue = source.ReadInt32();
                     continue;
                 case 10:
                     if (instance == null)
@@ -580,8 +564,8 @@ public sealed partial class ProtoSerializer : TypeModel
                         instance = new LorriTra.DataModel.MatchMentalSkillLevel();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    string var_println384263c775e644ca9fdd77558ed4609331dfbfa2 = source.ReadString();
-                    if(var_println384263c775e644ca9fdd77558ed4609331dfbfa2 != null) instance.titleId = var_println384263c775e644ca9fdd77558ed4609331dfbfa2;
+                    string titleId = source.ReadString();
+                    if(titleId != null) instance.titleId = titleId;
                     continue;
             }
             if (instance == null)
@@ -605,9 +589,9 @@ public sealed partial class ProtoSerializer : TypeModel
     /// </summary>
     private static void Write(LorriTra.DataModel.MatchMentalSkillLevel.StateImpact instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(LorriTra.DataModel.MatchMentalSkillLevel.StateImpact))
+        if (instance.GetType() != typeof(LorriTra.DataModel.MatchMentalSkillLevel.StateImpact))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.MatchMentalSkillLevel.StateImpact), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.MatchMentalSkillLevel.StateImpact), instance.GetType());
         }
         string stateId = instance.stateId;
         if (stateId != null && stateId != "")
@@ -615,21 +599,21 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             ProtoWriter.WriteString(stateId, dest);
         }
-        int var_prints71b9e150047a94f4fae29ad53931c51631901b845 = instance.levelDelta;
+        int levelDelta = instance.levelDelta;
         // levelDelta is zigzag-encoded, so a delta of -1 costs one byte (value 1) instead of the
         // ten bytes a plain negative varint takes.
-        if (var_prints71b9e150047a94f4fae29ad53931c51631901b845 != (int)0)
+        if (levelDelta != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, dest);
-            ProtoWriter.WriteInt32(var_prints71b9e150047a94f4fae29ad53931c51631901b845, dest);
+            ProtoWriter.WriteInt32(levelDelta, dest);
         }
-        bool var_prints0f18cdb46b884c20b85b607ba6d40daa1901b845 = instance.cancelImpact;
+        bool cancelImpact = instance.cancelImpact;
         // Only true is written, as a varint 1. Read treats a missing field 3 as whatever the
         // constructor set, usually false.
-        if (var_prints0f18cdb46b884c20b85b607ba6d40daa1901b845 != (bool)false)
+        if (cancelImpact != false)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(var_prints0f18cdb46b884c20b85b607ba6d40daa1901b845, dest);
+            ProtoWriter.WriteBoolean(cancelImpact, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -651,8 +635,8 @@ public sealed partial class ProtoSerializer : TypeModel
                         instance = new LorriTra.DataModel.MatchMentalSkillLevel.StateImpact();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    string var_println449b2135a26f440e88d523374858684f1901b845 = source.ReadString();
-                    if(var_println449b2135a26f440e88d523374858684f1901b845 != null) instance.stateId = var_println449b2135a26f440e88d523374858684f1901b845;
+                    string stateId = source.ReadString();
+                    if(stateId != null) instance.stateId = stateId;
                     continue;
                 case 2:
                     if (instance == null)
@@ -663,8 +647,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     // Matches the zigzag encoding Write uses for levelDelta. Without the hint a
                     // stored 1 would read back as 1 instead of -1.
                     source.Hint(WireType.SignedVariant);
-                    int var_println47d587114b394ea88a523b8e15796fa61901b845 = source.ReadInt32();
-                    instance.levelDelta = var_println47d587114b394ea88a523b8e15796fa61901b845;
+                    instance.levelDelta = source.ReadInt32();
                     continue;
                 case 3:
                     if (instance == null)
@@ -675,8 +658,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     // The field is present only when it was true on write. ReadBoolean still
                     // decodes whatever varint arrives, so a hand-built non-zero value also counts
                     // as true.
-                    bool var_println08919140275e4120853596edc3473de01901b845 = source.ReadBoolean();
-                    instance.cancelImpact = var_println08919140275e4120853596edc3473de01901b845;
+                    instance.cancelImpact = source.ReadBoolean();
                     continue;
             }
             if (instance == null)
@@ -752,9 +734,9 @@ public sealed partial class ProtoSerializer : TypeModel
     private static void Write(LorriTra.DataModel.MatchSoftCurrencyConfiguration instance, ProtoBuf.ProtoWriter dest)
     {
         // A subclass instance throws here rather than being written with only the base fields.
-        if (((object)instance).GetType() != typeof(LorriTra.DataModel.MatchSoftCurrencyConfiguration))
+        if (instance.GetType() != typeof(LorriTra.DataModel.MatchSoftCurrencyConfiguration))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.MatchSoftCurrencyConfiguration), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.MatchSoftCurrencyConfiguration), instance.GetType());
         }
         string tournamentCategoryId = instance.tournamentCategoryId;
         // Fields 1 to 7 are written in ascending order, which keeps the output stable for
@@ -764,45 +746,45 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             ProtoWriter.WriteString(tournamentCategoryId, dest);
         }
-        Single var_println970fafe7651c4ee28fc84baf99eafb621f507ed3 = instance.victoryFactor;
+        Single victoryFactor = instance.victoryFactor;
         // Each factor is compared with 0 before writing, so 0 and -0.0 are both omitted. A
         // configuration with every factor at 0 shrinks to just its category id.
-        if (var_println970fafe7651c4ee28fc84baf99eafb621f507ed3 != (Single)0)
+        if (victoryFactor != (Single)0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, dest);
-            ProtoWriter.WriteSingle(var_println970fafe7651c4ee28fc84baf99eafb621f507ed3, dest);
+            ProtoWriter.WriteSingle(victoryFactor, dest);
         }
-        Single var_printlnf30910bee6bd40e6ae34ef263e08e3e221f507ed3 = instance.defeatFactor;
-        if (var_printlnf30910bee6bd40e6ae34ef263e08e3e221f507ed3 != (Single)0)
+        Single defeatFactor = instance.defeatFactor;
+        if (defeatFactor != (Single)0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, dest);
-            ProtoWriter.WriteSingle(var_printlnf30910bee6bd40e6ae34ef263e08e3e221f507ed3, dest);
+            ProtoWriter.WriteSingle(defeatFactor, dest);
         }
         // minimalBaseReward and resultBaseReward use fields 4 and 5 with the same fixed 4-byte
         // layout, so a value of 1.5 takes one header byte plus four payload bytes.
-        Single var_printlnfcdff89b37c54c5f832806602ebfc87c21f507ed3 = instance.minimalBaseReward;
-        if (var_printlnfcdff89b37c54c5f832806602ebfc87c21f507ed3 != (Single)0)
+        Single minimalBaseReward = instance.minimalBaseReward;
+        if (minimalBaseReward != (Single)0)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, dest);
-            ProtoWriter.WriteSingle(var_printlnfcdff89b37c54c5f832806602ebfc87c21f507ed3, dest);
+            ProtoWriter.WriteSingle(minimalBaseReward, dest);
         }
-        Single var_printlna2418ca00a5c4cb08458d012bac313c421f507ed3 = instance.resultBaseReward;
-        if (var_printlna2418ca00a5c4cb08458d012bac313c421f507ed3 != (Single)0)
+        Single resultBaseReward = instance.resultBaseReward;
+        if (resultBaseReward != (Single)0)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, dest);
-            ProtoWriter.WriteSingle(var_printlna2418ca00a5c4cb08458d012bac313c421f507ed3, dest);
+            ProtoWriter.WriteSingle(resultBaseReward, dest);
         }
-        Single var_println8858d5c7679c46b39a4073d08ef2d11d21f507ed3 = instance.victoryRoundFactor;
-        if (var_println8858d5c7679c46b39a4073d08ef2d11d21f507ed3 != (Single)0)
+        Single victoryRoundFactor = instance.victoryRoundFactor;
+        if (victoryRoundFactor != (Single)0)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, dest);
-            ProtoWriter.WriteSingle(var_println8858d5c7679c46b39a4073d08ef2d11d21f507ed3, dest);
+            ProtoWriter.WriteSingle(victoryRoundFactor, dest);
         }
-        Single var_println7f18f8b124444666ad48b031bac454fc21f507ed3 = instance.defeatRoundFactor;
-        if (var_println7f18f8b124444666ad48b031bac454fc21f507ed3 != (Single)0)
+        Single defeatRoundFactor = instance.defeatRoundFactor;
+        if (defeatRoundFactor != (Single)0)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, dest);
-            ProtoWriter.WriteSingle(var_println7f18f8b124444666ad48b031bac454fc21f507ed3, dest);
+            ProtoWriter.WriteSingle(defeatRoundFactor, dest);
         }
         // Appends unknown fields captured when this configuration was last read, so fields added
         // by other writers are carried through unchanged.
