@@ -202,15 +202,15 @@ public sealed partial class ProtoSerializer : TypeModel {
 					// Field 9 is a single nested message, so no repeat loop is needed. If it
 					// appears more than once, each occurrence is read into the value already held.
 					var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					var tmp = instance.characteristics;
+					var characteristics = instance.characteristics;
 					// The current characteristics value is passed in, so incoming fields merge
 					// into an existing object rather than replacing it wholesale.
-					var tmp2 = Read(tmp, source);
+					characteristics = Read(characteristics, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
 					// The property is only overwritten when the nested Read produced an object, so
 					// a null result never clears an existing value.
-					if (tmp2 != null)
-						instance.characteristics = tmp2;
+					if (characteristics != null)
+						instance.characteristics = characteristics;
 					continue;
 				}
 				default:
@@ -398,23 +398,23 @@ public sealed partial class ProtoSerializer : TypeModel {
 		if (obj.GetType() != typeof(global::LorriTra.DataModel.OperationStatus))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.OperationStatus), obj.GetType());
 		{
-			long val = (long)obj.creationTimestamp;
+			long creationTimestamp = obj.creationTimestamp;
 			// A zero timestamp is omitted from the output. On reading, the field then keeps
 			// whatever value the instance already has, which is zero for a freshly created one.
-			if (val != default(long))
+			if (creationTimestamp != default(long))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				// Int64 values use plain varint encoding, so a negative timestamp always takes ten
 				// bytes, while small positive ones take only a few.
-				global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt64(creationTimestamp, dest);
 			}
 		}
 		{
-			long val = (long)obj.editionTimestamp;
-			if (val != default(long))
+			long editionTimestamp = obj.editionTimestamp;
+			if (editionTimestamp != default(long))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt64(editionTimestamp, dest);
 			}
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -437,8 +437,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 						instance = new global::LorriTra.DataModel.OperationStatus();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					var val = (long)source.ReadInt64();
-					instance.creationTimestamp = val;
+					instance.creationTimestamp = source.ReadInt64();
 					continue;
 				}
 				case 2:
@@ -448,8 +447,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 						instance = new global::LorriTra.DataModel.OperationStatus();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					var val = (long)source.ReadInt64();
-					instance.editionTimestamp = val;
+					instance.editionTimestamp = source.ReadInt64();
 					continue;
 				}
 				default:
@@ -479,58 +477,58 @@ public sealed partial class ProtoSerializer : TypeModel {
 		if (obj.GetType() != typeof(global::LorriTra.DataModel.OpponentEnergyRange))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LorriTra.DataModel.OpponentEnergyRange), obj.GetType());
 		{
-			int val = (int)obj.opponentMinRank;
-			if (val != default(int))
+			int opponentMinRank = obj.opponentMinRank;
+			if (opponentMinRank != default(int))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(opponentMinRank, dest);
 			}
 		}
 		{
-			int val = (int)obj.opponentMaxRank;
-			if (val != default(int))
+			int opponentMaxRank = obj.opponentMaxRank;
+			if (opponentMaxRank != default(int))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(opponentMaxRank, dest);
 			}
 		}
 		{
-			float val = (float)obj.lowerBoundEnergyRange;
+			float lowerBoundEnergyRange = obj.lowerBoundEnergyRange;
 			// Zero is skipped. Because -0f compares equal to 0f, negative zero is skipped as well,
 			// and it reads back as whatever the instance already held. Any other value, such as
 			// 0.5f, is written as a header plus exactly four bytes.
-			if (val != default(float))
+			if (lowerBoundEnergyRange != default(float))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, dest);
-				global::ProtoBuf.ProtoWriter.WriteSingle(val, dest);
+				global::ProtoBuf.ProtoWriter.WriteSingle(lowerBoundEnergyRange, dest);
 			}
 		}
 		{
-			float val = (float)obj.higherBoundEnergyRange;
-			if (val != default(float))
+			float higherBoundEnergyRange = obj.higherBoundEnergyRange;
+			if (higherBoundEnergyRange != default(float))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed32, dest);
-				global::ProtoBuf.ProtoWriter.WriteSingle(val, dest);
+				global::ProtoBuf.ProtoWriter.WriteSingle(higherBoundEnergyRange, dest);
 			}
 		}
 		// The list is written unpacked, with one header per float. For example, [0.2, 0.4, 0.6]
 		// produces three field-5 headers, each followed by four bytes.
 		if (obj.minEnergyByRound != null)
 		{
-			foreach (float item in (global::System.Collections.Generic.List<float>)obj.minEnergyByRound)
+			foreach (float item in obj.minEnergyByRound)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, dest);
 				global::ProtoBuf.ProtoWriter.WriteSingle(item, dest);
 			}
 		}
 		{
-			string val = (string)obj.tournamentCategory;
+			string tournamentCategory = obj.tournamentCategory;
 			// Both null and the empty string are omitted, so on reading both cases leave
 			// tournamentCategory as it already was.
-			if (val != null && val != "")
+			if (tournamentCategory != null && tournamentCategory != "")
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(tournamentCategory, dest);
 			}
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -555,8 +553,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					}
 					// The rank is read as a varint int32, which matches the Variant wire type that
 					// Write uses for fields 1 and 2.
-					var val = (int)source.ReadInt32();
-					instance.opponentMinRank = val;
+					instance.opponentMinRank = source.ReadInt32();
 					continue;
 				}
 				case 2:
@@ -566,8 +563,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 						instance = new global::LorriTra.DataModel.OpponentEnergyRange();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					var val = (int)source.ReadInt32();
-					instance.opponentMaxRank = val;
+					instance.opponentMaxRank = source.ReadInt32();
 					continue;
 				}
 				case 3:
@@ -579,8 +575,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 					}
 					// The bound is read as a 4-byte Single, matching the Fixed32 encoding used by
 					// Write.
-					var val = (float)source.ReadSingle();
-					instance.lowerBoundEnergyRange = val;
+					instance.lowerBoundEnergyRange = source.ReadSingle();
 					continue;
 				}
 				case 4:
@@ -590,8 +585,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 						instance = new global::LorriTra.DataModel.OpponentEnergyRange();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					var val = (float)source.ReadSingle();
-					instance.higherBoundEnergyRange = val;
+					instance.higherBoundEnergyRange = source.ReadSingle();
 					continue;
 				}
 				case 5:
@@ -612,8 +606,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 						var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Fixed32, source))
 						{
-							var tmp = source.ReadSingle();
-							list.Add(tmp);
+							list.Add(source.ReadSingle());
 						}
 						global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
 					}
@@ -694,8 +687,8 @@ public sealed partial class ProtoSerializer : TypeModel {
 	/// </summary>
 	private static global::LorriTra.DataModel.OrderStats Read(LorriTra.DataModel.OrderStats value, global::ProtoBuf.ProtoReader source)
 	{
-		int x = source.ReadInt32();
-		switch(x)
+		int wireValue = source.ReadInt32();
+		switch(wireValue)
 		{
 			case 0:
 				return global::LorriTra.DataModel.OrderStats.RankEvolution;
@@ -708,7 +701,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 			default:
 				// Any number outside 0 to 3 is reported through ThrowEnumException together with
 				// the enum type and the raw value read.
-				source.ThrowEnumException(typeof(global::LorriTra.DataModel.OrderStats), x);
+				source.ThrowEnumException(typeof(global::LorriTra.DataModel.OrderStats), wireValue);
 				return default(global::LorriTra.DataModel.OrderStats);
 		}
 	}
