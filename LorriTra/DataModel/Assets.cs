@@ -630,13 +630,13 @@ namespace LorriTra.DataModel {
     /// </summary>
     public static TeamScores CreateFrom(int[] scores)
     {
-      TeamScores list = new TeamScores();
+      TeamScores teamScores = new TeamScores();
       if (scores != null) {
         for (int i = 0; i < scores.Length; i++) {
-          list.scoreEntries.Add(new TeamScore { teamNumber = i, score = scores[i] });
+          teamScores.scoreEntries.Add(new TeamScore { teamNumber = i, score = scores[i] });
         }
       }
-      return list;
+      return teamScores;
     }
       
     /// <summary>
