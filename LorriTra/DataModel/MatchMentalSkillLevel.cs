@@ -124,24 +124,24 @@ namespace LorriTra.DataModel
     void PlayerStateImpactCSVDeserialize(string value)
     {
       Helpers.ParseJoinHeader<string, string>(value, (stateId, levelDelta) => {
-        var v = 0;
+        var parsedLevelDelta = 0;
         var cancel = levelDelta == "X";
         if (!cancel)
-            v = Int32.Parse(levelDelta);
+            parsedLevelDelta = Int32.Parse(levelDelta);
         playerStateImpacts.Add(
-          new StateImpact { levelDelta = v, stateId = stateId, cancelImpact = cancel});
+          new StateImpact { levelDelta = parsedLevelDelta, stateId = stateId, cancelImpact = cancel});
       }, '|', ',');
     }
 
     void OpponentStateImpactCSVDeserialize(string value)
     {
       Helpers.ParseJoinHeader<string, string>(value, (stateId, levelDelta) => {
-        var v = 0;
+        var parsedLevelDelta = 0;
         var cancel = levelDelta == "X";
         if (!cancel)
-            v = Int32.Parse(levelDelta);
+            parsedLevelDelta = Int32.Parse(levelDelta);
         opponentStateImpacts.Add(
-          new StateImpact { levelDelta = v, stateId = stateId, cancelImpact = cancel});
+          new StateImpact { levelDelta = parsedLevelDelta, stateId = stateId, cancelImpact = cancel});
       }, '|', ',');
     }
   
