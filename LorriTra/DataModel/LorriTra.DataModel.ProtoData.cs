@@ -200,11 +200,11 @@ namespace LorriTra.DataModel
         private void InitPlayerSeed( PlayerProfileDB playerProfileDB )
         {
             m_playerTopSeed = new global::System.Collections.Generic.List<PlayerProfile>();
-            System.Collections.Generic.List<TournamentMatch> list = this.turns[0].matches;
-            for ( int i = 0; i < list.Count; ++i )
+            System.Collections.Generic.List<TournamentMatch> firstTurnMatches = this.turns[0].matches;
+            for ( int i = 0; i < firstTurnMatches.Count; ++i )
             {
-                PlayerProfile playerProfile0 = playerProfileDB.GetPlayerProfile( list[i].participants[0].profileId.id, ProfileType.NONE );
-                PlayerProfile playerProfile1 = playerProfileDB.GetPlayerProfile( list[i].participants[1].profileId.id, ProfileType.NONE );
+                PlayerProfile playerProfile0 = playerProfileDB.GetPlayerProfile( firstTurnMatches[i].participants[0].profileId.id, ProfileType.NONE );
+                PlayerProfile playerProfile1 = playerProfileDB.GetPlayerProfile( firstTurnMatches[i].participants[1].profileId.id, ProfileType.NONE );
                 m_playerTopSeed.Add( playerProfile0 );
                 m_playerTopSeed.Add( playerProfile1 );
             }
