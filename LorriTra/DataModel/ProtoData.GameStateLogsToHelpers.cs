@@ -392,20 +392,20 @@ internal class Helpers
 			// Manage Secondary Data (typically the values : integer, float)
 			String dataPartTwoSecondary = allPairs[i].Substring(indexSeparator + 1);
 			
-			TTypePrimary param1 = default(TTypePrimary);
-			TTypeSecondary param2 = default(TTypeSecondary);
+			TTypePrimary primaryValue = default(TTypePrimary);
+			TTypeSecondary secondaryValue = default(TTypeSecondary);
 			
 			try
 			{
 				if (typeof(TTypePrimary).IsEnum)
-					param1 = (TTypePrimary)System.Enum.Parse(typeof(TTypePrimary), dataPartOnePrimary, true);
+					primaryValue = (TTypePrimary)System.Enum.Parse(typeof(TTypePrimary), dataPartOnePrimary, true);
 				else 
-					param1 = (TTypePrimary)System.Convert.ChangeType(dataPartOnePrimary, typeof(TTypePrimary), System.Globalization.CultureInfo.InvariantCulture);
+					primaryValue = (TTypePrimary)System.Convert.ChangeType(dataPartOnePrimary, typeof(TTypePrimary), System.Globalization.CultureInfo.InvariantCulture);
 
 				if (typeof(TTypeSecondary).IsEnum)
-					param2 = (TTypeSecondary)System.Enum.Parse(typeof(TTypeSecondary), dataPartTwoSecondary, true);
+					secondaryValue = (TTypeSecondary)System.Enum.Parse(typeof(TTypeSecondary), dataPartTwoSecondary, true);
 				else 
-					param2 = (TTypeSecondary)System.Convert.ChangeType(dataPartTwoSecondary, typeof(TTypeSecondary), System.Globalization.CultureInfo.InvariantCulture);
+					secondaryValue = (TTypeSecondary)System.Convert.ChangeType(dataPartTwoSecondary, typeof(TTypeSecondary), System.Globalization.CultureInfo.InvariantCulture);
 			}
 			catch (Exception e)
 			{
@@ -413,7 +413,7 @@ internal class Helpers
 				continue;
 			}
 			
-			callback(param1, param2);
+			callback(primaryValue, secondaryValue);
 		}
 	}
 	
