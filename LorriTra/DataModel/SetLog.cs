@@ -82,8 +82,8 @@ namespace LorriTra.DataModel
     public void AddEventIndexesRange(int from, System.Collections.Generic.List<EventLog> events)
     {
       for(var i = 0; i < events.Count; ++i){
-        var value = from + i;
-        eventIndexes.Add(value);
+        var eventIndex = from + i;
+        eventIndexes.Add(eventIndex);
       }
     }
 
