@@ -732,23 +732,23 @@ namespace LorriTra.DataModel
 			public void GetStaffInstances(StaffInstance.Status status, StaffCategory category, List<StaffInstance> staff)
 			{
 				staff.Clear();
-				for (int profileIndex = 0; profileIndex < inventoryStaff.Count; profileIndex++)
+				for (int staffIndex = 0; staffIndex < inventoryStaff.Count; staffIndex++)
 				{
-					if (inventoryStaff[profileIndex].category == category &&
-						 (inventoryStaff[profileIndex].status & status) != 0)
+					if (inventoryStaff[staffIndex].category == category &&
+						 (inventoryStaff[staffIndex].status & status) != 0)
 					{
-						staff.Add(inventoryStaff[profileIndex]);
+						staff.Add(inventoryStaff[staffIndex]);
 					}
 				}
 			}
 			public void GetStaffInstances(StaffInstance.Status status, List<StaffInstance> staff)
 			{
 				staff.Clear();
-				for (int profileIndex = 0; profileIndex < inventoryStaff.Count; profileIndex++)
+				for (int staffIndex = 0; staffIndex < inventoryStaff.Count; staffIndex++)
 				{
-					if ((inventoryStaff[profileIndex].status & status) != 0)
+					if ((inventoryStaff[staffIndex].status & status) != 0)
 					{
-						staff.Add(inventoryStaff[profileIndex]);
+						staff.Add(inventoryStaff[staffIndex]);
 					}
 				}
 			}
