@@ -40,8 +40,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                         // Values are appended after any entries the instance's list already holds,
                         // so reading into a filled instance extends the list instead of clearing
                         // it.
-                        var tmp0 = instance.victoryProbabilities;
-                        if (tmp0 == null) tmp0 = new System.Collections.Generic.List<System.Int32>();
+                        var victoryProbabilities = instance.victoryProbabilities;
+                        if (victoryProbabilities == null) victoryProbabilities = new System.Collections.Generic.List<System.Int32>();
                         // Wire type String (2) on a repeated int marks the packed form: one
                         // header, a byte length, then the varints back to back. For example, [3,
                         // 5] packed is 0A 02 03 05, where 0x0A is (1 << 3) | 2.
@@ -53,7 +53,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                             var tok = ProtoBuf.ProtoReader.StartSubItem(source);
                             while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                             {
-                                tmp0.Add(source.ReadInt32());
+                                victoryProbabilities.Add(source.ReadInt32());
                             }
                             // Must pair with the token from StartSubItem, which closes the fenced
                             // block and restores the outer limit before the next header is read.
@@ -67,7 +67,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                             // consumes the next header only if it has the same field number,
                             // leaving any other header for the outer loop.
                             var oldFieldNumber = fieldNumber;
-                            do { tmp0.Add(source.ReadInt32()); }
+                            do { victoryProbabilities.Add(source.ReadInt32()); }
                             while (source.TryReadFieldHeader(oldFieldNumber));
                         }
                         break;
@@ -96,7 +96,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         {
             // Only the exact type is accepted. A derived runtime type makes ThrowUnexpectedSubtype
             // throw, since the fields below cover only this type's members.
-            if ((object)((object) instance).GetType() != typeof(LorriTra.DataModel.AdsPostMatchVictoryProbabilities)) ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.AdsPostMatchVictoryProbabilities), ((object)instance).GetType());
+            if ((object)instance.GetType() != typeof(LorriTra.DataModel.AdsPostMatchVictoryProbabilities)) ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.AdsPostMatchVictoryProbabilities), instance.GetType());
         {
             int val = instance.easyVictory;
             // A value of 0 is not written at all. On read, a missing field leaves the target's
@@ -172,7 +172,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         /// </summary>
         private static void Write(LorriTra.DataModel.AdsSponsorLikes instance, ProtoBuf.ProtoWriter dest)
         {
-            if ((object)((object) instance).GetType() != typeof(LorriTra.DataModel.AdsSponsorLikes)) ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.AdsSponsorLikes), ((object)instance).GetType());
+            if ((object)instance.GetType() != typeof(LorriTra.DataModel.AdsSponsorLikes)) ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.AdsSponsorLikes), instance.GetType());
         {
             // rank and reward are each skipped when 0. An entry with both at 0 writes only its
             // extension data, which may be nothing.
@@ -229,7 +229,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         /// </summary>
         private static void Write(LorriTra.DataModel.AdsWorldMaprewards instance, ProtoBuf.ProtoWriter dest)
         {
-            if ((object)((object) instance).GetType() != typeof(LorriTra.DataModel.AdsWorldMaprewards)) ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.AdsWorldMaprewards), ((object)instance).GetType());
+            if ((object)instance.GetType() != typeof(LorriTra.DataModel.AdsWorldMaprewards)) ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.AdsWorldMaprewards), instance.GetType());
         {
             int val = instance.rank;
             if (val != 0)
@@ -284,7 +284,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         /// </summary>
         private static void Write(LorriTra.DataModel.AIBehaviour instance, ProtoBuf.ProtoWriter dest)
         {
-            if ((object)((object) instance).GetType() != typeof(LorriTra.DataModel.AIBehaviour)) ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.AIBehaviour), ((object)instance).GetType());
+            if ((object)instance.GetType() != typeof(LorriTra.DataModel.AIBehaviour)) ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.AIBehaviour), instance.GetType());
         {
             string val = instance.aiID;
             // Null and empty are both skipped, so on read an empty aiID cannot be told apart from
@@ -459,7 +459,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         /// </summary>
         private static void Write(LorriTra.DataModel.AIDeck instance, ProtoBuf.ProtoWriter dest)
         {
-            if ((object)((object) instance).GetType() != typeof(LorriTra.DataModel.AIDeck)) ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.AIDeck), ((object)instance).GetType());
+            if ((object)instance.GetType() != typeof(LorriTra.DataModel.AIDeck)) ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.AIDeck), instance.GetType());
         {
             string val = instance.deckID;
             if (val != default(string) && val != "")
@@ -557,15 +557,15 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                         // Entries are appended after those in the list the instance already holds,
                         // so repeated reads into the same object add to the content instead of
                         // replacing it.
-                        var tmp5 = instance.deckContent;
-                        if (tmp5 == null) tmp5 = new System.Collections.Generic.List<System.String>();
+                        var deckContent = instance.deckContent;
+                        if (deckContent == null) deckContent = new System.Collections.Generic.List<System.String>();
                         
                             // Field 6 arrives in runs. The loop keeps adding strings while the
                             // next header is also field 6, then hands control back to the switch.
                             // A later, non-adjacent field 6 enters this case again and keeps
                             // appending.
                             var oldFieldNumber = fieldNumber;
-                            do { tmp5.Add(source.ReadString()); }
+                            do { deckContent.Add(source.ReadString()); }
                             while (source.TryReadFieldHeader(oldFieldNumber));
                         break;
                     default:
@@ -585,13 +585,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         /// </summary>
         private static void Write(LorriTra.DataModel.AppStatistics instance, ProtoBuf.ProtoWriter dest)
         {
-            if ((object)((object) instance).GetType() != typeof(LorriTra.DataModel.AppStatistics)) ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.AppStatistics), ((object)instance).GetType());
+            if ((object)instance.GetType() != typeof(LorriTra.DataModel.AppStatistics)) ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.AppStatistics), instance.GetType());
         {
             LorriTra.DataModel.AppStatistics.FTUE val = instance.ftue;
             // A null ftue writes nothing. Otherwise the record goes out as a length-delimited
             // sub-message: StartSubItem opens the length-prefixed block, the FTUE Write overload
             // fills the body, and EndSubItem closes it with the final byte count.
-            if((object) val != null)
+            if(val != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
                 var tok = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
@@ -672,13 +672,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                         // StartSubItem limits the reader to the sub-message length so that the
                         // nested Read stops at its end, and EndSubItem restores the outer limit
                         // before the next field.
-                        LorriTra.DataModel.AppStatistics.FTUE tmp1 = instance.ftue;
+                        LorriTra.DataModel.AppStatistics.FTUE ftue = instance.ftue;
                         var tok = ProtoBuf.ProtoReader.StartSubItem(source);
-                        tmp1 = Read(tmp1, source);
+                        ftue = Read(ftue, source);
                         ProtoBuf.ProtoReader.EndSubItem(tok, source);
                         // The result is stored only when non-null, so this path never clears an
                         // existing ftue.
-                        if(tmp1 != null) instance.ftue = tmp1;
+                        if(ftue != null) instance.ftue = ftue;
                         break;
                     case 2:
                         if(instance == null) { instance = new LorriTra.DataModel.AppStatistics(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -728,7 +728,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         /// </summary>
         private static void Write(LorriTra.DataModel.AppStatistics.FTUE instance, ProtoBuf.ProtoWriter dest)
         {
-            if ((object)((object) instance).GetType() != typeof(LorriTra.DataModel.AppStatistics.FTUE)) ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.AppStatistics.FTUE), ((object)instance).GetType());
+            if ((object)instance.GetType() != typeof(LorriTra.DataModel.AppStatistics.FTUE)) ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.AppStatistics.FTUE), instance.GetType());
         {
             int val = instance.intPerformedFTUEs;
             if (val != 0)
