@@ -29,35 +29,35 @@ public sealed partial class ProtoSerializer : TypeModel {
     while((fieldNumber = source.ReadFieldHeader()) > 0) switch(fieldNumber) {
       case 1:
         if(obj==null) {
-          global::LorriTra.DataModel.BetaOnOff tmp = new global::LorriTra.DataModel.BetaOnOff();
+          global::LorriTra.DataModel.BetaOnOff created = new global::LorriTra.DataModel.BetaOnOff();
           // NoteObject registers the new instance with the reader before any field is stored in
           // it, and every creation branch in these Read overloads repeats this step, so each new
           // object is noted exactly once.
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
         // Field 1 is stored even when it decodes as 0, so an explicit zero in the stream
         // overwrites a value already on obj. A field that is absent from the stream leaves the
         // value on obj untouched.
-        int _val = source.ReadInt32();
-        obj.betaOnOff= _val;
+        int intValue = source.ReadInt32();
+        obj.betaOnOff= intValue;
       break;
       case 2:
         if(obj==null) {
-          global::LorriTra.DataModel.BetaOnOff tmp = new global::LorriTra.DataModel.BetaOnOff();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.BetaOnOff created = new global::LorriTra.DataModel.BetaOnOff();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
-        string _val1 = source.ReadString();
+        string stringValue = source.ReadString();
         // A null from ReadString is not stored, so os keeps its current value in that case.
-        if (_val1 != null)
-          obj.os = _val1;
+        if (stringValue != null)
+          obj.os = stringValue;
       break;
       default:
         if(obj==null) {
-          global::LorriTra.DataModel.BetaOnOff tmp = new global::LorriTra.DataModel.BetaOnOff();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.BetaOnOff created = new global::LorriTra.DataModel.BetaOnOff();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
         // Any field number other than 1 or 2 is copied raw onto obj's extension data. The Write
         // overloads below emit that data again through ProtoWriter.AppendExtensionData, so the
@@ -68,9 +68,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     // obj is still null here only when the message held no fields at all, for example a
     // zero-length sub-message.
     if(obj==null) {
-      global::LorriTra.DataModel.BetaOnOff tmp = new global::LorriTra.DataModel.BetaOnOff();
-      ProtoReader.NoteObject(tmp, source);
-      obj = tmp;
+      global::LorriTra.DataModel.BetaOnOff created = new global::LorriTra.DataModel.BetaOnOff();
+      ProtoReader.NoteObject(created, source);
+      obj = created;
     }
     return obj;
   }
@@ -92,12 +92,12 @@ public sealed partial class ProtoSerializer : TypeModel {
   /// other number, for example 7, is passed to ThrowEnumException together with the enum type.
   /// </summary>
   private static global::LorriTra.DataModel.BodyItemState Read(global::LorriTra.DataModel.BodyItemState value, ProtoReader source) {
-    int num = source.ReadInt32();
-    switch(num) {
+    int rawValue = source.ReadInt32();
+    switch(rawValue) {
       case 0: value = global::LorriTra.DataModel.BodyItemState.IS_UNLOCK; break;
       case 1: value = global::LorriTra.DataModel.BodyItemState.IS_LOCK; break;
       case 2: value = global::LorriTra.DataModel.BodyItemState.IS_HIDE; break;
-      default: source.ThrowEnumException(typeof(global::LorriTra.DataModel.BodyItemState), num); break;
+      default: source.ThrowEnumException(typeof(global::LorriTra.DataModel.BodyItemState), rawValue); break;
     }
     return value;
   }
@@ -154,77 +154,77 @@ public sealed partial class ProtoSerializer : TypeModel {
     while((fieldNumber = source.ReadFieldHeader()) > 0) switch(fieldNumber) {
       case 1:
         if(obj==null) {
-          global::LorriTra.DataModel.BundleVersionMatch tmp = new global::LorriTra.DataModel.BundleVersionMatch();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.BundleVersionMatch created = new global::LorriTra.DataModel.BundleVersionMatch();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
-        string _val = source.ReadString();
-        if (_val != null)
-          obj.minAppVersion = _val;
+        string stringValue = source.ReadString();
+        if (stringValue != null)
+          obj.minAppVersion = stringValue;
       break;
       case 2:
         if(obj==null) {
-          global::LorriTra.DataModel.BundleVersionMatch tmp = new global::LorriTra.DataModel.BundleVersionMatch();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.BundleVersionMatch created = new global::LorriTra.DataModel.BundleVersionMatch();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
-        _val = source.ReadString();
-        if (_val != null)
-          obj.bundleVersion = _val;
+        stringValue = source.ReadString();
+        if (stringValue != null)
+          obj.bundleVersion = stringValue;
       break;
       case 3:
         if(obj==null) {
-          global::LorriTra.DataModel.BundleVersionMatch tmp = new global::LorriTra.DataModel.BundleVersionMatch();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.BundleVersionMatch created = new global::LorriTra.DataModel.BundleVersionMatch();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
-        _val = source.ReadString();
-        if (_val != null)
-          obj.bundleURL = _val;
+        stringValue = source.ReadString();
+        if (stringValue != null)
+          obj.bundleURL = stringValue;
       break;
       case 4:
         if(obj==null) {
-          global::LorriTra.DataModel.BundleVersionMatch tmp = new global::LorriTra.DataModel.BundleVersionMatch();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.BundleVersionMatch created = new global::LorriTra.DataModel.BundleVersionMatch();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
-        _val = source.ReadString();
-        if (_val != null)
-          obj.segmentationTableURL = _val;
+        stringValue = source.ReadString();
+        if (stringValue != null)
+          obj.segmentationTableURL = stringValue;
       break;
       case 5:
         if(obj==null) {
-          global::LorriTra.DataModel.BundleVersionMatch tmp = new global::LorriTra.DataModel.BundleVersionMatch();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.BundleVersionMatch created = new global::LorriTra.DataModel.BundleVersionMatch();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
-        _val = source.ReadString();
-        if (_val != null)
-          obj.appendIOS = _val;
+        stringValue = source.ReadString();
+        if (stringValue != null)
+          obj.appendIOS = stringValue;
       break;
       case 6:
         if(obj==null) {
-          global::LorriTra.DataModel.BundleVersionMatch tmp = new global::LorriTra.DataModel.BundleVersionMatch();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.BundleVersionMatch created = new global::LorriTra.DataModel.BundleVersionMatch();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
-        _val = source.ReadString();
-        if (_val != null)
-          obj.appendAndroid = _val;
+        stringValue = source.ReadString();
+        if (stringValue != null)
+          obj.appendAndroid = stringValue;
       break;
       default:
         if(obj==null) {
-          global::LorriTra.DataModel.BundleVersionMatch tmp = new global::LorriTra.DataModel.BundleVersionMatch();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.BundleVersionMatch created = new global::LorriTra.DataModel.BundleVersionMatch();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
         source.AppendExtensionData(obj);
       break;
     }
     if(obj==null) {
-      global::LorriTra.DataModel.BundleVersionMatch tmp = new global::LorriTra.DataModel.BundleVersionMatch();
-      ProtoReader.NoteObject(tmp, source);
-      obj = tmp;
+      global::LorriTra.DataModel.BundleVersionMatch created = new global::LorriTra.DataModel.BundleVersionMatch();
+      ProtoReader.NoteObject(created, source);
+      obj = created;
     }
     return obj;
   }
@@ -269,19 +269,19 @@ public sealed partial class ProtoSerializer : TypeModel {
     {
       // Each TacticRule becomes its own field-7 entry with header byte 0x3A, not one packed block.
       // A null list and an empty list both write nothing, so a reader cannot tell them apart.
-      global::System.Collections.Generic.List<global::LorriTra.DataModel.ChestClass.TacticRule> list = obj.tactics;
-      if(list != null) {
-        global::System.Collections.Generic.List<global::LorriTra.DataModel.ChestClass.TacticRule>.Enumerator enumerator = list.GetEnumerator();
+      global::System.Collections.Generic.List<global::LorriTra.DataModel.ChestClass.TacticRule> tactics = obj.tactics;
+      if(tactics != null) {
+        global::System.Collections.Generic.List<global::LorriTra.DataModel.ChestClass.TacticRule>.Enumerator enumerator = tactics.GetEnumerator();
         // Calling MoveNext before the do-while means an empty list produces no header at all.
         if(enumerator.MoveNext()) {
           do {
-            global::LorriTra.DataModel.ChestClass.TacticRule tmp = enumerator.Current;
+            global::LorriTra.DataModel.ChestClass.TacticRule tacticRule = enumerator.Current;
             ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
             // StartSubItem opens a length-delimited nested message and EndSubItem closes it and
             // settles its length. The token pairs the two calls, so they must stay balanced around
             // the nested Write.
-            SubItemToken token = ProtoWriter.StartSubItem(tmp, dest);
-            ProtoSerializer.Write(tmp, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(tacticRule, dest);
+            ProtoSerializer.Write(tacticRule, dest);
             ProtoWriter.EndSubItem(token, dest);
           } while (enumerator.MoveNext());
         }
@@ -335,77 +335,76 @@ public sealed partial class ProtoSerializer : TypeModel {
     while((fieldNumber = source.ReadFieldHeader()) > 0) switch(fieldNumber) {
       case 1:
         if(obj==null) {
-          global::LorriTra.DataModel.ChestClass tmp = new global::LorriTra.DataModel.ChestClass();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.ChestClass created = new global::LorriTra.DataModel.ChestClass();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
-        string _val = source.ReadString();
-        if (_val != null)
-          obj.chestClassId = _val;
+        string stringValue = source.ReadString();
+        if (stringValue != null)
+          obj.chestClassId = stringValue;
       break;
       case 2:
         if(obj==null) {
-          global::LorriTra.DataModel.ChestClass tmp = new global::LorriTra.DataModel.ChestClass();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.ChestClass created = new global::LorriTra.DataModel.ChestClass();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
-        _val = source.ReadString();
-        if (_val != null)
-          obj.iconId = _val;
+        stringValue = source.ReadString();
+        if (stringValue != null)
+          obj.iconId = stringValue;
       break;
       case 3:
         if(obj==null) {
-          global::LorriTra.DataModel.ChestClass tmp = new global::LorriTra.DataModel.ChestClass();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.ChestClass created = new global::LorriTra.DataModel.ChestClass();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
-        int _val1 = source.ReadInt32();
-        obj.hcMin= _val1;
+        int intValue = source.ReadInt32();
+        obj.hcMin= intValue;
       break;
       case 4:
         if(obj==null) {
-          global::LorriTra.DataModel.ChestClass tmp = new global::LorriTra.DataModel.ChestClass();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.ChestClass created = new global::LorriTra.DataModel.ChestClass();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
-        _val1 = source.ReadInt32();
-        obj.hcMax= _val1;
+        intValue = source.ReadInt32();
+        obj.hcMax= intValue;
       break;
       case 5:
         if(obj==null) {
-          global::LorriTra.DataModel.ChestClass tmp = new global::LorriTra.DataModel.ChestClass();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.ChestClass created = new global::LorriTra.DataModel.ChestClass();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
-        _val1 = source.ReadInt32();
-        obj.scMin= _val1;
+        intValue = source.ReadInt32();
+        obj.scMin= intValue;
       break;
       case 6:
         if(obj==null) {
-          global::LorriTra.DataModel.ChestClass tmp = new global::LorriTra.DataModel.ChestClass();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.ChestClass created = new global::LorriTra.DataModel.ChestClass();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
-        _val1 = source.ReadInt32();
-        obj.scMax= _val1;
+        intValue = source.ReadInt32();
+        obj.scMax= intValue;
       break;
       case 7:
         if(obj==null) {
-          global::LorriTra.DataModel.ChestClass tmp = new global::LorriTra.DataModel.ChestClass();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.ChestClass created = new global::LorriTra.DataModel.ChestClass();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
         // Decoded rules are added to the list taken from obj.tactics, after the entries it already
         // holds, so reading into an existing object appends to its tactics rather than replacing
         // them.
-        global::System.Collections.Generic.List<global::LorriTra.DataModel.ChestClass.TacticRule> tmp1 = obj.tactics;
-        if(tmp1 == null) tmp1 = new global::System.Collections.Generic.List<LorriTra.DataModel.ChestClass.TacticRule>();
-        // num keeps the current field number, 7, so the do-while can consume back-to-back entries
+        global::System.Collections.Generic.List<global::LorriTra.DataModel.ChestClass.TacticRule> tactics = obj.tactics;
+        if(tactics == null) tactics = new global::System.Collections.Generic.List<LorriTra.DataModel.ChestClass.TacticRule>();
+        // tacticsFieldNumber keeps the current field number, 7, so the do-while can consume back-to-back entries
         // with that number in one pass. An entry that comes after some other field re-enters this
         // case later and is appended in the same way.
-        int num = source.FieldNumber;
+        int tacticsFieldNumber = source.FieldNumber;
         do {
-          global::System.Collections.Generic.List<LorriTra.DataModel.ChestClass.TacticRule> _1 = tmp1;
           // StartSubItem reads the element's length prefix and limits the reader to it, so the
           // nested Read's header loop stops at the element's end. EndSubItem then returns the
           // reader to the outer message.
@@ -413,87 +412,87 @@ public sealed partial class ProtoSerializer : TypeModel {
           // Passing null makes each element a fresh TacticRule. Its Read overload always returns
           // an object, so every entry adds exactly one element, including an empty sub-message,
           // which adds a default rule.
-          global::LorriTra.DataModel.ChestClass.TacticRule _2= ProtoSerializer.Read((global::LorriTra.DataModel.ChestClass.TacticRule)null, source);
+          global::LorriTra.DataModel.ChestClass.TacticRule tacticRule= ProtoSerializer.Read((global::LorriTra.DataModel.ChestClass.TacticRule)null, source);
           ProtoReader.EndSubItem(token, source);
-          _1.Add(_2);
-        } while (source.TryReadFieldHeader(num));
+          tactics.Add(tacticRule);
+        } while (source.TryReadFieldHeader(tacticsFieldNumber));
       break;
       case 8:
         if(obj==null) {
-          global::LorriTra.DataModel.ChestClass tmp = new global::LorriTra.DataModel.ChestClass();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.ChestClass created = new global::LorriTra.DataModel.ChestClass();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
-        _val1 = source.ReadInt32();
-        obj.pickAmountMin= _val1;
+        intValue = source.ReadInt32();
+        obj.pickAmountMin= intValue;
       break;
       case 9:
         if(obj==null) {
-          global::LorriTra.DataModel.ChestClass tmp = new global::LorriTra.DataModel.ChestClass();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.ChestClass created = new global::LorriTra.DataModel.ChestClass();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
-        _val1 = source.ReadInt32();
-        obj.pickAmountMax= _val1;
+        intValue = source.ReadInt32();
+        obj.pickAmountMax= intValue;
       break;
       case 10:
         if(obj==null) {
-          global::LorriTra.DataModel.ChestClass tmp = new global::LorriTra.DataModel.ChestClass();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.ChestClass created = new global::LorriTra.DataModel.ChestClass();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
-        _val1 = source.ReadInt32();
-        obj.chestLevel= _val1;
+        intValue = source.ReadInt32();
+        obj.chestLevel= intValue;
       break;
       case 11:
         if(obj==null) {
-          global::LorriTra.DataModel.ChestClass tmp = new global::LorriTra.DataModel.ChestClass();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.ChestClass created = new global::LorriTra.DataModel.ChestClass();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
-        _val1 = source.ReadInt32();
-        obj.energyDrinkMin= _val1;
+        intValue = source.ReadInt32();
+        obj.energyDrinkMin= intValue;
       break;
       case 12:
         if(obj==null) {
-          global::LorriTra.DataModel.ChestClass tmp = new global::LorriTra.DataModel.ChestClass();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.ChestClass created = new global::LorriTra.DataModel.ChestClass();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
-        _val1 = source.ReadInt32();
-        obj.energyDrinkMax= _val1;
+        intValue = source.ReadInt32();
+        obj.energyDrinkMax= intValue;
       break;
       case 13:
         if(obj==null) {
-          global::LorriTra.DataModel.ChestClass tmp = new global::LorriTra.DataModel.ChestClass();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.ChestClass created = new global::LorriTra.DataModel.ChestClass();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
-        _val1 = source.ReadInt32();
-        obj.percentChanceLootEnergyDrink= _val1;
+        intValue = source.ReadInt32();
+        obj.percentChanceLootEnergyDrink= intValue;
       break;
       case 14:
         if(obj==null) {
-          global::LorriTra.DataModel.ChestClass tmp = new global::LorriTra.DataModel.ChestClass();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.ChestClass created = new global::LorriTra.DataModel.ChestClass();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
-        _val1 = source.ReadInt32();
-        obj.pickLockedTactics= _val1;
+        intValue = source.ReadInt32();
+        obj.pickLockedTactics= intValue;
       break;
       default:
         if(obj==null) {
-          global::LorriTra.DataModel.ChestClass tmp = new global::LorriTra.DataModel.ChestClass();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.ChestClass created = new global::LorriTra.DataModel.ChestClass();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
         source.AppendExtensionData(obj);
       break;
     }
     if(obj==null) {
-      global::LorriTra.DataModel.ChestClass tmp = new global::LorriTra.DataModel.ChestClass();
-      ProtoReader.NoteObject(tmp, source);
-      obj = tmp;
+      global::LorriTra.DataModel.ChestClass created = new global::LorriTra.DataModel.ChestClass();
+      ProtoReader.NoteObject(created, source);
+      obj = created;
     }
     return obj;
   }
@@ -536,54 +535,54 @@ public sealed partial class ProtoSerializer : TypeModel {
     while((fieldNumber = source.ReadFieldHeader()) > 0) switch(fieldNumber) {
       case 1:
         if(obj==null) {
-          global::LorriTra.DataModel.ChestClass.TacticRule tmp = new global::LorriTra.DataModel.ChestClass.TacticRule();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.ChestClass.TacticRule created = new global::LorriTra.DataModel.ChestClass.TacticRule();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
-        string _val = source.ReadString();
-        if (_val != null)
-          obj.tacticClassId = _val;
+        string stringValue = source.ReadString();
+        if (stringValue != null)
+          obj.tacticClassId = stringValue;
       break;
       case 2:
         if(obj==null) {
-          global::LorriTra.DataModel.ChestClass.TacticRule tmp = new global::LorriTra.DataModel.ChestClass.TacticRule();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.ChestClass.TacticRule created = new global::LorriTra.DataModel.ChestClass.TacticRule();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
-        float _val1 = source.ReadSingle();
-        obj.weight= _val1;
+        float floatValue = source.ReadSingle();
+        obj.weight= floatValue;
       break;
       case 3:
         if(obj==null) {
-          global::LorriTra.DataModel.ChestClass.TacticRule tmp = new global::LorriTra.DataModel.ChestClass.TacticRule();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.ChestClass.TacticRule created = new global::LorriTra.DataModel.ChestClass.TacticRule();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
-        int _val2 = source.ReadInt32();
-        obj.amountMin= _val2;
+        int intValue = source.ReadInt32();
+        obj.amountMin= intValue;
       break;
       case 4:
         if(obj==null) {
-          global::LorriTra.DataModel.ChestClass.TacticRule tmp = new global::LorriTra.DataModel.ChestClass.TacticRule();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.ChestClass.TacticRule created = new global::LorriTra.DataModel.ChestClass.TacticRule();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
-        _val2 = source.ReadInt32();
-        obj.amountMax= _val2;
+        intValue = source.ReadInt32();
+        obj.amountMax= intValue;
       break;
       default:
         if(obj==null) {
-          global::LorriTra.DataModel.ChestClass.TacticRule tmp = new global::LorriTra.DataModel.ChestClass.TacticRule();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.ChestClass.TacticRule created = new global::LorriTra.DataModel.ChestClass.TacticRule();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
         source.AppendExtensionData(obj);
       break;
     }
     if(obj==null) {
-      global::LorriTra.DataModel.ChestClass.TacticRule tmp = new global::LorriTra.DataModel.ChestClass.TacticRule();
-      ProtoReader.NoteObject(tmp, source);
-      obj = tmp;
+      global::LorriTra.DataModel.ChestClass.TacticRule created = new global::LorriTra.DataModel.ChestClass.TacticRule();
+      ProtoReader.NoteObject(created, source);
+      obj = created;
     }
     return obj;
   }
@@ -607,11 +606,11 @@ public sealed partial class ProtoSerializer : TypeModel {
       // Earnings is written whenever the reference is non-null. An Earnings whose fields are all
       // defaults still writes the header 0x1A and a zero length, so it reads back as a non-null
       // object with default values.
-      global::LorriTra.DataModel.ChestInstance.Earnings tmp = obj.earnings;
-      if(tmp != null) {
+      global::LorriTra.DataModel.ChestInstance.Earnings earnings = obj.earnings;
+      if(earnings != null) {
         ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem(tmp, dest);
-        ProtoSerializer.Write(tmp, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(earnings, dest);
+        ProtoSerializer.Write(earnings, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
     }
@@ -632,65 +631,64 @@ public sealed partial class ProtoSerializer : TypeModel {
     while((fieldNumber = source.ReadFieldHeader()) > 0) switch(fieldNumber) {
       case 1:
         if(obj==null) {
-          global::LorriTra.DataModel.ChestInstance tmp = new global::LorriTra.DataModel.ChestInstance();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.ChestInstance created = new global::LorriTra.DataModel.ChestInstance();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
-        string _val = source.ReadString();
-        if (_val != null)
-          obj.chestInstanceId = _val;
+        string stringValue = source.ReadString();
+        if (stringValue != null)
+          obj.chestInstanceId = stringValue;
       break;
       case 2:
         if(obj==null) {
-          global::LorriTra.DataModel.ChestInstance tmp = new global::LorriTra.DataModel.ChestInstance();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.ChestInstance created = new global::LorriTra.DataModel.ChestInstance();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
-        _val = source.ReadString();
-        if (_val != null)
-          obj.chestClassId = _val;
+        stringValue = source.ReadString();
+        if (stringValue != null)
+          obj.chestClassId = stringValue;
       break;
       case 3:
         if(obj==null) {
-          global::LorriTra.DataModel.ChestInstance tmp = new global::LorriTra.DataModel.ChestInstance();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.ChestInstance created = new global::LorriTra.DataModel.ChestInstance();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
         // The existing earnings object, if there is one, is passed down so that fields from the
         // stream merge into it. When several field-3 entries arrive, each one merges into the same
         // object instead of replacing it.
-        global::LorriTra.DataModel.ChestInstance.Earnings val1 = obj.earnings;
+        global::LorriTra.DataModel.ChestInstance.Earnings earnings = obj.earnings;
         {
           var token = ProtoReader.StartSubItem(source);
-          global::LorriTra.DataModel.ChestInstance.Earnings tmp1 = ProtoSerializer.Read(val1, source);
+          earnings = ProtoSerializer.Read(earnings, source);
           ProtoReader.EndSubItem(token, source);
-          val1 = tmp1;
         }
         // obj.earnings is replaced only when the nested Read produced an object.
-        if(val1 != null) obj.earnings = val1;
+        if(earnings != null) obj.earnings = earnings;
       break;
       case 4:
         if(obj==null) {
-          global::LorriTra.DataModel.ChestInstance tmp = new global::LorriTra.DataModel.ChestInstance();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.ChestInstance created = new global::LorriTra.DataModel.ChestInstance();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
-        bool _val1 = source.ReadBoolean();
-        obj.consumed= _val1;
+        bool boolValue = source.ReadBoolean();
+        obj.consumed= boolValue;
       break;
       default:
         if(obj==null) {
-          global::LorriTra.DataModel.ChestInstance tmp = new global::LorriTra.DataModel.ChestInstance();
-          ProtoReader.NoteObject(tmp, source);
-          obj = tmp;
+          global::LorriTra.DataModel.ChestInstance created = new global::LorriTra.DataModel.ChestInstance();
+          ProtoReader.NoteObject(created, source);
+          obj = created;
         }
         source.AppendExtensionData(obj);
       break;
     }
     if(obj==null) {
-      global::LorriTra.DataModel.ChestInstance tmp = new global::LorriTra.DataModel.ChestInstance();
-      ProtoReader.NoteObject(tmp, source);
-      obj = tmp;
+      global::LorriTra.DataModel.ChestInstance created = new global::LorriTra.DataModel.ChestInstance();
+      ProtoReader.NoteObject(created, source);
+      obj = created;
     }
     return obj;
   }
@@ -714,15 +712,15 @@ public sealed partial class ProtoSerializer : TypeModel {
     {
       // Each Tactics element is framed as a separate field-3 sub-message, header 0x1A. A null or
       // empty list writes nothing.
-      global::System.Collections.Generic.List<global::LorriTra.DataModel.ChestInstance.Earnings.Tactics> list = obj.tactics;
-      if(list != null) {
-        global::System.Collections.Generic.List<global::LorriTra.DataModel.ChestInstance.Earnings.Tactics>.Enumerator enumerator = list.GetEnumerator();
+      global::System.Collections.Generic.List<global::LorriTra.DataModel.ChestInstance.Earnings.Tactics> tactics = obj.tactics;
+      if(tactics != null) {
+        global::System.Collections.Generic.List<global::LorriTra.DataModel.ChestInstance.Earnings.Tactics>.Enumerator enumerator = tactics.GetEnumerator();
         if(enumerator.MoveNext()) {
           do {
-            global::LorriTra.DataModel.ChestInstance.Earnings.Tactics tmp = enumerator.Current;
+            global::LorriTra.DataModel.ChestInstance.Earnings.Tactics tactic = enumerator.Current;
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem(tmp, dest);
-            ProtoSerializer.Write(tmp, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(tactic, dest);
+            ProtoSerializer.Write(tactic, dest);
             ProtoWriter.EndSubItem(token, dest);
           } while (enumerator.MoveNext());
         }
