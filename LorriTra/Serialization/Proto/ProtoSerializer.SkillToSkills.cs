@@ -19,15 +19,15 @@ public sealed partial class ProtoSerializer : TypeModel {
     static void Write(LorriTra.DataModel.Skill obj, ProtoWriter writer) {
         // Only the exact Skill type is accepted, and the check runs first, so a subclass throws
         // before any byte of this message is written.
-        if(((object)obj).GetType()!=typeof(LorriTra.DataModel.Skill))
+        if(obj.GetType()!=typeof(LorriTra.DataModel.Skill))
         {
-        ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.Skill), ((object)obj).GetType());
+        ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.Skill), obj.GetType());
         }
         LorriTra.DataModel.SkillType name = obj.name;
         // Type 1 counts as the default and is not written at all, so a Skill of type 1 produces no
         // field 1. On reading, such a message leaves name as the Skill constructor set it, or
         // untouched when merging into an existing object.
-        if(name!=(LorriTra.DataModel.SkillType)1) {
+        if(name!=LorriTra.DataModel.SkillType.Serve) {
         // The header for field 1 with wire type varint is the single byte 0x08. A type of 51 then
         // adds the byte 0x33, since values under 128 fit in one varint byte.
         ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
@@ -36,64 +36,64 @@ public sealed partial class ProtoSerializer : TypeModel {
         // such as 6, reaches the default branch and throws, and by then the field header has
         // already been written.
         switch(name) {
-        case(LorriTra.DataModel.SkillType)1:
+        case LorriTra.DataModel.SkillType.Serve:
         ProtoWriter.WriteInt32(1,writer);
         break;
-        case(LorriTra.DataModel.SkillType)2:
+        case LorriTra.DataModel.SkillType.Return:
         ProtoWriter.WriteInt32(2,writer);
         break;
-        case(LorriTra.DataModel.SkillType)3:
+        case LorriTra.DataModel.SkillType.Forehand:
         ProtoWriter.WriteInt32(3,writer);
         break;
-        case(LorriTra.DataModel.SkillType)4:
+        case LorriTra.DataModel.SkillType.Backhand:
         ProtoWriter.WriteInt32(4,writer);
         break;
-        case(LorriTra.DataModel.SkillType)5:
+        case LorriTra.DataModel.SkillType.Technique:
         ProtoWriter.WriteInt32(5,writer);
         break;
-        case(LorriTra.DataModel.SkillType)9:
+        case LorriTra.DataModel.SkillType.Volley:
         ProtoWriter.WriteInt32(9,writer);
         break;
-        case(LorriTra.DataModel.SkillType)12:
+        case LorriTra.DataModel.SkillType.Power:
         ProtoWriter.WriteInt32(12,writer);
         break;
-        case(LorriTra.DataModel.SkillType)13:
+        case LorriTra.DataModel.SkillType.Speed:
         ProtoWriter.WriteInt32(13,writer);
         break;
-        case(LorriTra.DataModel.SkillType)14:
+        case LorriTra.DataModel.SkillType.Endurance:
         ProtoWriter.WriteInt32(14,writer);
         break;
-        case(LorriTra.DataModel.SkillType)15:
+        case LorriTra.DataModel.SkillType.Footwork:
         ProtoWriter.WriteInt32(15,writer);
         break;
-        case(LorriTra.DataModel.SkillType)17:
+        case LorriTra.DataModel.SkillType.Recovery:
         ProtoWriter.WriteInt32(17,writer);
         break;
-        case(LorriTra.DataModel.SkillType)18:
+        case LorriTra.DataModel.SkillType.Explosiveness:
         ProtoWriter.WriteInt32(18,writer);
         break;
-        case(LorriTra.DataModel.SkillType)26:
+        case LorriTra.DataModel.SkillType.Focus:
         ProtoWriter.WriteInt32(26,writer);
         break;
-        case(LorriTra.DataModel.SkillType)22:
+        case LorriTra.DataModel.SkillType.FightingSpirit:
         ProtoWriter.WriteInt32(22,writer);
         break;
-        case(LorriTra.DataModel.SkillType)23:
+        case LorriTra.DataModel.SkillType.Momentum:
         ProtoWriter.WriteInt32(23,writer);
         break;
-        case(LorriTra.DataModel.SkillType)27:
+        case LorriTra.DataModel.SkillType.PressureControl:
         ProtoWriter.WriteInt32(27,writer);
         break;
-        case(LorriTra.DataModel.SkillType)25:
+        case LorriTra.DataModel.SkillType.HardWorker:
         ProtoWriter.WriteInt32(25,writer);
         break;
-        case(LorriTra.DataModel.SkillType)28:
+        case LorriTra.DataModel.SkillType.EagerForPlaying:
         ProtoWriter.WriteInt32(28,writer);
         break;
-        case(LorriTra.DataModel.SkillType)50:
+        case LorriTra.DataModel.SkillType._NEGATIVE_STATES:
         ProtoWriter.WriteInt32(50,writer);
         break;
-        case(LorriTra.DataModel.SkillType)51:
+        case LorriTra.DataModel.SkillType._POSITIVE_STATES:
         ProtoWriter.WriteInt32(51,writer);
         break;
         default:
@@ -141,64 +141,64 @@ public sealed partial class ProtoSerializer : TypeModel {
             // throws rather than being stored on the object.
             switch(raw) {
             case 1:
-            name=(LorriTra.DataModel.SkillType)1;
+            name=LorriTra.DataModel.SkillType.Serve;
             break;
             case 2:
-            name=(LorriTra.DataModel.SkillType)2;
+            name=LorriTra.DataModel.SkillType.Return;
             break;
             case 3:
-            name=(LorriTra.DataModel.SkillType)3;
+            name=LorriTra.DataModel.SkillType.Forehand;
             break;
             case 4:
-            name=(LorriTra.DataModel.SkillType)4;
+            name=LorriTra.DataModel.SkillType.Backhand;
             break;
             case 5:
-            name=(LorriTra.DataModel.SkillType)5;
+            name=LorriTra.DataModel.SkillType.Technique;
             break;
             case 9:
-            name=(LorriTra.DataModel.SkillType)9;
+            name=LorriTra.DataModel.SkillType.Volley;
             break;
             case 12:
-            name=(LorriTra.DataModel.SkillType)12;
+            name=LorriTra.DataModel.SkillType.Power;
             break;
             case 13:
-            name=(LorriTra.DataModel.SkillType)13;
+            name=LorriTra.DataModel.SkillType.Speed;
             break;
             case 14:
-            name=(LorriTra.DataModel.SkillType)14;
+            name=LorriTra.DataModel.SkillType.Endurance;
             break;
             case 15:
-            name=(LorriTra.DataModel.SkillType)15;
+            name=LorriTra.DataModel.SkillType.Footwork;
             break;
             case 17:
-            name=(LorriTra.DataModel.SkillType)17;
+            name=LorriTra.DataModel.SkillType.Recovery;
             break;
             case 18:
-            name=(LorriTra.DataModel.SkillType)18;
+            name=LorriTra.DataModel.SkillType.Explosiveness;
             break;
             case 26:
-            name=(LorriTra.DataModel.SkillType)26;
+            name=LorriTra.DataModel.SkillType.Focus;
             break;
             case 22:
-            name=(LorriTra.DataModel.SkillType)22;
+            name=LorriTra.DataModel.SkillType.FightingSpirit;
             break;
             case 23:
-            name=(LorriTra.DataModel.SkillType)23;
+            name=LorriTra.DataModel.SkillType.Momentum;
             break;
             case 27:
-            name=(LorriTra.DataModel.SkillType)27;
+            name=LorriTra.DataModel.SkillType.PressureControl;
             break;
             case 25:
-            name=(LorriTra.DataModel.SkillType)25;
+            name=LorriTra.DataModel.SkillType.HardWorker;
             break;
             case 28:
-            name=(LorriTra.DataModel.SkillType)28;
+            name=LorriTra.DataModel.SkillType.EagerForPlaying;
             break;
             case 50:
-            name=(LorriTra.DataModel.SkillType)50;
+            name=LorriTra.DataModel.SkillType._NEGATIVE_STATES;
             break;
             case 51:
-            name=(LorriTra.DataModel.SkillType)51;
+            name=LorriTra.DataModel.SkillType._POSITIVE_STATES;
             break;
             default:
             reader.ThrowEnumException(typeof(LorriTra.DataModel.SkillType), raw);
@@ -249,9 +249,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     static void Write(LorriTra.DataModel.SkillGenerationDefinition obj, ProtoWriter writer) {
         // This is the same exact-type check as the other writers: a subclass throws before any
         // field is written.
-        if(((object)obj).GetType()!=typeof(LorriTra.DataModel.SkillGenerationDefinition))
+        if(obj.GetType()!=typeof(LorriTra.DataModel.SkillGenerationDefinition))
         {
-        ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.SkillGenerationDefinition), ((object)obj).GetType());
+        ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.SkillGenerationDefinition), obj.GetType());
         }
         // Each scalar is written only when it is non-zero. A rank or bound of 0 leaves its field
         // absent, and the reader then keeps the constructor's value for it.
@@ -284,64 +284,64 @@ public sealed partial class ProtoSerializer : TypeModel {
         foreach(LorriTra.DataModel.SkillType skill in skills) {
         ProtoWriter.WriteFieldHeader(5,WireType.Variant,writer);
         switch(skill) {
-        case(LorriTra.DataModel.SkillType)1:
+        case LorriTra.DataModel.SkillType.Serve:
         ProtoWriter.WriteInt32(1,writer);
         break;
-        case(LorriTra.DataModel.SkillType)2:
+        case LorriTra.DataModel.SkillType.Return:
         ProtoWriter.WriteInt32(2,writer);
         break;
-        case(LorriTra.DataModel.SkillType)3:
+        case LorriTra.DataModel.SkillType.Forehand:
         ProtoWriter.WriteInt32(3,writer);
         break;
-        case(LorriTra.DataModel.SkillType)4:
+        case LorriTra.DataModel.SkillType.Backhand:
         ProtoWriter.WriteInt32(4,writer);
         break;
-        case(LorriTra.DataModel.SkillType)5:
+        case LorriTra.DataModel.SkillType.Technique:
         ProtoWriter.WriteInt32(5,writer);
         break;
-        case(LorriTra.DataModel.SkillType)9:
+        case LorriTra.DataModel.SkillType.Volley:
         ProtoWriter.WriteInt32(9,writer);
         break;
-        case(LorriTra.DataModel.SkillType)12:
+        case LorriTra.DataModel.SkillType.Power:
         ProtoWriter.WriteInt32(12,writer);
         break;
-        case(LorriTra.DataModel.SkillType)13:
+        case LorriTra.DataModel.SkillType.Speed:
         ProtoWriter.WriteInt32(13,writer);
         break;
-        case(LorriTra.DataModel.SkillType)14:
+        case LorriTra.DataModel.SkillType.Endurance:
         ProtoWriter.WriteInt32(14,writer);
         break;
-        case(LorriTra.DataModel.SkillType)15:
+        case LorriTra.DataModel.SkillType.Footwork:
         ProtoWriter.WriteInt32(15,writer);
         break;
-        case(LorriTra.DataModel.SkillType)17:
+        case LorriTra.DataModel.SkillType.Recovery:
         ProtoWriter.WriteInt32(17,writer);
         break;
-        case(LorriTra.DataModel.SkillType)18:
+        case LorriTra.DataModel.SkillType.Explosiveness:
         ProtoWriter.WriteInt32(18,writer);
         break;
-        case(LorriTra.DataModel.SkillType)26:
+        case LorriTra.DataModel.SkillType.Focus:
         ProtoWriter.WriteInt32(26,writer);
         break;
-        case(LorriTra.DataModel.SkillType)22:
+        case LorriTra.DataModel.SkillType.FightingSpirit:
         ProtoWriter.WriteInt32(22,writer);
         break;
-        case(LorriTra.DataModel.SkillType)23:
+        case LorriTra.DataModel.SkillType.Momentum:
         ProtoWriter.WriteInt32(23,writer);
         break;
-        case(LorriTra.DataModel.SkillType)27:
+        case LorriTra.DataModel.SkillType.PressureControl:
         ProtoWriter.WriteInt32(27,writer);
         break;
-        case(LorriTra.DataModel.SkillType)25:
+        case LorriTra.DataModel.SkillType.HardWorker:
         ProtoWriter.WriteInt32(25,writer);
         break;
-        case(LorriTra.DataModel.SkillType)28:
+        case LorriTra.DataModel.SkillType.EagerForPlaying:
         ProtoWriter.WriteInt32(28,writer);
         break;
-        case(LorriTra.DataModel.SkillType)50:
+        case LorriTra.DataModel.SkillType._NEGATIVE_STATES:
         ProtoWriter.WriteInt32(50,writer);
         break;
-        case(LorriTra.DataModel.SkillType)51:
+        case LorriTra.DataModel.SkillType._POSITIVE_STATES:
         ProtoWriter.WriteInt32(51,writer);
         break;
         default:
@@ -444,9 +444,9 @@ public sealed partial class ProtoSerializer : TypeModel {
             ProtoReader.NoteObject(created,reader);
             obj=created;
             }
-            System.Collections.Generic.List<LorriTra.DataModel.SkillType> list=obj.skills;
-            if(list is null) {
-            list=new System.Collections.Generic.List<LorriTra.DataModel.SkillType>();
+            System.Collections.Generic.List<LorriTra.DataModel.SkillType> skills=obj.skills;
+            if(skills is null) {
+            skills=new System.Collections.Generic.List<LorriTra.DataModel.SkillType>();
             }
             // Two encodings are accepted. Wire type String marks the packed form, a single
             // length-prefixed run of varints under header 0x2A. Anything else is read as the
@@ -460,74 +460,73 @@ public sealed partial class ProtoSerializer : TypeModel {
             // field 5 again, so 28 01 28 32 yields two elements in one pass. A later, non-adjacent
             // field 5 re-enters this case and adds more elements. Duplicates are kept.
             do {
-            System.Collections.Generic.List<LorriTra.DataModel.SkillType> target=list;
             int raw=reader.ReadInt32();
             switch(raw) {
             case 1:
-            skill=(LorriTra.DataModel.SkillType)1;
+            skill=LorriTra.DataModel.SkillType.Serve;
             break;
             case 2:
-            skill=(LorriTra.DataModel.SkillType)2;
+            skill=LorriTra.DataModel.SkillType.Return;
             break;
             case 3:
-            skill=(LorriTra.DataModel.SkillType)3;
+            skill=LorriTra.DataModel.SkillType.Forehand;
             break;
             case 4:
-            skill=(LorriTra.DataModel.SkillType)4;
+            skill=LorriTra.DataModel.SkillType.Backhand;
             break;
             case 5:
-            skill=(LorriTra.DataModel.SkillType)5;
+            skill=LorriTra.DataModel.SkillType.Technique;
             break;
             case 9:
-            skill=(LorriTra.DataModel.SkillType)9;
+            skill=LorriTra.DataModel.SkillType.Volley;
             break;
             case 12:
-            skill=(LorriTra.DataModel.SkillType)12;
+            skill=LorriTra.DataModel.SkillType.Power;
             break;
             case 13:
-            skill=(LorriTra.DataModel.SkillType)13;
+            skill=LorriTra.DataModel.SkillType.Speed;
             break;
             case 14:
-            skill=(LorriTra.DataModel.SkillType)14;
+            skill=LorriTra.DataModel.SkillType.Endurance;
             break;
             case 15:
-            skill=(LorriTra.DataModel.SkillType)15;
+            skill=LorriTra.DataModel.SkillType.Footwork;
             break;
             case 17:
-            skill=(LorriTra.DataModel.SkillType)17;
+            skill=LorriTra.DataModel.SkillType.Recovery;
             break;
             case 18:
-            skill=(LorriTra.DataModel.SkillType)18;
+            skill=LorriTra.DataModel.SkillType.Explosiveness;
             break;
             case 26:
-            skill=(LorriTra.DataModel.SkillType)26;
+            skill=LorriTra.DataModel.SkillType.Focus;
             break;
             case 22:
-            skill=(LorriTra.DataModel.SkillType)22;
+            skill=LorriTra.DataModel.SkillType.FightingSpirit;
             break;
             case 23:
-            skill=(LorriTra.DataModel.SkillType)23;
+            skill=LorriTra.DataModel.SkillType.Momentum;
             break;
             case 27:
-            skill=(LorriTra.DataModel.SkillType)27;
+            skill=LorriTra.DataModel.SkillType.PressureControl;
             break;
             case 25:
-            skill=(LorriTra.DataModel.SkillType)25;
+            skill=LorriTra.DataModel.SkillType.HardWorker;
             break;
             case 28:
-            skill=(LorriTra.DataModel.SkillType)28;
+            skill=LorriTra.DataModel.SkillType.EagerForPlaying;
             break;
             case 50:
-            skill=(LorriTra.DataModel.SkillType)50;
+            skill=LorriTra.DataModel.SkillType._NEGATIVE_STATES;
             break;
             case 51:
-            skill=(LorriTra.DataModel.SkillType)51;
+            skill=LorriTra.DataModel.SkillType._POSITIVE_STATES;
             break;
             default:
             reader.ThrowEnumException(typeof(LorriTra.DataModel.SkillType), raw);
             break;
             }
-            target.Add(skill);
+            skills.Add(skill);
             } while (reader.TryReadFieldHeader(fieldNumber));
             } else {
             // StartSubItem limits reading to the declared length, and HasSubValue returns false
@@ -535,74 +534,73 @@ public sealed partial class ProtoSerializer : TypeModel {
             // before the outer loop reads its next header.
             SubItemToken token=ProtoReader.StartSubItem(reader);
             while(ProtoReader.HasSubValue(WireType.Variant,reader)) {
-            System.Collections.Generic.List<LorriTra.DataModel.SkillType> target=list;
             int raw=reader.ReadInt32();
             switch(raw) {
             case 1:
-            skill=(LorriTra.DataModel.SkillType)1;
+            skill=LorriTra.DataModel.SkillType.Serve;
             break;
             case 2:
-            skill=(LorriTra.DataModel.SkillType)2;
+            skill=LorriTra.DataModel.SkillType.Return;
             break;
             case 3:
-            skill=(LorriTra.DataModel.SkillType)3;
+            skill=LorriTra.DataModel.SkillType.Forehand;
             break;
             case 4:
-            skill=(LorriTra.DataModel.SkillType)4;
+            skill=LorriTra.DataModel.SkillType.Backhand;
             break;
             case 5:
-            skill=(LorriTra.DataModel.SkillType)5;
+            skill=LorriTra.DataModel.SkillType.Technique;
             break;
             case 9:
-            skill=(LorriTra.DataModel.SkillType)9;
+            skill=LorriTra.DataModel.SkillType.Volley;
             break;
             case 12:
-            skill=(LorriTra.DataModel.SkillType)12;
+            skill=LorriTra.DataModel.SkillType.Power;
             break;
             case 13:
-            skill=(LorriTra.DataModel.SkillType)13;
+            skill=LorriTra.DataModel.SkillType.Speed;
             break;
             case 14:
-            skill=(LorriTra.DataModel.SkillType)14;
+            skill=LorriTra.DataModel.SkillType.Endurance;
             break;
             case 15:
-            skill=(LorriTra.DataModel.SkillType)15;
+            skill=LorriTra.DataModel.SkillType.Footwork;
             break;
             case 17:
-            skill=(LorriTra.DataModel.SkillType)17;
+            skill=LorriTra.DataModel.SkillType.Recovery;
             break;
             case 18:
-            skill=(LorriTra.DataModel.SkillType)18;
+            skill=LorriTra.DataModel.SkillType.Explosiveness;
             break;
             case 26:
-            skill=(LorriTra.DataModel.SkillType)26;
+            skill=LorriTra.DataModel.SkillType.Focus;
             break;
             case 22:
-            skill=(LorriTra.DataModel.SkillType)22;
+            skill=LorriTra.DataModel.SkillType.FightingSpirit;
             break;
             case 23:
-            skill=(LorriTra.DataModel.SkillType)23;
+            skill=LorriTra.DataModel.SkillType.Momentum;
             break;
             case 27:
-            skill=(LorriTra.DataModel.SkillType)27;
+            skill=LorriTra.DataModel.SkillType.PressureControl;
             break;
             case 25:
-            skill=(LorriTra.DataModel.SkillType)25;
+            skill=LorriTra.DataModel.SkillType.HardWorker;
             break;
             case 28:
-            skill=(LorriTra.DataModel.SkillType)28;
+            skill=LorriTra.DataModel.SkillType.EagerForPlaying;
             break;
             case 50:
-            skill=(LorriTra.DataModel.SkillType)50;
+            skill=LorriTra.DataModel.SkillType._NEGATIVE_STATES;
             break;
             case 51:
-            skill=(LorriTra.DataModel.SkillType)51;
+            skill=LorriTra.DataModel.SkillType._POSITIVE_STATES;
             break;
             default:
             reader.ThrowEnumException(typeof(LorriTra.DataModel.SkillType), raw);
             break;
             }
-            target.Add(skill);
+            skills.Add(skill);
             }
             ProtoReader.EndSubItem(token,reader);
             }
@@ -696,9 +694,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// (header 0x0A), holding a length-prefixed Skill message produced by the Skill Write overload.
     /// </summary>
     static void Write(LorriTra.DataModel.Skills obj, ProtoWriter writer) {
-        if(((object)obj).GetType()!=typeof(LorriTra.DataModel.Skills))
+        if(obj.GetType()!=typeof(LorriTra.DataModel.Skills))
         {
-        ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.Skills), ((object)obj).GetType());
+        ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.Skills), obj.GetType());
         }
         System.Collections.Generic.List<LorriTra.DataModel.Skill>skills = obj.skills;
         // A null list and an empty list both produce no field 1, so both read back the same way.
@@ -731,15 +729,14 @@ public sealed partial class ProtoSerializer : TypeModel {
             ProtoReader.NoteObject(created,reader);
             obj=created;
             }
-            System.Collections.Generic.List<LorriTra.DataModel.Skill> list=obj.skills;
-            if(list is null) {
-            list=new System.Collections.Generic.List<LorriTra.DataModel.Skill>();
+            System.Collections.Generic.List<LorriTra.DataModel.Skill> skills=obj.skills;
+            if(skills is null) {
+            skills=new System.Collections.Generic.List<LorriTra.DataModel.Skill>();
             }
             // Consumes consecutive field 1 headers in one pass, as the skill-type list does, and
             // keeps element order. A later, non-adjacent field 1 re-enters this case.
             int fieldNumber=reader.FieldNumber;
             do {
-            System.Collections.Generic.List<LorriTra.DataModel.Skill>target=list;
             // StartSubItem restricts reading to this element's length, so the nested Read stops at
             // the element's end instead of running into the next one. EndSubItem must follow that
             // Read before the next header is read.
@@ -748,7 +745,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             // adds a constructor-built Skill rather than null.
             LorriTra.DataModel.Skill skill=Read((LorriTra.DataModel.Skill)null,reader);
             ProtoReader.EndSubItem(token,reader);
-            target.Add(skill);
+            skills.Add(skill);
             } while (reader.TryReadFieldHeader(fieldNumber));
             continue;
             }
