@@ -31,39 +31,39 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     // it throws before any byte is written.
     if((object)(obj.GetType()) != (object)typeof(LorriTra.DataModel.GameState.MostFacedOpponent)) ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.GameState.MostFacedOpponent), obj.GetType());
     {
-      LorriTra.DataModel.PlayerProfile tmp = obj.opponent;
-      if(tmp != null) {
+      LorriTra.DataModel.PlayerProfile opponent = obj.opponent;
+      if(opponent != null) {
         // Field 1 is length-delimited, so its header byte is (1 << 3) | 2 = 0x0A.
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
         // StartSubItem and EndSubItem bracket the nested profile so its byte length is written as
         // a prefix; the token must go back to the matching EndSubItem.
-        SubItemToken token = ProtoWriter.StartSubItem(tmp, writer);
-        ProtoSerializer.Write(tmp, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(opponent, writer);
+        ProtoSerializer.Write(opponent, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
     }
     {
-      int tmp = obj.nbWin;
+      int nbWin = obj.nbWin;
       // A zero count is not written, so on read the field keeps whatever the target object already
       // held. Example: nbWin = 300 writes header 0x10 and then the varint bytes 0xAC 0x02.
-      if(tmp != (int)0) {
+      if(nbWin != 0) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(tmp, writer);
+        ProtoWriter.WriteInt32(nbWin, writer);
       }
     }
     {
-      int tmp = obj.nbLoss;
-      if(tmp != (int)0) {
+      int nbLoss = obj.nbLoss;
+      if(nbLoss != 0) {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(tmp, writer);
+        ProtoWriter.WriteInt32(nbLoss, writer);
       }
     }
     {
-      int tmp = obj.rank;
-      if(tmp != (int)0) {
+      int rank = obj.rank;
+      if(rank != 0) {
         // Counts and rank use plain varints, so a negative value takes ten bytes on the wire.
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(tmp, writer);
+        ProtoWriter.WriteInt32(rank, writer);
       }
     }
     // Unknown fields stored on this object by an earlier Read are written back after the known
@@ -84,12 +84,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         // tracking knows it before nested data is read.
         if(obj == null) { obj = new LorriTra.DataModel.GameState.MostFacedOpponent(); ProtoReader.NoteObject(obj, reader); }
         {
-          LorriTra.DataModel.PlayerProfile tmp = obj.opponent;
+          LorriTra.DataModel.PlayerProfile opponent = obj.opponent;
           SubItemToken token = ProtoReader.StartSubItem(reader);
-          tmp = ProtoSerializer.Read(tmp, reader);
+          opponent = ProtoSerializer.Read(opponent, reader);
           ProtoReader.EndSubItem(token, reader);
           // A null result never clears an opponent that is already set.
-          if(tmp != null) obj.opponent = tmp;
+          if(opponent != null) obj.opponent = opponent;
         }
         break;
       }
@@ -126,7 +126,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     }
     // An empty message still yields a fresh object, so callers never receive null.
     if(obj == null) { obj = new LorriTra.DataModel.GameState.MostFacedOpponent(); ProtoReader.NoteObject(obj, reader); }
-    return (LorriTra.DataModel.GameState.MostFacedOpponent)obj;
+    return obj;
   }
   /// <summary>
   /// Writes the notification prompt state as fields 1 to 5, leaving out zero numbers and false
@@ -135,42 +135,42 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write(LorriTra.DataModel.GameState.NotificationPopupStatus obj, ProtoWriter writer) {
     if((object)(obj.GetType()) != (object)typeof(LorriTra.DataModel.GameState.NotificationPopupStatus)) ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.GameState.NotificationPopupStatus), obj.GetType());
     {
-      long tmp = obj.lastTimeSinceNotificationPopup;
-      if(tmp != (long)0) {
+      long lastTimeSinceNotificationPopup = obj.lastTimeSinceNotificationPopup;
+      if(lastTimeSinceNotificationPopup != 0) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // The timestamp is written as a 64-bit varint and must be read back with ReadInt64 to keep
         // values beyond the int range.
-        ProtoWriter.WriteInt64(tmp, writer);
+        ProtoWriter.WriteInt64(lastTimeSinceNotificationPopup, writer);
       }
     }
     {
-      int tmp = obj.notificationPopupSpamIndex;
-      if(tmp != (int)0) {
+      int notificationPopupSpamIndex = obj.notificationPopupSpamIndex;
+      if(notificationPopupSpamIndex != 0) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(tmp, writer);
+        ProtoWriter.WriteInt32(notificationPopupSpamIndex, writer);
       }
     }
     {
-      bool tmp = obj.hasAcceptedNotifications;
+      bool hasAcceptedNotifications = obj.hasAcceptedNotifications;
       // A flag is written only when true, as header 0x18 followed by the byte 0x01; false is the
       // absence of field 3.
-      if(tmp) {
+      if(hasAcceptedNotifications) {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(tmp, writer);
+        ProtoWriter.WriteBoolean(hasAcceptedNotifications, writer);
       }
     }
     {
-      int tmp = obj.numbersOfTimersStartedSinceLastNotif;
-      if(tmp != (int)0) {
+      int numbersOfTimersStartedSinceLastNotif = obj.numbersOfTimersStartedSinceLastNotif;
+      if(numbersOfTimersStartedSinceLastNotif != 0) {
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(tmp, writer);
+        ProtoWriter.WriteInt32(numbersOfTimersStartedSinceLastNotif, writer);
       }
     }
     {
-      bool tmp = obj.hasStartedNewTimer;
-      if(tmp) {
+      bool hasStartedNewTimer = obj.hasStartedNewTimer;
+      if(hasStartedNewTimer) {
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(tmp, writer);
+        ProtoWriter.WriteBoolean(hasStartedNewTimer, writer);
       }
     }
     // Kept unknown fields go last, after field 5.
@@ -230,7 +230,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     }
     // An empty message gives a new object with its constructor defaults.
     if(obj == null) { obj = new LorriTra.DataModel.GameState.NotificationPopupStatus(); ProtoReader.NoteObject(obj, reader); }
-    return (LorriTra.DataModel.GameState.NotificationPopupStatus)obj;
+    return obj;
   }
   /// <summary>
   /// Writes the checkpoint as field 1 with a fixed number per member, NoNTUE 1, NTUEBegan
@@ -239,7 +239,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(LorriTra.DataModel.GameState.NTUECheckPoint obj, ProtoWriter writer) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-    switch((LorriTra.DataModel.GameState.NTUECheckPoint)obj)
+    switch(obj)
     {
       case LorriTra.DataModel.GameState.NTUECheckPoint.NoNTUE: ProtoWriter.WriteInt32(1, writer); break;
       case LorriTra.DataModel.GameState.NTUECheckPoint.NTUEBegan: ProtoWriter.WriteInt32(2, writer); break;
@@ -270,108 +270,108 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write(LorriTra.DataModel.GameState.SegmentationData obj, ProtoWriter writer) {
     if((object)(obj.GetType()) != (object)typeof(LorriTra.DataModel.GameState.SegmentationData)) ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.GameState.SegmentationData), obj.GetType());
     {
-      string tmp = obj.segmentId;
+      string segmentId = obj.segmentId;
       // Null and empty strings are both skipped, so each reads back as whatever the target object
       // already holds.
-      if(tmp != null && tmp != "") {
+      if(segmentId != null && segmentId != "") {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        ProtoWriter.WriteString(tmp, writer);
+        ProtoWriter.WriteString(segmentId, writer);
       }
     }
     {
-      System.Collections.Generic.List<LorriTra.DataModel.GameState.ServerConfigurationVersion> tmp = obj.serverConfigVersions;
+      System.Collections.Generic.List<LorriTra.DataModel.GameState.ServerConfigurationVersion> serverConfigVersions = obj.serverConfigVersions;
       // Items are not packed: a list of three versions writes three field-2 entries, each with
       // header 0x12 and its own length prefix; a null or empty list writes nothing.
-      if(tmp != null) { foreach(LorriTra.DataModel.GameState.ServerConfigurationVersion tmpItem in tmp)
+      if(serverConfigVersions != null) { foreach(LorriTra.DataModel.GameState.ServerConfigurationVersion configVersion in serverConfigVersions)
         {
           ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-          SubItemToken token = ProtoWriter.StartSubItem(tmpItem, writer);
-          ProtoSerializer.Write(tmpItem, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(configVersion, writer);
+          ProtoSerializer.Write(configVersion, writer);
           ProtoWriter.EndSubItem(token, writer);
         }}
     }
     {
-      System.Collections.Generic.List<LorriTra.DataModel.GameState.ServerConfigurationParameter> tmp = obj.serverConfigParams;
-      if(tmp != null) { foreach(LorriTra.DataModel.GameState.ServerConfigurationParameter tmpItem in tmp)
+      System.Collections.Generic.List<LorriTra.DataModel.GameState.ServerConfigurationParameter> serverConfigParams = obj.serverConfigParams;
+      if(serverConfigParams != null) { foreach(LorriTra.DataModel.GameState.ServerConfigurationParameter configParam in serverConfigParams)
         {
           ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-          SubItemToken token = ProtoWriter.StartSubItem(tmpItem, writer);
-          ProtoSerializer.Write(tmpItem, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(configParam, writer);
+          ProtoSerializer.Write(configParam, writer);
           ProtoWriter.EndSubItem(token, writer);
         }}
     }
     {
-      System.Collections.Generic.List<LorriTra.DataModel.GameState.ServerConfigurationSpecialOfferEnabled> tmp = obj.serverConfigSpecialOffersEnabled;
-      if(tmp != null) { foreach(LorriTra.DataModel.GameState.ServerConfigurationSpecialOfferEnabled tmpItem in tmp)
+      System.Collections.Generic.List<LorriTra.DataModel.GameState.ServerConfigurationSpecialOfferEnabled> serverConfigSpecialOffersEnabled = obj.serverConfigSpecialOffersEnabled;
+      if(serverConfigSpecialOffersEnabled != null) { foreach(LorriTra.DataModel.GameState.ServerConfigurationSpecialOfferEnabled specialOfferEnabled in serverConfigSpecialOffersEnabled)
         {
           ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-          SubItemToken token = ProtoWriter.StartSubItem(tmpItem, writer);
-          ProtoSerializer.Write(tmpItem, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(specialOfferEnabled, writer);
+          ProtoSerializer.Write(specialOfferEnabled, writer);
           ProtoWriter.EndSubItem(token, writer);
         }}
     }
     {
-      string tmp = obj.lastAdvertisingId;
-      if(tmp != null && tmp != "") {
+      string lastAdvertisingId = obj.lastAdvertisingId;
+      if(lastAdvertisingId != null && lastAdvertisingId != "") {
         ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-        ProtoWriter.WriteString(tmp, writer);
+        ProtoWriter.WriteString(lastAdvertisingId, writer);
       }
     }
     {
-      string tmp = obj.lastCountryCode;
-      if(tmp != null && tmp != "") {
+      string lastCountryCode = obj.lastCountryCode;
+      if(lastCountryCode != null && lastCountryCode != "") {
         ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-        ProtoWriter.WriteString(tmp, writer);
+        ProtoWriter.WriteString(lastCountryCode, writer);
       }
     }
     {
       // Offers, purchases and chests under fields 7 to 9 recurse into their own types' Write
       // overloads with the same header-plus-sub-item pattern.
-      System.Collections.Generic.List<LorriTra.DataModel.SpecialOffer> tmp = obj.serverSpecialOffers;
-      if(tmp != null) { foreach(LorriTra.DataModel.SpecialOffer tmpItem in tmp)
+      System.Collections.Generic.List<LorriTra.DataModel.SpecialOffer> serverSpecialOffers = obj.serverSpecialOffers;
+      if(serverSpecialOffers != null) { foreach(LorriTra.DataModel.SpecialOffer specialOffer in serverSpecialOffers)
         {
           ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-          SubItemToken token = ProtoWriter.StartSubItem(tmpItem, writer);
-          ProtoSerializer.Write(tmpItem, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(specialOffer, writer);
+          ProtoSerializer.Write(specialOffer, writer);
           ProtoWriter.EndSubItem(token, writer);
         }}
     }
     {
-      System.Collections.Generic.List<LorriTra.DataModel.BankPurchasesDefinition> tmp = obj.serverBankPurchases;
-      if(tmp != null) { foreach(LorriTra.DataModel.BankPurchasesDefinition tmpItem in tmp)
+      System.Collections.Generic.List<LorriTra.DataModel.BankPurchasesDefinition> serverBankPurchases = obj.serverBankPurchases;
+      if(serverBankPurchases != null) { foreach(LorriTra.DataModel.BankPurchasesDefinition bankPurchase in serverBankPurchases)
         {
           ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-          SubItemToken token = ProtoWriter.StartSubItem(tmpItem, writer);
-          ProtoSerializer.Write(tmpItem, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(bankPurchase, writer);
+          ProtoSerializer.Write(bankPurchase, writer);
           ProtoWriter.EndSubItem(token, writer);
         }}
     }
     {
-      System.Collections.Generic.List<LorriTra.DataModel.ChestClass> tmp = obj.serverChests;
-      if(tmp != null) { foreach(LorriTra.DataModel.ChestClass tmpItem in tmp)
+      System.Collections.Generic.List<LorriTra.DataModel.ChestClass> serverChests = obj.serverChests;
+      if(serverChests != null) { foreach(LorriTra.DataModel.ChestClass chest in serverChests)
         {
           ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-          SubItemToken token = ProtoWriter.StartSubItem(tmpItem, writer);
-          ProtoSerializer.Write(tmpItem, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(chest, writer);
+          ProtoSerializer.Write(chest, writer);
           ProtoWriter.EndSubItem(token, writer);
         }}
     }
     {
-      System.Collections.Generic.List<LorriTra.DataModel.GameState.ServerConfigurationPackValueBadgeEnabled> tmp = obj.serverConfigPackValueBadgeEnabled;
-      if(tmp != null) { foreach(LorriTra.DataModel.GameState.ServerConfigurationPackValueBadgeEnabled tmpItem in tmp)
+      System.Collections.Generic.List<LorriTra.DataModel.GameState.ServerConfigurationPackValueBadgeEnabled> serverConfigPackValueBadgeEnabled = obj.serverConfigPackValueBadgeEnabled;
+      if(serverConfigPackValueBadgeEnabled != null) { foreach(LorriTra.DataModel.GameState.ServerConfigurationPackValueBadgeEnabled packValueBadge in serverConfigPackValueBadgeEnabled)
         {
           ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
-          SubItemToken token = ProtoWriter.StartSubItem(tmpItem, writer);
-          ProtoSerializer.Write(tmpItem, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(packValueBadge, writer);
+          ProtoSerializer.Write(packValueBadge, writer);
           ProtoWriter.EndSubItem(token, writer);
         }}
     }
     {
       // The tags are written as a single string in field 11.
-      string tmp = obj.segmentTags;
-      if(tmp != null && tmp != "") {
+      string segmentTags = obj.segmentTags;
+      if(segmentTags != null && segmentTags != "") {
         ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
-        ProtoWriter.WriteString(tmp, writer);
+        ProtoWriter.WriteString(segmentTags, writer);
       }
     }
     // Kept unknown fields follow field 11.
@@ -389,9 +389,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
       {
         if(obj == null) { obj = new LorriTra.DataModel.GameState.SegmentationData(); ProtoReader.NoteObject(obj, reader); }
         {
-          string tmp = reader.ReadString();
+          string segmentId = reader.ReadString();
           // A later copy of field 1 replaces an earlier one.
-          if(tmp != null) obj.segmentId = tmp;
+          if(segmentId != null) obj.segmentId = segmentId;
         }
         break;
       }
@@ -399,20 +399,20 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
       {
         if(obj == null) { obj = new LorriTra.DataModel.GameState.SegmentationData(); ProtoReader.NoteObject(obj, reader); }
         {
-          System.Collections.Generic.List<LorriTra.DataModel.GameState.ServerConfigurationVersion> tmp = obj.serverConfigVersions;
-          if(tmp == null) { tmp = new System.Collections.Generic.List<LorriTra.DataModel.GameState.ServerConfigurationVersion>(); }
+          System.Collections.Generic.List<LorriTra.DataModel.GameState.ServerConfigurationVersion> serverConfigVersions = obj.serverConfigVersions;
+          if(serverConfigVersions == null) { serverConfigVersions = new System.Collections.Generic.List<LorriTra.DataModel.GameState.ServerConfigurationVersion>(); }
           // The current field number is remembered so the loop can keep taking items while the
           // next header repeats it.
-          int tmpFieldNumber = reader.FieldNumber;
+          int serverConfigVersionsField = reader.FieldNumber;
           // Each item is read with a null target, so its overload builds a new instance per entry
           // instead of merging into an earlier one; the cast on null selects that overload.
           do { SubItemToken token = ProtoReader.StartSubItem(reader);
-            ((tmp)).Add(ProtoSerializer.Read((LorriTra.DataModel.GameState.ServerConfigurationVersion)null, reader));
+            serverConfigVersions.Add(ProtoSerializer.Read((LorriTra.DataModel.GameState.ServerConfigurationVersion)null, reader));
             // TryReadFieldHeader consumes the next header only when it has the same number and
             // otherwise leaves it for the outer loop. Example: headers 2, 2, 3 add two items here,
             // then the outer loop handles 3.
             ProtoReader.EndSubItem(token, reader);
-          } while(reader.TryReadFieldHeader(tmpFieldNumber));
+          } while(reader.TryReadFieldHeader(serverConfigVersionsField));
         }
         break;
       }
@@ -420,14 +420,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
       {
         if(obj == null) { obj = new LorriTra.DataModel.GameState.SegmentationData(); ProtoReader.NoteObject(obj, reader); }
         {
-          System.Collections.Generic.List<LorriTra.DataModel.GameState.ServerConfigurationParameter> tmp = obj.serverConfigParams;
-          if(tmp == null) { tmp = new System.Collections.Generic.List<LorriTra.DataModel.GameState.ServerConfigurationParameter>(); }
+          System.Collections.Generic.List<LorriTra.DataModel.GameState.ServerConfigurationParameter> serverConfigParams = obj.serverConfigParams;
+          if(serverConfigParams == null) { serverConfigParams = new System.Collections.Generic.List<LorriTra.DataModel.GameState.ServerConfigurationParameter>(); }
           // Split runs such as 3, 5, 3 re-enter this case once per run of consecutive entries.
-          int tmpFieldNumber = reader.FieldNumber;
+          int serverConfigParamsField = reader.FieldNumber;
           do { SubItemToken token = ProtoReader.StartSubItem(reader);
-            ((tmp)).Add(ProtoSerializer.Read((LorriTra.DataModel.GameState.ServerConfigurationParameter)null, reader));
+            serverConfigParams.Add(ProtoSerializer.Read((LorriTra.DataModel.GameState.ServerConfigurationParameter)null, reader));
             ProtoReader.EndSubItem(token, reader);
-          } while(reader.TryReadFieldHeader(tmpFieldNumber));
+          } while(reader.TryReadFieldHeader(serverConfigParamsField));
         }
         break;
       }
@@ -435,13 +435,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
       {
         if(obj == null) { obj = new LorriTra.DataModel.GameState.SegmentationData(); ProtoReader.NoteObject(obj, reader); }
         {
-          System.Collections.Generic.List<LorriTra.DataModel.GameState.ServerConfigurationSpecialOfferEnabled> tmp = obj.serverConfigSpecialOffersEnabled;
-          if(tmp == null) { tmp = new System.Collections.Generic.List<LorriTra.DataModel.GameState.ServerConfigurationSpecialOfferEnabled>(); }
-          int tmpFieldNumber = reader.FieldNumber;
+          System.Collections.Generic.List<LorriTra.DataModel.GameState.ServerConfigurationSpecialOfferEnabled> serverConfigSpecialOffersEnabled = obj.serverConfigSpecialOffersEnabled;
+          if(serverConfigSpecialOffersEnabled == null) { serverConfigSpecialOffersEnabled = new System.Collections.Generic.List<LorriTra.DataModel.GameState.ServerConfigurationSpecialOfferEnabled>(); }
+          int serverConfigSpecialOffersEnabledField = reader.FieldNumber;
           do { SubItemToken token = ProtoReader.StartSubItem(reader);
-            ((tmp)).Add(ProtoSerializer.Read((LorriTra.DataModel.GameState.ServerConfigurationSpecialOfferEnabled)null, reader));
+            serverConfigSpecialOffersEnabled.Add(ProtoSerializer.Read((LorriTra.DataModel.GameState.ServerConfigurationSpecialOfferEnabled)null, reader));
             ProtoReader.EndSubItem(token, reader);
-          } while(reader.TryReadFieldHeader(tmpFieldNumber));
+          } while(reader.TryReadFieldHeader(serverConfigSpecialOffersEnabledField));
         }
         break;
       }
@@ -450,8 +450,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         if(obj == null) { obj = new LorriTra.DataModel.GameState.SegmentationData(); ProtoReader.NoteObject(obj, reader); }
         {
           // The advertising id and country code follow the same last-one-wins rule as field 1.
-          string tmp = reader.ReadString();
-          if(tmp != null) obj.lastAdvertisingId = tmp;
+          string lastAdvertisingId = reader.ReadString();
+          if(lastAdvertisingId != null) obj.lastAdvertisingId = lastAdvertisingId;
         }
         break;
       }
@@ -459,8 +459,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
       {
         if(obj == null) { obj = new LorriTra.DataModel.GameState.SegmentationData(); ProtoReader.NoteObject(obj, reader); }
         {
-          string tmp = reader.ReadString();
-          if(tmp != null) obj.lastCountryCode = tmp;
+          string lastCountryCode = reader.ReadString();
+          if(lastCountryCode != null) obj.lastCountryCode = lastCountryCode;
         }
         break;
       }
@@ -468,14 +468,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
       {
         if(obj == null) { obj = new LorriTra.DataModel.GameState.SegmentationData(); ProtoReader.NoteObject(obj, reader); }
         {
-          System.Collections.Generic.List<LorriTra.DataModel.SpecialOffer> tmp = obj.serverSpecialOffers;
-          if(tmp == null) { tmp = new System.Collections.Generic.List<LorriTra.DataModel.SpecialOffer>(); }
-          int tmpFieldNumber = reader.FieldNumber;
+          System.Collections.Generic.List<LorriTra.DataModel.SpecialOffer> serverSpecialOffers = obj.serverSpecialOffers;
+          if(serverSpecialOffers == null) { serverSpecialOffers = new System.Collections.Generic.List<LorriTra.DataModel.SpecialOffer>(); }
+          int serverSpecialOffersField = reader.FieldNumber;
           // Offer items use the same one-header-per-item loop as the configuration lists.
           do { SubItemToken token = ProtoReader.StartSubItem(reader);
-            ((tmp)).Add(ProtoSerializer.Read((LorriTra.DataModel.SpecialOffer)null, reader));
+            serverSpecialOffers.Add(ProtoSerializer.Read((LorriTra.DataModel.SpecialOffer)null, reader));
             ProtoReader.EndSubItem(token, reader);
-          } while(reader.TryReadFieldHeader(tmpFieldNumber));
+          } while(reader.TryReadFieldHeader(serverSpecialOffersField));
         }
         break;
       }
@@ -483,13 +483,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
       {
         if(obj == null) { obj = new LorriTra.DataModel.GameState.SegmentationData(); ProtoReader.NoteObject(obj, reader); }
         {
-          System.Collections.Generic.List<LorriTra.DataModel.BankPurchasesDefinition> tmp = obj.serverBankPurchases;
-          if(tmp == null) { tmp = new System.Collections.Generic.List<LorriTra.DataModel.BankPurchasesDefinition>(); }
-          int tmpFieldNumber = reader.FieldNumber;
+          System.Collections.Generic.List<LorriTra.DataModel.BankPurchasesDefinition> serverBankPurchases = obj.serverBankPurchases;
+          if(serverBankPurchases == null) { serverBankPurchases = new System.Collections.Generic.List<LorriTra.DataModel.BankPurchasesDefinition>(); }
+          int serverBankPurchasesField = reader.FieldNumber;
           do { SubItemToken token = ProtoReader.StartSubItem(reader);
-            ((tmp)).Add(ProtoSerializer.Read((LorriTra.DataModel.BankPurchasesDefinition)null, reader));
+            serverBankPurchases.Add(ProtoSerializer.Read((LorriTra.DataModel.BankPurchasesDefinition)null, reader));
             ProtoReader.EndSubItem(token, reader);
-          } while(reader.TryReadFieldHeader(tmpFieldNumber));
+          } while(reader.TryReadFieldHeader(serverBankPurchasesField));
         }
         break;
       }
@@ -497,13 +497,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
       {
         if(obj == null) { obj = new LorriTra.DataModel.GameState.SegmentationData(); ProtoReader.NoteObject(obj, reader); }
         {
-          System.Collections.Generic.List<LorriTra.DataModel.ChestClass> tmp = obj.serverChests;
-          if(tmp == null) { tmp = new System.Collections.Generic.List<LorriTra.DataModel.ChestClass>(); }
-          int tmpFieldNumber = reader.FieldNumber;
+          System.Collections.Generic.List<LorriTra.DataModel.ChestClass> serverChests = obj.serverChests;
+          if(serverChests == null) { serverChests = new System.Collections.Generic.List<LorriTra.DataModel.ChestClass>(); }
+          int serverChestsField = reader.FieldNumber;
           do { SubItemToken token = ProtoReader.StartSubItem(reader);
-            ((tmp)).Add(ProtoSerializer.Read((LorriTra.DataModel.ChestClass)null, reader));
+            serverChests.Add(ProtoSerializer.Read((LorriTra.DataModel.ChestClass)null, reader));
             ProtoReader.EndSubItem(token, reader);
-          } while(reader.TryReadFieldHeader(tmpFieldNumber));
+          } while(reader.TryReadFieldHeader(serverChestsField));
         }
         break;
       }
@@ -512,13 +512,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         // Badge entries under field 10 are read with the zigzag-aware overload below.
         if(obj == null) { obj = new LorriTra.DataModel.GameState.SegmentationData(); ProtoReader.NoteObject(obj, reader); }
         {
-          System.Collections.Generic.List<LorriTra.DataModel.GameState.ServerConfigurationPackValueBadgeEnabled> tmp = obj.serverConfigPackValueBadgeEnabled;
-          if(tmp == null) { tmp = new System.Collections.Generic.List<LorriTra.DataModel.GameState.ServerConfigurationPackValueBadgeEnabled>(); }
-          int tmpFieldNumber = reader.FieldNumber;
+          System.Collections.Generic.List<LorriTra.DataModel.GameState.ServerConfigurationPackValueBadgeEnabled> serverConfigPackValueBadgeEnabled = obj.serverConfigPackValueBadgeEnabled;
+          if(serverConfigPackValueBadgeEnabled == null) { serverConfigPackValueBadgeEnabled = new System.Collections.Generic.List<LorriTra.DataModel.GameState.ServerConfigurationPackValueBadgeEnabled>(); }
+          int serverConfigPackValueBadgeEnabledField = reader.FieldNumber;
           do { SubItemToken token = ProtoReader.StartSubItem(reader);
-            ((tmp)).Add(ProtoSerializer.Read((LorriTra.DataModel.GameState.ServerConfigurationPackValueBadgeEnabled)null, reader));
+            serverConfigPackValueBadgeEnabled.Add(ProtoSerializer.Read((LorriTra.DataModel.GameState.ServerConfigurationPackValueBadgeEnabled)null, reader));
             ProtoReader.EndSubItem(token, reader);
-          } while(reader.TryReadFieldHeader(tmpFieldNumber));
+          } while(reader.TryReadFieldHeader(serverConfigPackValueBadgeEnabledField));
         }
         break;
       }
@@ -526,9 +526,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
       {
         if(obj == null) { obj = new LorriTra.DataModel.GameState.SegmentationData(); ProtoReader.NoteObject(obj, reader); }
         {
-          string tmp = reader.ReadString();
+          string segmentTags = reader.ReadString();
           // The tags are stored as one string, exactly as written.
-          if(tmp != null) obj.segmentTags = tmp;
+          if(segmentTags != null) obj.segmentTags = segmentTags;
         }
         break;
       }
@@ -539,7 +539,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     }
     // An empty message yields a new record with its constructor defaults.
     if(obj == null) { obj = new LorriTra.DataModel.GameState.SegmentationData(); ProtoReader.NoteObject(obj, reader); }
-    return (LorriTra.DataModel.GameState.SegmentationData)obj;
+    return obj;
   }
   /// <summary>
   /// Writes a pack badge entry: the pack name as field 1 and bestDeal as field 2 in zigzag form.
@@ -547,19 +547,19 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write(LorriTra.DataModel.GameState.ServerConfigurationPackValueBadgeEnabled obj, ProtoWriter writer) {
     if((object)(obj.GetType()) != (object)typeof(LorriTra.DataModel.GameState.ServerConfigurationPackValueBadgeEnabled)) ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.GameState.ServerConfigurationPackValueBadgeEnabled), obj.GetType());
     {
-      string tmp = obj.packName;
-      if(tmp != null && tmp != "") {
+      string packName = obj.packName;
+      if(packName != null && packName != "") {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        ProtoWriter.WriteString(tmp, writer);
+        ProtoWriter.WriteString(packName, writer);
       }
     }
     {
-      int tmp = obj.bestDeal;
-      if(tmp != (int)0) {
+      int bestDeal = obj.bestDeal;
+      if(bestDeal != 0) {
         // SignedVariant zigzag-encodes the value so small negatives stay short: -1 becomes 1, 1
         // becomes 2, -3 becomes 5; the header still carries wire type 0, so it is the byte 0x10.
         ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, writer);
-        ProtoWriter.WriteInt32(tmp, writer);
+        ProtoWriter.WriteInt32(bestDeal, writer);
       }
     }
     ProtoWriter.AppendExtensionData(obj, writer);
@@ -574,8 +574,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
       {
         if(obj == null) { obj = new LorriTra.DataModel.GameState.ServerConfigurationPackValueBadgeEnabled(); ProtoReader.NoteObject(obj, reader); }
         {
-          string tmp = reader.ReadString();
-          if(tmp != null) obj.packName = tmp;
+          string packName = reader.ReadString();
+          if(packName != null) obj.packName = packName;
         }
         break;
       }
@@ -597,6 +597,6 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     }
     // An empty badge message still returns a new entry, never null.
     if(obj == null) { obj = new LorriTra.DataModel.GameState.ServerConfigurationPackValueBadgeEnabled(); ProtoReader.NoteObject(obj, reader); }
-    return (LorriTra.DataModel.GameState.ServerConfigurationPackValueBadgeEnabled)obj;
+    return obj;
   }
 }
