@@ -25,8 +25,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			// Only the exact type is accepted; an instance of a derived class throws here, since
 			// this method writes only the members listed below and would drop anything the
 			// subclass adds.
-			if(((object)obj).GetType() != typeof(BankPurchasesDefinition))
-				TypeModel.ThrowUnexpectedSubtype(typeof(BankPurchasesDefinition), ((object)obj).GetType());
+			if(obj.GetType() != typeof(BankPurchasesDefinition))
+				TypeModel.ThrowUnexpectedSubtype(typeof(BankPurchasesDefinition), obj.GetType());
 			string productId = obj.productId;
 			// Null and empty strings are both skipped, so the two cannot be told apart after a
 			// round trip; on reading, the member simply keeps whatever the target already holds.
@@ -165,208 +165,208 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			// Unknown fields kept from an earlier read are replayed after all known ones, so their
 			// original position among the known fields is not preserved.
-			ProtoWriter.AppendExtensionData((IExtensible)(obj), dest);
+			ProtoWriter.AppendExtensionData(obj, dest);
 		}
 	/// <summary>
 	/// Fields are accepted in any order until ReadFieldHeader returns zero at the end of the
 	/// message; a field that appears twice is assigned twice, so the last value wins.
 	/// </summary>
 	private static BankPurchasesDefinition Read(BankPurchasesDefinition obj, ProtoReader source){
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
 			// Dispatch is an inequality chain: even numbers are matched with ==, and each odd
-			// number falls into the else branch of its != test. For num 3: it is not 1, not 2, and
-			// num != 3 is false, so the else branch further down sets storeIdIOS.
-			if(num != 1)
+			// number falls into the else branch of its != test. For fieldNumber 3: it is not 1, not 2, and
+			// fieldNumber != 3 is false, so the else branch further down sets storeIdIOS.
+			if(fieldNumber != 1)
 			{
-				if(num == 2)
+				if(fieldNumber == 2)
 				{
 					// obj may be null on entry; the first field to arrive creates it, and
 					// NoteObject registers the instance with the reader before any member is
 					// filled in.
-					if((object)obj == null)
+					if(obj == null)
 					{
-						BankPurchasesDefinition obj2 = (obj = (new BankPurchasesDefinition()));
-						ProtoReader.NoteObject(obj2, source);
+						obj = new BankPurchasesDefinition();
+						ProtoReader.NoteObject(obj, source);
 					}
 					int productType = source.ReadInt32();
 					obj.productType = productType;
 				}
-				else if(num != 3)
+				else if(fieldNumber != 3)
 				{
-					if(num == 4)
+					if(fieldNumber == 4)
 					{
-						if((object)obj == null)
+						if(obj == null)
 						{
-							BankPurchasesDefinition obj3 = (obj = (new BankPurchasesDefinition()));
-							ProtoReader.NoteObject(obj3, source);
+							obj = new BankPurchasesDefinition();
+							ProtoReader.NoteObject(obj, source);
 						}
 						// ReadString consumes the length prefix and the UTF-8 bytes; a null result
 						// leaves the member unchanged.
-						string text = source.ReadString();
-						if(text != null)
+						string storeIdANDROID = source.ReadString();
+						if(storeIdANDROID != null)
 						{
-							obj.storeIdANDROID = text;
+							obj.storeIdANDROID = storeIdANDROID;
 						}
 					}
-					else if(num != 5)
+					else if(fieldNumber != 5)
 					{
-						if(num == 6)
+						if(fieldNumber == 6)
 						{
-							if((object)obj == null)
+							if(obj == null)
 							{
-								BankPurchasesDefinition obj4 = (obj = (new BankPurchasesDefinition()));
-								ProtoReader.NoteObject(obj4, source);
+								obj = new BankPurchasesDefinition();
+								ProtoReader.NoteObject(obj, source);
 							}
-							int effectValue = source.ReadInt32();
-							obj.effectValue1 = effectValue;
+							int effectValue1 = source.ReadInt32();
+							obj.effectValue1 = effectValue1;
 						}
-						else if(num != 7)
+						else if(fieldNumber != 7)
 						{
-							if(num == 8)
+							if(fieldNumber == 8)
 							{
-								if((object)obj == null)
+								if(obj == null)
 								{
-									BankPurchasesDefinition obj5 = (obj = (new BankPurchasesDefinition()));
-									ProtoReader.NoteObject(obj5, source);
+									obj = new BankPurchasesDefinition();
+									ProtoReader.NoteObject(obj, source);
 								}
 								int bankIndex = source.ReadInt32();
 								obj.bankIndex = bankIndex;
 							}
-							else if(num != 9)
+							else if(fieldNumber != 9)
 							{
-								if(num == 10)
+								if(fieldNumber == 10)
 								{
-									if((object)obj == null)
+									if(obj == null)
 									{
-										BankPurchasesDefinition obj6 = (obj = (new BankPurchasesDefinition()));
-										ProtoReader.NoteObject(obj6, source);
+										obj = new BankPurchasesDefinition();
+										ProtoReader.NoteObject(obj, source);
 									}
-									string text2 = source.ReadString();
-									if(text2 != null)
+									string descriptionId = source.ReadString();
+									if(descriptionId != null)
 									{
-										obj.descriptionId = text2;
+										obj.descriptionId = descriptionId;
 									}
 								}
-								else if(num != 11)
+								else if(fieldNumber != 11)
 								{
-									if(num == 12)
+									if(fieldNumber == 12)
 									{
-										if((object)obj == null)
+										if(obj == null)
 										{
-											BankPurchasesDefinition obj7 = (obj = (new BankPurchasesDefinition()));
-											ProtoReader.NoteObject(obj7, source);
+											obj = new BankPurchasesDefinition();
+											ProtoReader.NoteObject(obj, source);
 										}
-										string text3 = source.ReadString();
-										if(text3 != null)
+										string spriteId = source.ReadString();
+										if(spriteId != null)
 										{
-											obj.spriteId = text3;
+											obj.spriteId = spriteId;
 										}
 									}
-									else if(num != 13)
+									else if(fieldNumber != 13)
 									{
-										if(num == 14)
+										if(fieldNumber == 14)
 										{
-											if((object)obj == null)
+											if(obj == null)
 											{
-												BankPurchasesDefinition obj8 = (obj = (new BankPurchasesDefinition()));
-												ProtoReader.NoteObject(obj8, source);
+												obj = new BankPurchasesDefinition();
+												ProtoReader.NoteObject(obj, source);
 											}
-											string text4 = source.ReadString();
-											if(text4 != null)
+											string confirmLocaId = source.ReadString();
+											if(confirmLocaId != null)
 											{
-												obj.confirmLocaId = text4;
+												obj.confirmLocaId = confirmLocaId;
 											}
 										}
-										else if(num != 15)
+										else if(fieldNumber != 15)
 										{
-											if(num == 16)
+											if(fieldNumber == 16)
 											{
-												if((object)obj == null)
+												if(obj == null)
 												{
-													BankPurchasesDefinition obj9 = (obj = (new BankPurchasesDefinition()));
-													ProtoReader.NoteObject(obj9, source);
+													obj = new BankPurchasesDefinition();
+													ProtoReader.NoteObject(obj, source);
 												}
 												// Write emits this member as Fixed32, so the value
 												// arrives as four raw bytes rather than a varint.
 												float productStorePrice = source.ReadSingle();
 												obj.productStorePrice = productStorePrice;
 											}
-											else if(num != 17)
+											else if(fieldNumber != 17)
 											{
-												if(num == 18)
+												if(fieldNumber == 18)
 												{
-													if((object)obj == null)
+													if(obj == null)
 													{
-														BankPurchasesDefinition obj10 = (obj = (new BankPurchasesDefinition()));
-														ProtoReader.NoteObject(obj10, source);
+														obj = new BankPurchasesDefinition();
+														ProtoReader.NoteObject(obj, source);
 													}
 													int bestDealColor = source.ReadInt32();
 													obj.bestDealColor = bestDealColor;
 												}
-												else if(num != 19)
+												else if(fieldNumber != 19)
 												{
-													if(num == 20)
+													if(fieldNumber == 20)
 													{
-														if((object)obj == null)
+														if(obj == null)
 														{
-															BankPurchasesDefinition obj11 = (obj = (new BankPurchasesDefinition()));
-															ProtoReader.NoteObject(obj11, source);
+															obj = new BankPurchasesDefinition();
+															ProtoReader.NoteObject(obj, source);
 														}
-														string text5 = source.ReadString();
-														if(text5 != null)
+														string tierAndroid = source.ReadString();
+														if(tierAndroid != null)
 														{
-															obj.tierAndroid = text5;
+															obj.tierAndroid = tierAndroid;
 														}
 													}
-													else if(num != 21)
+													else if(fieldNumber != 21)
 													{
 														// Any number outside 1 to 21 ends up here, and the
 														// raw field is copied into the object's extension
 														// data instead of being discarded, which is what
 														// lets Write replay it later.
-														if((object)obj == null)
+														if(obj == null)
 														{
-															BankPurchasesDefinition obj12 = (obj = (new BankPurchasesDefinition()));
-															ProtoReader.NoteObject(obj12, source);
+															obj = new BankPurchasesDefinition();
+															ProtoReader.NoteObject(obj, source);
 														}
-														source.AppendExtensionData((IExtensible)(obj));
+														source.AppendExtensionData(obj);
 													}
 													else
 													{
-														if((object)obj == null)
+														if(obj == null)
 														{
-															BankPurchasesDefinition obj13 = (obj = (new BankPurchasesDefinition()));
-															ProtoReader.NoteObject(obj13, source);
+															obj = new BankPurchasesDefinition();
+															ProtoReader.NoteObject(obj, source);
 														}
-														string text6 = source.ReadString();
-														if(text6 != null)
+														string tierIOS = source.ReadString();
+														if(tierIOS != null)
 														{
-															obj.tierIOS = text6;
+															obj.tierIOS = tierIOS;
 														}
 													}
 												}
 												else
 												{
-													if((object)obj == null)
+													if(obj == null)
 													{
-														BankPurchasesDefinition obj14 = (obj = (new BankPurchasesDefinition()));
-														ProtoReader.NoteObject(obj14, source);
+														obj = new BankPurchasesDefinition();
+														ProtoReader.NoteObject(obj, source);
 													}
-													string text7 = source.ReadString();
-													if(text7 != null)
+													string bestDealLocalization = source.ReadString();
+													if(bestDealLocalization != null)
 													{
-														obj.bestDealLocalization = text7;
+														obj.bestDealLocalization = bestDealLocalization;
 													}
 												}
 											}
 											else
 											{
-												if((object)obj == null)
+												if(obj == null)
 												{
-													BankPurchasesDefinition obj15 = (obj = (new BankPurchasesDefinition()));
-													ProtoReader.NoteObject(obj15, source);
+													obj = new BankPurchasesDefinition();
+													ProtoReader.NoteObject(obj, source);
 												}
 												int sendToAnalytics = source.ReadInt32();
 												obj.sendToAnalytics = sendToAnalytics;
@@ -374,10 +374,10 @@ public sealed partial class ProtoSerializer : TypeModel
 										}
 										else
 										{
-											if((object)obj == null)
+											if(obj == null)
 											{
-												BankPurchasesDefinition obj16 = (obj = (new BankPurchasesDefinition()));
-												ProtoReader.NoteObject(obj16, source);
+												obj = new BankPurchasesDefinition();
+												ProtoReader.NoteObject(obj, source);
 											}
 											int confirmPopup = source.ReadInt32();
 											obj.confirmPopup = confirmPopup;
@@ -385,10 +385,10 @@ public sealed partial class ProtoSerializer : TypeModel
 									}
 									else
 									{
-										if((object)obj == null)
+										if(obj == null)
 										{
-											BankPurchasesDefinition obj17 = (obj = (new BankPurchasesDefinition()));
-											ProtoReader.NoteObject(obj17, source);
+											obj = new BankPurchasesDefinition();
+											ProtoReader.NoteObject(obj, source);
 										}
 										int bestDeal = source.ReadInt32();
 										obj.bestDeal = bestDeal;
@@ -396,10 +396,10 @@ public sealed partial class ProtoSerializer : TypeModel
 								}
 								else
 								{
-									if((object)obj == null)
+									if(obj == null)
 									{
-										BankPurchasesDefinition obj18 = (obj = (new BankPurchasesDefinition()));
-										ProtoReader.NoteObject(obj18, source);
+										obj = new BankPurchasesDefinition();
+										ProtoReader.NoteObject(obj, source);
 									}
 									int productPrice = source.ReadInt32();
 									obj.productPrice = productPrice;
@@ -407,24 +407,24 @@ public sealed partial class ProtoSerializer : TypeModel
 							}
 							else
 							{
-								if((object)obj == null)
+								if(obj == null)
 								{
-									BankPurchasesDefinition obj19 = (obj = (new BankPurchasesDefinition()));
-									ProtoReader.NoteObject(obj19, source);
+									obj = new BankPurchasesDefinition();
+									ProtoReader.NoteObject(obj, source);
 								}
-								string text8 = source.ReadString();
-								if(text8 != null)
+								string titleId = source.ReadString();
+								if(titleId != null)
 								{
-									obj.titleId = text8;
+									obj.titleId = titleId;
 								}
 							}
 						}
 						else
 						{
-							if((object)obj == null)
+							if(obj == null)
 							{
-								BankPurchasesDefinition obj20 = (obj = (new BankPurchasesDefinition()));
-								ProtoReader.NoteObject(obj20, source);
+								obj = new BankPurchasesDefinition();
+								ProtoReader.NoteObject(obj, source);
 							}
 							int bankCategory = source.ReadInt32();
 							obj.bankCategory = bankCategory;
@@ -432,10 +432,10 @@ public sealed partial class ProtoSerializer : TypeModel
 					}
 					else
 					{
-						if((object)obj == null)
+						if(obj == null)
 						{
-							BankPurchasesDefinition obj21 = (obj = (new BankPurchasesDefinition()));
-							ProtoReader.NoteObject(obj21, source);
+							obj = new BankPurchasesDefinition();
+							ProtoReader.NoteObject(obj, source);
 						}
 						int effectType = source.ReadInt32();
 						obj.effectType = effectType;
@@ -443,38 +443,38 @@ public sealed partial class ProtoSerializer : TypeModel
 				}
 				else
 				{
-					if((object)obj == null)
+					if(obj == null)
 					{
-						BankPurchasesDefinition obj22 = (obj = (new BankPurchasesDefinition()));
-						ProtoReader.NoteObject(obj22, source);
+						obj = new BankPurchasesDefinition();
+						ProtoReader.NoteObject(obj, source);
 					}
-					string text9 = source.ReadString();
-					if(text9 != null)
+					string storeIdIOS = source.ReadString();
+					if(storeIdIOS != null)
 					{
-						obj.storeIdIOS = text9;
+						obj.storeIdIOS = storeIdIOS;
 					}
 				}
 			}
 			else
 			{
-				if((object)obj == null)
+				if(obj == null)
 				{
-					BankPurchasesDefinition obj23 = (obj = (new BankPurchasesDefinition()));
-					ProtoReader.NoteObject(obj23, source);
+					obj = new BankPurchasesDefinition();
+					ProtoReader.NoteObject(obj, source);
 				}
-				string text10 = source.ReadString();
-				if(text10 != null)
+				string productId = source.ReadString();
+				if(productId != null)
 				{
-					obj.productId = text10;
+					obj.productId = productId;
 				}
 			}
 		}
 		// Reached with obj still null only when the message had no fields and no object was passed
 		// in, so the caller always gets a non-null instance.
-		if((object)obj == null) 
+		if(obj == null) 
 		{	
-			BankPurchasesDefinition obj24 = (obj = (new BankPurchasesDefinition()));
-			ProtoReader.NoteObject(obj24, source);
+			obj = new BankPurchasesDefinition();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -483,8 +483,8 @@ public sealed partial class ProtoSerializer : TypeModel
 		/// by retained unknown fields.
 		/// </summary>
 		private static void Write(BaseAppRatingProbability obj, ProtoWriter dest){
-			if(((object)obj).GetType() != typeof(BaseAppRatingProbability))
-				TypeModel.ThrowUnexpectedSubtype(typeof(BaseAppRatingProbability), ((object)obj).GetType());
+			if(obj.GetType() != typeof(BaseAppRatingProbability))
+				TypeModel.ThrowUnexpectedSubtype(typeof(BaseAppRatingProbability), obj.GetType());
 			int minimumCumulativeTimePlayed = obj.minimumCumulativeTimePlayed;
 			if(minimumCumulativeTimePlayed != 0)
 			{
@@ -515,39 +515,39 @@ public sealed partial class ProtoSerializer : TypeModel
 				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(baseProbabilityToDisplay, dest);
 			}
-			ProtoWriter.AppendExtensionData((IExtensible)(obj), dest);
+			ProtoWriter.AppendExtensionData(obj, dest);
 		}
 	/// <summary>
 	/// Same create-on-demand dispatch as the purchase reader, here a plain chain over numbers 1 to
 	/// 5; every other number goes to extension data.
 	/// </summary>
 	private static BaseAppRatingProbability Read(BaseAppRatingProbability obj, ProtoReader source){
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			if(num != 1)
+			if(fieldNumber != 1)
 			{
-				if(num != 2)
+				if(fieldNumber != 2)
 				{
-					if(num != 3)
+					if(fieldNumber != 3)
 					{
-						if(num != 4)
+						if(fieldNumber != 4)
 						{
-							if(num != 5)
+							if(fieldNumber != 5)
 							{
-								if((object)obj == null)
+								if(obj == null)
 								{
-									BaseAppRatingProbability obj6 = (obj = (new BaseAppRatingProbability()));
-									ProtoReader.NoteObject(obj6, source);
+									obj = new BaseAppRatingProbability();
+									ProtoReader.NoteObject(obj, source);
 								}
-								source.AppendExtensionData((IExtensible)(obj));
+								source.AppendExtensionData(obj);
 							}
 							else
 							{
-								if((object)obj == null)
+								if(obj == null)
 								{
-									BaseAppRatingProbability obj8 = (obj = (new BaseAppRatingProbability()));
-									ProtoReader.NoteObject(obj8, source);
+									obj = new BaseAppRatingProbability();
+									ProtoReader.NoteObject(obj, source);
 								}
 								// A zero here is stored as-is, unlike Write, which skips zeros; an
 								// explicit zero on the wire therefore overwrites a non-zero value
@@ -558,10 +558,10 @@ public sealed partial class ProtoSerializer : TypeModel
 						}
 						else
 						{
-							if((object)obj == null)
+							if(obj == null)
 							{
-								BaseAppRatingProbability obj5 = (obj = (new BaseAppRatingProbability()));
-								ProtoReader.NoteObject(obj5, source);
+								obj = new BaseAppRatingProbability();
+								ProtoReader.NoteObject(obj, source);
 							}
 							int minimumNumberOfMatchesBetweenTwoDisplays = source.ReadInt32();
 							obj.minimumNumberOfMatchesBetweenTwoDisplays = minimumNumberOfMatchesBetweenTwoDisplays;
@@ -569,10 +569,10 @@ public sealed partial class ProtoSerializer : TypeModel
 					}
 					else
 					{
-						if((object)obj == null)
+						if(obj == null)
 						{
-							BaseAppRatingProbability obj4 = (obj = (new BaseAppRatingProbability()));
-							ProtoReader.NoteObject(obj4, source);
+							obj = new BaseAppRatingProbability();
+							ProtoReader.NoteObject(obj, source);
 						}
 						int minimumTimeBetweenTwoDisplays = source.ReadInt32();
 						obj.minimumTimeBetweenTwoDisplays = minimumTimeBetweenTwoDisplays;
@@ -580,10 +580,10 @@ public sealed partial class ProtoSerializer : TypeModel
 				}
 				else
 				{
-					if((object)obj == null)
+					if(obj == null)
 					{
-						BaseAppRatingProbability obj3 = (obj = (new BaseAppRatingProbability()));
-						ProtoReader.NoteObject(obj3, source);
+						obj = new BaseAppRatingProbability();
+						ProtoReader.NoteObject(obj, source);
 					}
 					int minimumNumberOfMatches = source.ReadInt32();
 					obj.minimumNumberOfMatches = minimumNumberOfMatches;
@@ -591,19 +591,19 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			else
 			{
-				if((object)obj == null)
+				if(obj == null)
 				{
-					BaseAppRatingProbability obj2 = (obj = (new BaseAppRatingProbability()));
-					ProtoReader.NoteObject(obj2, source);
+					obj = new BaseAppRatingProbability();
+					ProtoReader.NoteObject(obj, source);
 				}
 				int minimumCumulativeTimePlayed = source.ReadInt32();
 				obj.minimumCumulativeTimePlayed = minimumCumulativeTimePlayed;
 			}
 		}
-		if((object)obj == null) 
+		if(obj == null) 
 		{	
-			BaseAppRatingProbability obj7 = (obj = (new BaseAppRatingProbability()));
-			ProtoReader.NoteObject(obj7, source);
+			obj = new BaseAppRatingProbability();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -612,8 +612,8 @@ public sealed partial class ProtoSerializer : TypeModel
 		/// tournamentStars [3, 5] becomes 08 03 08 05, and a null or empty list writes nothing.
 		/// </summary>
 		private static void Write(BaseDisplayProbability obj, ProtoWriter dest){
-			if(((object)obj).GetType() != typeof(BaseDisplayProbability))
-				TypeModel.ThrowUnexpectedSubtype(typeof(BaseDisplayProbability), ((object)obj).GetType());
+			if(obj.GetType() != typeof(BaseDisplayProbability))
+				TypeModel.ThrowUnexpectedSubtype(typeof(BaseDisplayProbability), obj.GetType());
 			List<int> tournamentStars = obj.tournamentStars;
 			if(tournamentStars != null)
 			{
@@ -624,9 +624,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					while(enumerator.MoveNext())
 					{
-						int current = enumerator.Current;
+						int tournamentStar = enumerator.Current;
 						ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-						ProtoWriter.WriteInt32(current, dest);
+						ProtoWriter.WriteInt32(tournamentStar, dest);
 					}
 				}
 				finally
@@ -637,53 +637,53 @@ public sealed partial class ProtoSerializer : TypeModel
 			List<int> tournamentRounds = obj.tournamentRounds;
 			if(tournamentRounds != null)
 			{
-				List<int>.Enumerator enumerator2 = tournamentRounds.GetEnumerator();
+				List<int>.Enumerator enumerator = tournamentRounds.GetEnumerator();
 				try
 				{
-					while(enumerator2.MoveNext())
+					while(enumerator.MoveNext())
 					{
-						int current2 = enumerator2.Current;
+						int tournamentRound = enumerator.Current;
 						ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-						ProtoWriter.WriteInt32(current2, dest);
+						ProtoWriter.WriteInt32(tournamentRound, dest);
 					}
 				}
 				finally
 				{
-					((IDisposable)(enumerator2)).Dispose();
+					((IDisposable)(enumerator)).Dispose();
 				}
 			}
-			ProtoWriter.AppendExtensionData((IExtensible)(obj), dest);
+			ProtoWriter.AppendExtensionData(obj, dest);
 		}
 	/// <summary>
 	/// Each list field accepts both encodings a protocol buffer reader must handle: separate varint
 	/// entries, or one packed length-delimited block of varints.
 	/// </summary>
 	private static BaseDisplayProbability Read(BaseDisplayProbability obj, ProtoReader source){
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			if(num != 1)
+			if(fieldNumber != 1)
 			{
-				if(num != 2)
+				if(fieldNumber != 2)
 				{
-					if((object)obj == null)
+					if(obj == null)
 					{
-						BaseDisplayProbability obj3 = (obj = (new BaseDisplayProbability()));
-						ProtoReader.NoteObject(obj3, source);
+						obj = new BaseDisplayProbability();
+						ProtoReader.NoteObject(obj, source);
 					}
-					source.AppendExtensionData((IExtensible)(obj));
+					source.AppendExtensionData(obj);
 				}
 				else
 				{
-					if((object)obj == null)
+					if(obj == null)
 					{
-						BaseDisplayProbability obj2 = (obj = (new BaseDisplayProbability()));
-						ProtoReader.NoteObject(obj2, source);
+						obj = new BaseDisplayProbability();
+						ProtoReader.NoteObject(obj, source);
 					}
-					List<int> list = obj.tournamentRounds;
-					if(list == null)
+					List<int> tournamentRounds = obj.tournamentRounds;
+					if(tournamentRounds == null)
 					{
-						list = (new List<int>());
+						tournamentRounds = (new List<int>());
 					}
 					// A non-String wire type means one unpacked element. After reading it,
 					// TryReadFieldHeader consumes the next header only when it repeats the same
@@ -691,10 +691,9 @@ public sealed partial class ProtoSerializer : TypeModel
 					// other number is left for the outer loop.
 					if(source.WireType != WireType.String)
 					{
-						int fieldNumber = source.FieldNumber;
 						do
 						{
-							list.Add(source.ReadInt32());
+							tournamentRounds.Add(source.ReadInt32());
 						}
 						while (source.TryReadFieldHeader(fieldNumber));
 					}
@@ -706,7 +705,7 @@ public sealed partial class ProtoSerializer : TypeModel
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						while (ProtoReader.HasSubValue(WireType.Variant, source))
 						{
-							list.Add(source.ReadInt32());
+							tournamentRounds.Add(source.ReadInt32());
 						}
 						ProtoReader.EndSubItem(token, source);
 					}
@@ -714,41 +713,40 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			else
 			{
-				if((object)obj == null)
+				if(obj == null)
 				{
-					BaseDisplayProbability obj4 = (obj = (new BaseDisplayProbability()));
-					ProtoReader.NoteObject(obj4, source);
+					obj = new BaseDisplayProbability();
+					ProtoReader.NoteObject(obj, source);
 				}
-				List<int> list2 = obj.tournamentStars;
-				if(list2 == null)
+				List<int> tournamentStars = obj.tournamentStars;
+				if(tournamentStars == null)
 				{
-					list2 = (new List<int>());
+					tournamentStars = (new List<int>());
 				}
 				// Same two encodings as field 2 above, applied to the star values under field 1.
 				if(source.WireType != WireType.String)
 				{
-					int fieldNumber2 = source.FieldNumber;
 					do
 					{
-						list2.Add(source.ReadInt32());
+						tournamentStars.Add(source.ReadInt32());
 					}
-					while (source.TryReadFieldHeader(fieldNumber2));
+					while (source.TryReadFieldHeader(fieldNumber));
 				}
 				else
 				{
-					SubItemToken token2 = ProtoReader.StartSubItem(source);
+					SubItemToken token = ProtoReader.StartSubItem(source);
 					while (ProtoReader.HasSubValue(WireType.Variant, source))
 					{
-						list2.Add(source.ReadInt32());
+						tournamentStars.Add(source.ReadInt32());
 					}
-					ProtoReader.EndSubItem(token2, source);
+					ProtoReader.EndSubItem(token, source);
 				}
 			}
 		}
-		if((object)obj == null) 
+		if(obj == null) 
 		{	
-			BaseDisplayProbability obj5 = (obj = (new BaseDisplayProbability()));
-			ProtoReader.NoteObject(obj5, source);
+			obj = new BaseDisplayProbability();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -757,8 +755,8 @@ public sealed partial class ProtoSerializer : TypeModel
 		/// below uses the identical layout, so bytes written for either type parse as the other.
 		/// </summary>
 		private static void Write(BaseLikeNewRank obj, ProtoWriter dest){
-			if(((object)obj).GetType() != typeof(BaseLikeNewRank))
-				TypeModel.ThrowUnexpectedSubtype(typeof(BaseLikeNewRank), ((object)obj).GetType());
+			if(obj.GetType() != typeof(BaseLikeNewRank))
+				TypeModel.ThrowUnexpectedSubtype(typeof(BaseLikeNewRank), obj.GetType());
 			int rank = obj.rank;
 			if(rank != 0)
 			{
@@ -771,32 +769,32 @@ public sealed partial class ProtoSerializer : TypeModel
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(likes, dest);
 			}
-			ProtoWriter.AppendExtensionData((IExtensible)(obj), dest);
+			ProtoWriter.AppendExtensionData(obj, dest);
 		}
 	/// <summary>
 	/// Fields 1 and 2 set rank and likes; every other number is kept as extension data.
 	/// </summary>
 	private static BaseLikeNewRank Read(BaseLikeNewRank obj, ProtoReader source){
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			if(num != 1)
+			if(fieldNumber != 1)
 			{
-				if(num != 2)
+				if(fieldNumber != 2)
 				{
-					if((object)obj == null)
+					if(obj == null)
 					{
-						BaseLikeNewRank obj3 = (obj = (new BaseLikeNewRank()));
-						ProtoReader.NoteObject(obj3, source);
+						obj = new BaseLikeNewRank();
+						ProtoReader.NoteObject(obj, source);
 					}
-					source.AppendExtensionData((IExtensible)(obj));
+					source.AppendExtensionData(obj);
 				}
 				else
 				{
-					if((object)obj == null)
+					if(obj == null)
 					{
-						BaseLikeNewRank obj2 = (obj = (new BaseLikeNewRank()));
-						ProtoReader.NoteObject(obj2, source);
+						obj = new BaseLikeNewRank();
+						ProtoReader.NoteObject(obj, source);
 					}
 					int likes = source.ReadInt32();
 					obj.likes = likes;
@@ -804,19 +802,19 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			else
 			{
-				if((object)obj == null)
+				if(obj == null)
 				{
-					BaseLikeNewRank obj4 = (obj = (new BaseLikeNewRank()));
-					ProtoReader.NoteObject(obj4, source);
+					obj = new BaseLikeNewRank();
+					ProtoReader.NoteObject(obj, source);
 				}
 				int rank = source.ReadInt32();
 				obj.rank = rank;
 			}
 		}
-		if((object)obj == null) 
+		if(obj == null) 
 		{	
-			BaseLikeNewRank obj5 = (obj = (new BaseLikeNewRank()));
-			ProtoReader.NoteObject(obj5, source);
+			obj = new BaseLikeNewRank();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -825,8 +823,8 @@ public sealed partial class ProtoSerializer : TypeModel
 		/// only while both keep this numbering.
 		/// </summary>
 		private static void Write(BaseLikesRank obj, ProtoWriter dest){
-			if(((object)obj).GetType() != typeof(BaseLikesRank))
-				TypeModel.ThrowUnexpectedSubtype(typeof(BaseLikesRank), ((object)obj).GetType());
+			if(obj.GetType() != typeof(BaseLikesRank))
+				TypeModel.ThrowUnexpectedSubtype(typeof(BaseLikesRank), obj.GetType());
 			int rank = obj.rank;
 			if(rank != 0)
 			{
@@ -839,33 +837,33 @@ public sealed partial class ProtoSerializer : TypeModel
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(likes, dest);
 			}
-			ProtoWriter.AppendExtensionData((IExtensible)(obj), dest);
+			ProtoWriter.AppendExtensionData(obj, dest);
 		}
 	/// <summary>
 	/// Identical dispatch to the BaseLikeNewRank reader, differing only in the type it constructs
 	/// when obj is null.
 	/// </summary>
 	private static BaseLikesRank Read(BaseLikesRank obj, ProtoReader source){
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			if(num != 1)
+			if(fieldNumber != 1)
 			{
-				if(num != 2)
+				if(fieldNumber != 2)
 				{
-					if((object)obj == null)
+					if(obj == null)
 					{
-						BaseLikesRank obj3 = (obj = (new BaseLikesRank()));
-						ProtoReader.NoteObject(obj3, source);
+						obj = new BaseLikesRank();
+						ProtoReader.NoteObject(obj, source);
 					}
-					source.AppendExtensionData((IExtensible)(obj));
+					source.AppendExtensionData(obj);
 				}
 				else
 				{
-					if((object)obj == null)
+					if(obj == null)
 					{
-						BaseLikesRank obj2 = (obj = (new BaseLikesRank()));
-						ProtoReader.NoteObject(obj2, source);
+						obj = new BaseLikesRank();
+						ProtoReader.NoteObject(obj, source);
 					}
 					int likes = source.ReadInt32();
 					obj.likes = likes;
@@ -873,19 +871,19 @@ public sealed partial class ProtoSerializer : TypeModel
 			}
 			else
 			{
-				if((object)obj == null)
+				if(obj == null)
 				{
-					BaseLikesRank obj4 = (obj = (new BaseLikesRank()));
-					ProtoReader.NoteObject(obj4, source);
+					obj = new BaseLikesRank();
+					ProtoReader.NoteObject(obj, source);
 				}
 				int rank = source.ReadInt32();
 				obj.rank = rank;
 			}
 		}
-		if((object)obj == null) 
+		if(obj == null) 
 		{	
-			BaseLikesRank obj5 = (obj = (new BaseLikesRank()));
-			ProtoReader.NoteObject(obj5, source);
+			obj = new BaseLikesRank();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -894,8 +892,8 @@ public sealed partial class ProtoSerializer : TypeModel
 		/// or empty; the integer is written first so the fields leave in number order.
 		/// </summary>
 		private static void Write(BetaOnOff obj, ProtoWriter dest){
-			if(((object)obj).GetType() != typeof(BetaOnOff))
-				TypeModel.ThrowUnexpectedSubtype(typeof(BetaOnOff), ((object)obj).GetType());
+			if(obj.GetType() != typeof(BetaOnOff))
+				TypeModel.ThrowUnexpectedSubtype(typeof(BetaOnOff), obj.GetType());
 			int betaOnOff = obj.betaOnOff;
 			if(betaOnOff != 0)
 			{
@@ -908,6 +906,6 @@ public sealed partial class ProtoSerializer : TypeModel
 				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 				ProtoWriter.WriteString(os, dest);
 			}
-			ProtoWriter.AppendExtensionData((IExtensible)(obj), dest);
+			ProtoWriter.AppendExtensionData(obj, dest);
 		}
 }
