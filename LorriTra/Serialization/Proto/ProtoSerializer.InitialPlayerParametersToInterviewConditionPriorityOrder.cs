@@ -27,125 +27,125 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			// its extra members without notice.
 			if (obj.GetType() != typeof(LorriTra.DataModel.InitialPlayerParameters))
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.InitialPlayerParameters), obj.GetType());
-			int num1 = obj.playerSC;
+			int playerSC = obj.playerSC;
 			// Zero is the protobuf default and is not written, so a reader sees no field 1 and
 			// keeps the value its instance already has. For example, playerSC 0 writes nothing,
 			// while playerSC 7 writes a field-1 varint header followed by 7.
-			if (num1 != 0)
+			if (playerSC != 0)
 			{
 				// A varint header of field 1; WriteInt32 sign-extends negative values, so they
 				// take the full ten varint bytes on the wire.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(playerSC, dest);
 			}
-			int num2 = obj.playerHC;
-			if (num2 != 0)
+			int playerHC = obj.playerHC;
+			if (playerHC != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(playerHC, dest);
 			}
-			int num3 = obj.xpLevel;
-			if (num3 != 0)
+			int xpLevel = obj.xpLevel;
+			if (xpLevel != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(xpLevel, dest);
 			}
-			int num4 = obj.xp;
-			if (num4 != 0)
+			int xp = obj.xp;
+			if (xp != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(xp, dest);
 			}
-			int num5 = obj.rankingPoints;
-			if (num5 != 0)
+			int rankingPoints = obj.rankingPoints;
+			if (rankingPoints != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(rankingPoints, dest);
 			}
-			int num6 = obj.tacticHandSize;
-			if (num6 != 0)
+			int tacticHandSize = obj.tacticHandSize;
+			if (tacticHandSize != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(tacticHandSize, dest);
 			}
 			// Both a null list and an empty list write nothing, so after a round trip the reader
 			// cannot tell them apart.
-			List<LorriTra.DataModel.InitialPlayerParameters.TacticInstance> list1 = obj.inventoryTactics;
-			List<LorriTra.DataModel.InitialPlayerParameters.TacticInstance>.Enumerator enumerator1;
+			List<LorriTra.DataModel.InitialPlayerParameters.TacticInstance> inventoryTactics = obj.inventoryTactics;
+			List<LorriTra.DataModel.InitialPlayerParameters.TacticInstance>.Enumerator tacticEnumerator;
 			// One token variable serves both nested lists, because each sub-item is opened and
 			// closed within a single loop pass.
 			ProtoBuf.SubItemToken subItem;
-			if (list1 != null) {
-				enumerator1 = list1.GetEnumerator();
+			if (inventoryTactics != null) {
+				tacticEnumerator = inventoryTactics.GetEnumerator();
 				try
 				{
-					while (enumerator1.MoveNext())
+					while (tacticEnumerator.MoveNext())
 					{
-						LorriTra.DataModel.InitialPlayerParameters.TacticInstance x = enumerator1.Current;
+						LorriTra.DataModel.InitialPlayerParameters.TacticInstance tactic = tacticEnumerator.Current;
 						// Each TacticInstance becomes its own length-delimited field 7.
 						// StartSubItem opens the body and the nested Write fills it. EndSubItem
 						// must receive this same token before the next item starts, or the length
 						// framing breaks.
 						ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
-						subItem = ProtoBuf.ProtoWriter.StartSubItem(x, dest);
-						Write(x, dest);
+						subItem = ProtoBuf.ProtoWriter.StartSubItem(tactic, dest);
+						Write(tactic, dest);
 						ProtoBuf.ProtoWriter.EndSubItem(subItem, dest);
 					}
 				}
 				finally
 				{
-					enumerator1.Dispose();
+					tacticEnumerator.Dispose();
 				}
 			}
 			// Each string gets its own field-8 header; the list order on the wire is the order in
 			// which Read will append them.
-			List<string> list2 = obj.equippedTactic;
-			List<string>.Enumerator enumerator;
-			if (list2 != null) {
-				enumerator = list2.GetEnumerator();
+			List<string> equippedTactic = obj.equippedTactic;
+			List<string>.Enumerator equippedTacticEnumerator;
+			if (equippedTactic != null) {
+				equippedTacticEnumerator = equippedTactic.GetEnumerator();
 				try
 				{
-					while (enumerator.MoveNext())
+					while (equippedTacticEnumerator.MoveNext())
 					{
-						string current = enumerator.Current;
+						string tacticId = equippedTacticEnumerator.Current;
 						ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(current, dest);
+						ProtoBuf.ProtoWriter.WriteString(tacticId, dest);
 					}
 				}
 				finally
 				{
-					enumerator.Dispose();
+					equippedTacticEnumerator.Dispose();
 				}
 			}
 			// Skill values follow the same framing as the tactics above: one length-delimited
 			// field 9 per element, each filled by the SkillValue Write.
-			List<LorriTra.DataModel.InitialPlayerParameters.SkillValue> list3 = obj.skillValues;
-			List<LorriTra.DataModel.InitialPlayerParameters.SkillValue>.Enumerator enumerator2;
-			if (list3 != null) {
-				enumerator2 = list3.GetEnumerator();
+			List<LorriTra.DataModel.InitialPlayerParameters.SkillValue> skillValues = obj.skillValues;
+			List<LorriTra.DataModel.InitialPlayerParameters.SkillValue>.Enumerator skillValueEnumerator;
+			if (skillValues != null) {
+				skillValueEnumerator = skillValues.GetEnumerator();
 				try
 				{
-					while (enumerator2.MoveNext())
+					while (skillValueEnumerator.MoveNext())
 					{
-						LorriTra.DataModel.InitialPlayerParameters.SkillValue item2 = enumerator2.Current;
+						LorriTra.DataModel.InitialPlayerParameters.SkillValue skillValue = skillValueEnumerator.Current;
 						ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
-						subItem = ProtoBuf.ProtoWriter.StartSubItem(item2, dest);
-						Write(item2, dest);
+						subItem = ProtoBuf.ProtoWriter.StartSubItem(skillValue, dest);
+						Write(skillValue, dest);
 						ProtoBuf.ProtoWriter.EndSubItem(subItem, dest);
 					}
 				}
 				finally
 				{
-					enumerator2.Dispose();
+					skillValueEnumerator.Dispose();
 				}
 			}
 			// Field 10 is written after the repeated fields; because the reader dispatches by
 			// number, this placement does not change decoding.
-			int num7 = obj.startAge;
-			if (num7 != 0)
+			int startAge = obj.startAge;
+			if (startAge != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(startAge, dest);
 			}
 			// Writes back the raw fields that Read stored for unknown numbers, so data this code
 			// does not model survives a read-then-write cycle.
@@ -159,31 +159,31 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		/// </summary>
 		private static LorriTra.DataModel.InitialPlayerParameters Read(LorriTra.DataModel.InitialPlayerParameters obj, ProtoBuf.ProtoReader source)
 		{
-			int num;
+			int fieldNumber;
 			// ReadFieldHeader returns zero or less at the end of the current message or sub-item,
 			// which ends the loop.
-			while ((num = source.ReadFieldHeader()) > 0)
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
-				int num2;
-				if (num != 1)
+				int listFieldNumber;
+				if (fieldNumber != 1)
 				{
-					if (num != 2)
+					if (fieldNumber != 2)
 					{
-						if (num != 3)
+						if (fieldNumber != 3)
 						{
-							if (num != 4)
+							if (fieldNumber != 4)
 							{
-								if (num != 5)
+								if (fieldNumber != 5)
 								{
-									if (num != 6)
+									if (fieldNumber != 6)
 									{
-										if (num != 7)
+										if (fieldNumber != 7)
 										{
-											if (num != 8)
+											if (fieldNumber != 8)
 											{
-												if (num != 9)
+												if (fieldNumber != 9)
 												{
-													if (num != 10)
+													if (fieldNumber != 10)
 													{
 														// An unrecognised field number still needs an object
 														// to hold it, so one is created before the raw field
@@ -204,45 +204,43 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 													{
 														if (obj == null)
 														{
-															LorriTra.DataModel.InitialPlayerParameters instance2 = new LorriTra.DataModel.InitialPlayerParameters();
-															ProtoBuf.ProtoReader.NoteObject(instance2, source);
-															obj = instance2;
+															LorriTra.DataModel.InitialPlayerParameters instance = new LorriTra.DataModel.InitialPlayerParameters();
+															ProtoBuf.ProtoReader.NoteObject(instance, source);
+															obj = instance;
 														}
-														num2 = source.ReadInt32();
-														obj.startAge = num2;
+														obj.startAge = source.ReadInt32();
 													}
 												}
 												else
 												{
 													if (obj == null)
 													{
-														LorriTra.DataModel.InitialPlayerParameters instance3 = new LorriTra.DataModel.InitialPlayerParameters();
-														ProtoBuf.ProtoReader.NoteObject(instance3, source);
-														obj = instance3;
+														LorriTra.DataModel.InitialPlayerParameters instance = new LorriTra.DataModel.InitialPlayerParameters();
+														ProtoBuf.ProtoReader.NoteObject(instance, source);
+														obj = instance;
 													}
-													List<LorriTra.DataModel.InitialPlayerParameters.SkillValue> list1 = obj.skillValues;
-													if (list1 == null) {
-														list1 = new List<LorriTra.DataModel.InitialPlayerParameters.SkillValue>();
+													List<LorriTra.DataModel.InitialPlayerParameters.SkillValue> skillValues = obj.skillValues;
+													if (skillValues == null) {
+														skillValues = new List<LorriTra.DataModel.InitialPlayerParameters.SkillValue>();
 													}
-													// num2 keeps the current field number (9 here), so
+													// listFieldNumber keeps the current field number (9 here), so
 													// TryReadFieldHeader consumes the next header only
 													// when it is also 9. Any other number is left for
 													// the outer loop, which lets consecutive elements be
 													// read in one pass.
-													num2 = source.FieldNumber;
+													listFieldNumber = source.FieldNumber;
 													do
 													{
-														List<LorriTra.DataModel.InitialPlayerParameters.SkillValue> trg1 = list1;
 														// Enters the element's length-delimited body;
 														// ReadFieldHeader inside the nested Read then stops
 														// at the end of that body, not at the end of the
 														// whole message.
-														ProtoBuf.SubItemToken item = ProtoBuf.ProtoReader.StartSubItem(source);
+														ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 														// Passing the type's default makes the nested Read
 														// build a fresh element for each entry.
-														trg1.Add(Read(default(LorriTra.DataModel.InitialPlayerParameters.SkillValue), source));
-														ProtoBuf.ProtoReader.EndSubItem(item, source);
-													} while (source.TryReadFieldHeader(num2));
+														skillValues.Add(Read(default(LorriTra.DataModel.InitialPlayerParameters.SkillValue), source));
+														ProtoBuf.ProtoReader.EndSubItem(token, source);
+													} while (source.TryReadFieldHeader(listFieldNumber));
 												}
 											}
 											else
@@ -255,18 +253,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 												}
 												// Strings are appended in wire order, and duplicates
 												// are kept as separate entries.
-												List<string> list = obj.equippedTactic;
-												if (list == null) {
-													list = new List<string>();
+												List<string> equippedTactic = obj.equippedTactic;
+												if (equippedTactic == null) {
+													equippedTactic = new List<string>();
 												}
 												// The same look-ahead as for field 9: a run of
 												// field-8 headers is consumed here, one string per
 												// header.
-												num2 = source.FieldNumber;
+												listFieldNumber = source.FieldNumber;
 												do
 												{
-													list.Add(source.ReadString());
-												} while (source.TryReadFieldHeader(num2));
+													equippedTactic.Add(source.ReadString());
+												} while (source.TryReadFieldHeader(listFieldNumber));
 											}
 										}
 										else
@@ -277,95 +275,88 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 												ProtoBuf.ProtoReader.NoteObject(instance, source);
 												obj = instance;
 											}
-											List<LorriTra.DataModel.InitialPlayerParameters.TacticInstance> list2 = obj.inventoryTactics;
-											if (list2 == null) {
-												list2 = new List<LorriTra.DataModel.InitialPlayerParameters.TacticInstance>();
+											List<LorriTra.DataModel.InitialPlayerParameters.TacticInstance> inventoryTactics = obj.inventoryTactics;
+											if (inventoryTactics == null) {
+												inventoryTactics = new List<LorriTra.DataModel.InitialPlayerParameters.TacticInstance>();
 											}
 											// Field 7 elements are read in a run, each framed by
 											// its own sub-item token, in the same way as the skill
 											// values.
-											num2 = source.FieldNumber;
+											listFieldNumber = source.FieldNumber;
 											do
 											{
-												List<LorriTra.DataModel.InitialPlayerParameters.TacticInstance> trg2 = list2;
-												ProtoBuf.SubItemToken item2 = ProtoBuf.ProtoReader.StartSubItem(source);
-												trg2.Add(Read(default(LorriTra.DataModel.InitialPlayerParameters.TacticInstance), source));
-												ProtoBuf.ProtoReader.EndSubItem(item2, source);
-											} while (source.TryReadFieldHeader(num2));
+												ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+												inventoryTactics.Add(Read(default(LorriTra.DataModel.InitialPlayerParameters.TacticInstance), source));
+												ProtoBuf.ProtoReader.EndSubItem(token, source);
+											} while (source.TryReadFieldHeader(listFieldNumber));
 										}
 									}
 									else
 									{
 										if (obj == null)
 										{
-											LorriTra.DataModel.InitialPlayerParameters instance4 = new LorriTra.DataModel.InitialPlayerParameters();
-											ProtoBuf.ProtoReader.NoteObject(instance4, source);
-											obj = instance4;
+											LorriTra.DataModel.InitialPlayerParameters instance = new LorriTra.DataModel.InitialPlayerParameters();
+											ProtoBuf.ProtoReader.NoteObject(instance, source);
+											obj = instance;
 										}
 										// A varint read as a 32-bit int; it goes straight to
 										// tacticHandSize with no range check.
-										num2 = source.ReadInt32();
-										obj.tacticHandSize = num2;
+										obj.tacticHandSize = source.ReadInt32();
 									}
 								}
 								else
 								{
 									if (obj == null)
 									{
-										LorriTra.DataModel.InitialPlayerParameters instance5 = new LorriTra.DataModel.InitialPlayerParameters();
-										ProtoBuf.ProtoReader.NoteObject(instance5, source);
-										obj = instance5;
+										LorriTra.DataModel.InitialPlayerParameters instance = new LorriTra.DataModel.InitialPlayerParameters();
+										ProtoBuf.ProtoReader.NoteObject(instance, source);
+										obj = instance;
 									}
-									num2 = source.ReadInt32();
-									obj.rankingPoints = num2;
+									obj.rankingPoints = source.ReadInt32();
 								}
 							}
 							else
 							{
 								if (obj == null)
 								{
-									LorriTra.DataModel.InitialPlayerParameters instance6 = new LorriTra.DataModel.InitialPlayerParameters();
-									ProtoBuf.ProtoReader.NoteObject(instance6, source);
-									obj = instance6;
+									LorriTra.DataModel.InitialPlayerParameters instance = new LorriTra.DataModel.InitialPlayerParameters();
+									ProtoBuf.ProtoReader.NoteObject(instance, source);
+									obj = instance;
 								}
-								num2 = source.ReadInt32();
-								obj.xp = num2;
+								obj.xp = source.ReadInt32();
 							}
 						}
 						else
 						{
 							if (obj == null)
 							{
-								LorriTra.DataModel.InitialPlayerParameters instance7 = new LorriTra.DataModel.InitialPlayerParameters();
-								ProtoBuf.ProtoReader.NoteObject(instance7, source);
-								obj = instance7;
+								LorriTra.DataModel.InitialPlayerParameters instance = new LorriTra.DataModel.InitialPlayerParameters();
+								ProtoBuf.ProtoReader.NoteObject(instance, source);
+								obj = instance;
 							}
-							num2 = source.ReadInt32();
-							obj.xpLevel = num2;
+							obj.xpLevel = source.ReadInt32();
 						}
 					}
 					else
 					{
 						if (obj == null)
 						{
-							LorriTra.DataModel.InitialPlayerParameters instance8 = new LorriTra.DataModel.InitialPlayerParameters();
-							ProtoBuf.ProtoReader.NoteObject(instance8, source);
-							obj = instance8;
+							LorriTra.DataModel.InitialPlayerParameters instance = new LorriTra.DataModel.InitialPlayerParameters();
+							ProtoBuf.ProtoReader.NoteObject(instance, source);
+							obj = instance;
 						}
-						num2 = source.ReadInt32();
-						obj.playerHC = num2;
+						obj.playerHC = source.ReadInt32();
 					}
 				}
 				else
 				{
 					if (obj == null)
 					{
-						LorriTra.DataModel.InitialPlayerParameters instance9 = new LorriTra.DataModel.InitialPlayerParameters();
-						ProtoBuf.ProtoReader.NoteObject(instance9, source);
-						obj = instance9;
+						LorriTra.DataModel.InitialPlayerParameters instance = new LorriTra.DataModel.InitialPlayerParameters();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
+						obj = instance;
 					}
-					num2 = source.ReadInt32();
-					obj.playerSC = num2;
+					obj.playerSC = source.ReadInt32();
 				}
 			}
 			// A message with no fields still produces a fresh instance, so the caller never gets
@@ -387,16 +378,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		{
 			if (obj.GetType() != typeof(LorriTra.DataModel.InitialPlayerParameters.SkillValue))
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.InitialPlayerParameters.SkillValue), obj.GetType());
-			LorriTra.DataModel.SkillType st = obj.skillType;
+			LorriTra.DataModel.SkillType skillType = obj.skillType;
 			// SkillType.Serve counts as the default and is not written, so a reader that sees no
 			// field 1 keeps the skillType the instance was built with.
-			if (st != LorriTra.DataModel.SkillType.Serve)
+			if (skillType != LorriTra.DataModel.SkillType.Serve)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				// Wire numbers are not consecutive (for example Technique→5, Volley→9, Power→12,
 				// Focus→26, FightingSpirit→22). Any change to this table must be made in the same
 				// way in the Read chain for this type.
-				switch (st)
+				switch (skillType)
 				{
 					case LorriTra.DataModel.SkillType.Serve:
 						{
@@ -502,17 +493,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					// has already been written to dest.
 					default:
 						{
-							ProtoBuf.ProtoWriter.ThrowEnumException(dest, st);
+							ProtoBuf.ProtoWriter.ThrowEnumException(dest, skillType);
 							break;
 						}
 				}
 			}
 			// value is field 2; zero is left out, in the same way as the other int fields.
-			int num1 = obj.value;
-			if (num1 != 0)
+			int value = obj.value;
+			if (value != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -523,16 +514,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		/// </summary>
 		private static LorriTra.DataModel.InitialPlayerParameters.SkillValue Read(LorriTra.DataModel.InitialPlayerParameters.SkillValue obj, ProtoBuf.ProtoReader source)
 		{
-			// x is declared once outside the loop and is overwritten for each field-1 occurrence;
+			// skillType is declared once outside the loop and is overwritten for each field-1 occurrence;
 			// it reaches obj only at the assignment after the chain.
-			LorriTra.DataModel.SkillType x = default(LorriTra.DataModel.SkillType);
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			LorriTra.DataModel.SkillType skillType = default(LorriTra.DataModel.SkillType);
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
-				int num2;
-				if (num != 1)
+				int wireValue;
+				if (fieldNumber != 1)
 				{
-					if (num != 2)
+					if (fieldNumber != 2)
 					{
 						if (obj == null)
 			{
@@ -547,168 +538,167 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					{
 						if (obj == null)
 		{
-			LorriTra.DataModel.InitialPlayerParameters.SkillValue instance2 = new LorriTra.DataModel.InitialPlayerParameters.SkillValue();
-			ProtoBuf.ProtoReader.NoteObject(instance2, source);
-			obj = instance2;
+			LorriTra.DataModel.InitialPlayerParameters.SkillValue instance = new LorriTra.DataModel.InitialPlayerParameters.SkillValue();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
+			obj = instance;
 		}
-		num2 = source.ReadInt32();
-		obj.value = num2;
+		obj.value = source.ReadInt32();
 					}
 				}
 				else
 				{
 					if (obj == null)
 	{
-		LorriTra.DataModel.InitialPlayerParameters.SkillValue instance3 = new LorriTra.DataModel.InitialPlayerParameters.SkillValue();
-		ProtoBuf.ProtoReader.NoteObject(instance3, source);
-		obj = instance3;
+		LorriTra.DataModel.InitialPlayerParameters.SkillValue instance = new LorriTra.DataModel.InitialPlayerParameters.SkillValue();
+		ProtoBuf.ProtoReader.NoteObject(instance, source);
+		obj = instance;
 	}
-	// The raw wire number passes through the chain below. For example, 9 ends at x = Volley and 51
+	// The raw wire number passes through the chain below. For example, 9 ends at skillType = Volley and 51
 	// ends at _POSITIVE_STATES, while 6 is not in the table and goes to ThrowEnumException.
-	num2 = source.ReadInt32();
-	if (num2 != 1)
+	wireValue = source.ReadInt32();
+	if (wireValue != 1)
 	{
-		if (num2 != 2)
+		if (wireValue != 2)
 		{
-			if (num2 != 3)
+			if (wireValue != 3)
 			{
-				if (num2 != 4)
+				if (wireValue != 4)
 				{
-					if (num2 != 5)
+					if (wireValue != 5)
 					{
-						if (num2 != 9)
+						if (wireValue != 9)
 						{
-							if (num2 != 12)
+							if (wireValue != 12)
 							{
-								if (num2 != 13)
+								if (wireValue != 13)
 								{
-									if (num2 != 14)
+									if (wireValue != 14)
 									{
-										if (num2 != 15)
+										if (wireValue != 15)
 										{
-											if (num2 != 17)
+											if (wireValue != 17)
 											{
-												if (num2 != 18)
+												if (wireValue != 18)
 												{
-													if (num2 != 26)
+													if (wireValue != 26)
 													{
-														if (num2 != 22)
+														if (wireValue != 22)
 														{
-															if (num2 != 23)
+															if (wireValue != 23)
 															{
-																if (num2 != 27)
+																if (wireValue != 27)
 																{
-																	if (num2 != 25)
+																	if (wireValue != 25)
 																	{
-																		if (num2 != 28)
+																		if (wireValue != 28)
 																		{
-																			if (num2 != 50)
+																			if (wireValue != 50)
 																			{
-																				if (num2 != 51)
+																				if (wireValue != 51)
 																				{
-																					source.ThrowEnumException(typeof(LorriTra.DataModel.SkillType), num2);
+																					source.ThrowEnumException(typeof(LorriTra.DataModel.SkillType), wireValue);
 																				}
 																				else
 																				{
-																					x = LorriTra.DataModel.SkillType._POSITIVE_STATES;
+																					skillType = LorriTra.DataModel.SkillType._POSITIVE_STATES;
 																				}
 																			}
 																			else
 																			{
-																				x = LorriTra.DataModel.SkillType._NEGATIVE_STATES;
+																				skillType = LorriTra.DataModel.SkillType._NEGATIVE_STATES;
 																			}
 																		}
 																		else
 																		{
-																			x = LorriTra.DataModel.SkillType.EagerForPlaying;
+																			skillType = LorriTra.DataModel.SkillType.EagerForPlaying;
 																		}
 																	}
 																	else
 																	{
-																		x = LorriTra.DataModel.SkillType.HardWorker;
+																		skillType = LorriTra.DataModel.SkillType.HardWorker;
 																	}
 																}
 																else
 																{
-																	x = LorriTra.DataModel.SkillType.PressureControl;
+																	skillType = LorriTra.DataModel.SkillType.PressureControl;
 																}
 															}
 															else
 															{
-																x = LorriTra.DataModel.SkillType.Momentum;
+																skillType = LorriTra.DataModel.SkillType.Momentum;
 															}
 														}
 														else
 														{
-															x = LorriTra.DataModel.SkillType.FightingSpirit;
+															skillType = LorriTra.DataModel.SkillType.FightingSpirit;
 														}
 													}
 													else
 													{
-														x = LorriTra.DataModel.SkillType.Focus;
+														skillType = LorriTra.DataModel.SkillType.Focus;
 													}
 												}
 												else
 												{
-													x = LorriTra.DataModel.SkillType.Explosiveness;
+													skillType = LorriTra.DataModel.SkillType.Explosiveness;
 												}
 											}
 											else
 											{
-												x = LorriTra.DataModel.SkillType.Recovery;
+												skillType = LorriTra.DataModel.SkillType.Recovery;
 											}
 										}
 										else
 										{
-											x = LorriTra.DataModel.SkillType.Footwork;
+											skillType = LorriTra.DataModel.SkillType.Footwork;
 										}
 									}
 									else
 									{
-										x = LorriTra.DataModel.SkillType.Endurance;
+										skillType = LorriTra.DataModel.SkillType.Endurance;
 									}
 								}
 								else
 								{
-									x = LorriTra.DataModel.SkillType.Speed;
+									skillType = LorriTra.DataModel.SkillType.Speed;
 								}
 							}
 							else
 							{
-								x = LorriTra.DataModel.SkillType.Power;
+								skillType = LorriTra.DataModel.SkillType.Power;
 							}
 						}
 						else
 						{
-							x = LorriTra.DataModel.SkillType.Volley;
+							skillType = LorriTra.DataModel.SkillType.Volley;
 						}
 					}
 					else
 					{
-						x = LorriTra.DataModel.SkillType.Technique;
+						skillType = LorriTra.DataModel.SkillType.Technique;
 					}
 				}
 				else
 				{
-					x = LorriTra.DataModel.SkillType.Backhand;
+					skillType = LorriTra.DataModel.SkillType.Backhand;
 				}
 			}
 			else
 			{
-				x = LorriTra.DataModel.SkillType.Forehand;
+				skillType = LorriTra.DataModel.SkillType.Forehand;
 			}
 		}
 		else
 		{
-			x = LorriTra.DataModel.SkillType.Return;
+			skillType = LorriTra.DataModel.SkillType.Return;
 		}
 	}
 	else
 	{
-		x = LorriTra.DataModel.SkillType.Serve;
+		skillType = LorriTra.DataModel.SkillType.Serve;
 	}
 	// When field 1 appears more than once in a message, the last occurrence sets skillType.
-	obj.skillType = x;
+	obj.skillType = skillType;
 				}
 			}
 			if (obj == null)
@@ -728,20 +718,20 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		{
 			if (obj.GetType() != typeof(LorriTra.DataModel.InitialPlayerParameters.TacticInstance))
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.InitialPlayerParameters.TacticInstance), obj.GetType());
-			string str1 = obj.tacticClassId;
+			string tacticClassId = obj.tacticClassId;
 			// Both null and an empty string are left out, so either one reads back as whatever
 			// tacticClassId the new instance starts with.
-			if (str1 != null) {
-				if (str1 != "") {
+			if (tacticClassId != null) {
+				if (tacticClassId != "") {
 					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-					ProtoBuf.ProtoWriter.WriteString(str1, dest);
+					ProtoBuf.ProtoWriter.WriteString(tacticClassId, dest);
 				}
 			}
-			int num1 = obj.count;
-			if (num1 != 0)
+			int count = obj.count;
+			if (count != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(count, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -752,12 +742,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		/// </summary>
 		private static LorriTra.DataModel.InitialPlayerParameters.TacticInstance Read(LorriTra.DataModel.InitialPlayerParameters.TacticInstance obj, ProtoBuf.ProtoReader source)
 		{
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
-				if (num != 1)
+				if (fieldNumber != 1)
 				{
-					if (num != 2)
+					if (fieldNumber != 2)
 					{
 						if (obj == null)
 			{
@@ -771,27 +761,26 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					{
 						if (obj == null)
 		{
-			LorriTra.DataModel.InitialPlayerParameters.TacticInstance instance2 = new LorriTra.DataModel.InitialPlayerParameters.TacticInstance();
-			ProtoBuf.ProtoReader.NoteObject(instance2, source);
-			obj = instance2;
+			LorriTra.DataModel.InitialPlayerParameters.TacticInstance instance = new LorriTra.DataModel.InitialPlayerParameters.TacticInstance();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
+			obj = instance;
 		}
-		int num2 = source.ReadInt32();
-		obj.count = num2;
+		obj.count = source.ReadInt32();
 					}
 				}
 				else
 				{
 					if (obj == null)
 	{
-		LorriTra.DataModel.InitialPlayerParameters.TacticInstance instance3 = new LorriTra.DataModel.InitialPlayerParameters.TacticInstance();
-		ProtoBuf.ProtoReader.NoteObject(instance3, source);
-		obj = instance3;
+		LorriTra.DataModel.InitialPlayerParameters.TacticInstance instance = new LorriTra.DataModel.InitialPlayerParameters.TacticInstance();
+		ProtoBuf.ProtoReader.NoteObject(instance, source);
+		obj = instance;
 	}
-	string text = source.ReadString();
+	string tacticClassId = source.ReadString();
 	// Only a non-null string replaces tacticClassId; otherwise the existing value stays.
-	if (text != null)
+	if (tacticClassId != null)
 	{
-		obj.tacticClassId = text;
+		obj.tacticClassId = tacticClassId;
 	}
 				}
 			}
@@ -871,24 +860,24 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		private static LorriTra.DataModel.InterviewCondition Read(LorriTra.DataModel.InterviewCondition obj, ProtoBuf.ProtoReader source)
 		{
 			LorriTra.DataModel.InterviewCondition result = default(LorriTra.DataModel.InterviewCondition);
-			int num = source.ReadInt32();
-			if (num != 1)
+			int wireValue = source.ReadInt32();
+			if (wireValue != 1)
 			{
-				if (num != 2)
+				if (wireValue != 2)
 				{
-					if (num != 3)
+					if (wireValue != 3)
 					{
-						if (num != 4)
+						if (wireValue != 4)
 						{
-							if (num != 5)
+							if (wireValue != 5)
 							{
-								if (num != 6)
+								if (wireValue != 6)
 								{
-									if (num != 7)
+									if (wireValue != 7)
 									{
-										if (num != 8)
+										if (wireValue != 8)
 										{
-											source.ThrowEnumException(typeof(LorriTra.DataModel.InterviewCondition), num);
+											source.ThrowEnumException(typeof(LorriTra.DataModel.InterviewCondition), wireValue);
 										}
 										else
 										{
@@ -940,13 +929,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		{
 			if (obj.GetType() != typeof(LorriTra.DataModel.InterviewConditionPriorityOrder))
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.InterviewConditionPriorityOrder), obj.GetType());
-			LorriTra.DataModel.InterviewCondition nt = obj.interviewCondition;
+			LorriTra.DataModel.InterviewCondition interviewCondition = obj.interviewCondition;
 			// The member mapped to wire number 1 is treated as the default and not written, so on
 			// read it is recovered only through the instance's initial value.
-			if (nt != LorriTra.DataModel.InterviewCondition.UNLOCKING_TOURNAMENT_CATEGORY)
+			if (interviewCondition != LorriTra.DataModel.InterviewCondition.UNLOCKING_TOURNAMENT_CATEGORY)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-				switch (nt)
+				switch (interviewCondition)
 				{
 					case LorriTra.DataModel.InterviewCondition.UNLOCKING_TOURNAMENT_CATEGORY:
 						{
@@ -990,18 +979,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 						}
 					default:
 						{
-							ProtoBuf.ProtoWriter.ThrowEnumException(dest, nt);
+							ProtoBuf.ProtoWriter.ThrowEnumException(dest, interviewCondition);
 							break;
 						}
 				}
 			}
 			// A priorityOrder of zero is left out; a reader that sees no field 2 keeps the value
 			// its instance already has.
-			int num1 = obj.priorityOrder;
-			if (num1 != 0)
+			int priorityOrder = obj.priorityOrder;
+			if (priorityOrder != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(priorityOrder, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -1012,16 +1001,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		/// </summary>
 		private static LorriTra.DataModel.InterviewConditionPriorityOrder Read(LorriTra.DataModel.InterviewConditionPriorityOrder obj, ProtoBuf.ProtoReader source)
 		{
-			// nt keeps the decoded member between the chain and the assignment to
+			// interviewCondition keeps the decoded member between the chain and the assignment to
 			// obj.interviewCondition; a later field-1 occurrence overwrites it.
-			LorriTra.DataModel.InterviewCondition nt = default(LorriTra.DataModel.InterviewCondition);
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			LorriTra.DataModel.InterviewCondition interviewCondition = default(LorriTra.DataModel.InterviewCondition);
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
-				int num2;
-				if (num != 1)
+				int wireValue;
+				if (fieldNumber != 1)
 				{
-					if (num != 2)
+					if (fieldNumber != 2)
 					{
 						if (obj == null)
 			{
@@ -1036,83 +1025,82 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					{
 						if (obj == null)
 		{
-			LorriTra.DataModel.InterviewConditionPriorityOrder instance2 = new LorriTra.DataModel.InterviewConditionPriorityOrder();
-			ProtoBuf.ProtoReader.NoteObject(instance2, source);
-			obj = instance2;
+			LorriTra.DataModel.InterviewConditionPriorityOrder instance = new LorriTra.DataModel.InterviewConditionPriorityOrder();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
+			obj = instance;
 		}
-		num2 = source.ReadInt32();
-		obj.priorityOrder = num2;
+		obj.priorityOrder = source.ReadInt32();
 					}
 				}
 				else
 				{
 					if (obj == null)
 	{
-		LorriTra.DataModel.InterviewConditionPriorityOrder instance3 = new LorriTra.DataModel.InterviewConditionPriorityOrder();
-		ProtoBuf.ProtoReader.NoteObject(instance3, source);
-		obj = instance3;
+		LorriTra.DataModel.InterviewConditionPriorityOrder instance = new LorriTra.DataModel.InterviewConditionPriorityOrder();
+		ProtoBuf.ProtoReader.NoteObject(instance, source);
+		obj = instance;
 	}
 	// For example, a wire value of 3 leads to WINNING_HARD_TOURNAMENT and 7 to UNLOCKING_RANK; any
 	// value outside 1–8 goes to ThrowEnumException.
-	num2 = source.ReadInt32();
-	if (num2 != 1)
+	wireValue = source.ReadInt32();
+	if (wireValue != 1)
 	{
-		if (num2 != 2)
+		if (wireValue != 2)
 		{
-			if (num2 != 3)
+			if (wireValue != 3)
 			{
-				if (num2 != 4)
+				if (wireValue != 4)
 				{
-					if (num2 != 5)
+					if (wireValue != 5)
 					{
-						if (num2 != 6)
+						if (wireValue != 6)
 						{
-							if (num2 != 7)
+							if (wireValue != 7)
 							{
-								if (num2 != 8)
+								if (wireValue != 8)
 								{
-									source.ThrowEnumException(typeof(LorriTra.DataModel.InterviewCondition), num2);
+									source.ThrowEnumException(typeof(LorriTra.DataModel.InterviewCondition), wireValue);
 								}
 								else
 								{
-									nt = LorriTra.DataModel.InterviewCondition.ULTIMATE_INTERVIEW;
+									interviewCondition = LorriTra.DataModel.InterviewCondition.ULTIMATE_INTERVIEW;
 								}
 							}
 							else
 							{
-								nt = LorriTra.DataModel.InterviewCondition.UNLOCKING_RANK;
+								interviewCondition = LorriTra.DataModel.InterviewCondition.UNLOCKING_RANK;
 							}
 						}
 						else
 						{
-							nt = LorriTra.DataModel.InterviewCondition.NEW_SEASON_START;
+							interviewCondition = LorriTra.DataModel.InterviewCondition.NEW_SEASON_START;
 						}
 					}
 					else
 					{
-						nt = LorriTra.DataModel.InterviewCondition.WINNING_INDOOR_TOURNAMENT;
+						interviewCondition = LorriTra.DataModel.InterviewCondition.WINNING_INDOOR_TOURNAMENT;
 					}
 				}
 				else
 				{
-					nt = LorriTra.DataModel.InterviewCondition.WINNING_GRASS_TOURNAMENT;
+					interviewCondition = LorriTra.DataModel.InterviewCondition.WINNING_GRASS_TOURNAMENT;
 				}
 			}
 			else
 			{
-				nt = LorriTra.DataModel.InterviewCondition.WINNING_HARD_TOURNAMENT;
+				interviewCondition = LorriTra.DataModel.InterviewCondition.WINNING_HARD_TOURNAMENT;
 			}
 		}
 		else
 		{
-			nt = LorriTra.DataModel.InterviewCondition.WINNING_CLAY_TOURNAMENT;
+			interviewCondition = LorriTra.DataModel.InterviewCondition.WINNING_CLAY_TOURNAMENT;
 		}
 	}
 	else
 	{
-		nt = LorriTra.DataModel.InterviewCondition.UNLOCKING_TOURNAMENT_CATEGORY;
+		interviewCondition = LorriTra.DataModel.InterviewCondition.UNLOCKING_TOURNAMENT_CATEGORY;
 	}
-	obj.interviewCondition = nt;
+	obj.interviewCondition = interviewCondition;
 				}
 			}
 			// An empty message still yields a new instance, so the caller always gets an object
