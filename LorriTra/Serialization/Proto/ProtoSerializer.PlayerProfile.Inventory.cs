@@ -13,11 +13,10 @@ public sealed partial class ProtoSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(LorriTra.DataModel.PlayerProfile.Inventory), obj.GetType());
         }
-        List<LorriTra.DataModel.StaffInstance> list = obj.inventoryStaff;
+        List<LorriTra.DataModel.StaffInstance> inventoryStaff = obj.inventoryStaff;
         SubItemToken sit;
-        if(list != null)
+        if(inventoryStaff != null)
         {
-            List<LorriTra.DataModel.StaffInstance> inventoryStaff = list;
             for(int i = 0; i < inventoryStaff.Count; i++)
             {
                 LorriTra.DataModel.StaffInstance staffInstance = inventoryStaff[i];
@@ -27,10 +26,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(sit, dest);
             }
         }
-        List<LorriTra.DataModel.TrainingInstance> list2 = obj.inventoryTrainings;
-        if(list2 != null)
+        List<LorriTra.DataModel.TrainingInstance> trainings = obj.inventoryTrainings;
+        if(trainings != null)
         {
-            List<LorriTra.DataModel.TrainingInstance> trainings = list2;
             for(int i = 0; i < trainings.Count; i++)
             {
                 LorriTra.DataModel.TrainingInstance trainingInstance = trainings[i];
@@ -40,10 +38,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(sit, dest);
             }
         }
-        List<LorriTra.DataModel.MatchTacticCardDeck> list3 = obj.matchTacticCardDecks;
-        if(list3 != null)
+        List<LorriTra.DataModel.MatchTacticCardDeck> decks = obj.matchTacticCardDecks;
+        if(decks != null)
         {
-            List<LorriTra.DataModel.MatchTacticCardDeck> decks = list3;
             for(int i = 0; i < decks.Count; i++)
             {
                 LorriTra.DataModel.MatchTacticCardDeck matchTacticCardDeck = decks[i];
@@ -77,10 +74,9 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(energyDrinkCount, dest);
         }
-        List<LorriTra.DataModel.TacticInstance> list4 = obj.tacticInstances;
-        if(list4 != null)
+        List<LorriTra.DataModel.TacticInstance> tactics = obj.tacticInstances;
+        if(tactics != null)
         {
-            List<LorriTra.DataModel.TacticInstance> tactics = list4;
             for(int i = 0; i < tactics.Count; i++)
             {
                 LorriTra.DataModel.TacticInstance tacticInstance = tactics[i];
@@ -90,10 +86,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(sit, dest);
             }
         }
-        List<LorriTra.DataModel.ChestInstance> list5 = obj.availableChests;
-        if(list5 != null)
+        List<LorriTra.DataModel.ChestInstance> chests = obj.availableChests;
+        if(chests != null)
         {
-            List<LorriTra.DataModel.ChestInstance> chests = list5;
             for(int i = 0; i < chests.Count; i++)
             {
                 LorriTra.DataModel.ChestInstance chestInstance = chests[i];
@@ -115,10 +110,9 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(11, WireType.Fixed32, dest);
             ProtoWriter.WriteSingle(energyLossRate, dest);
         }
-        List<LorriTra.DataModel.PlayerProfile.Inventory.StaffClassMeta> list6 = obj.staffClassMeta;
-        if(list6 != null)
+        List<LorriTra.DataModel.PlayerProfile.Inventory.StaffClassMeta> staffMetas = obj.staffClassMeta;
+        if(staffMetas != null)
         {
-            List<LorriTra.DataModel.PlayerProfile.Inventory.StaffClassMeta> staffMetas = list6;
             for(int i = 0; i < staffMetas.Count; i++)
             {
                 LorriTra.DataModel.PlayerProfile.Inventory.StaffClassMeta staffClassMeta = staffMetas[i];
@@ -128,10 +122,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(sit, dest);
             }
         }
-        List<LorriTra.DataModel.PlayerProfile.Inventory.TrainingClassMeta> list7 = obj.trainingClassMeta;
-        if(list7 != null)
+        List<LorriTra.DataModel.PlayerProfile.Inventory.TrainingClassMeta> trainingMetas = obj.trainingClassMeta;
+        if(trainingMetas != null)
         {
-            List<LorriTra.DataModel.PlayerProfile.Inventory.TrainingClassMeta> trainingMetas = list7;
             for(int i = 0; i < trainingMetas.Count; i++)
             {
                 LorriTra.DataModel.PlayerProfile.Inventory.TrainingClassMeta trainingClassMeta = trainingMetas[i];
@@ -141,10 +134,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(sit, dest);
             }
         }
-        List<LorriTra.DataModel.PlayerProfile.Inventory.TacticClassMeta> list8 = obj.tacticClassMeta;
-        if(list8 != null)
+        List<LorriTra.DataModel.PlayerProfile.Inventory.TacticClassMeta> tacticMetas = obj.tacticClassMeta;
+        if(tacticMetas != null)
         {
-            List<LorriTra.DataModel.PlayerProfile.Inventory.TacticClassMeta> tacticMetas = list8;
             for(int i = 0; i < tacticMetas.Count; i++)
             {
                 LorriTra.DataModel.PlayerProfile.Inventory.TacticClassMeta tacticClassMeta = tacticMetas[i];
@@ -154,10 +146,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(sit, dest);
             }
         }
-        List<int> tacticSlotMeta = obj.TacticSlotMeta;
-        if(tacticSlotMeta != null)
+        List<int> slots = obj.TacticSlotMeta;
+        if(slots != null)
         {
-            List<int> slots = tacticSlotMeta;
             for(int i = 0; i < slots.Count; i++)
             {
                 int item = slots[i];
@@ -165,10 +156,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.WriteInt32(item, dest);
             }
         }
-        List<LorriTra.DataModel.PlayerProfile.Inventory.SpecialOfferHistory> list9 = obj.listIDSpecialOffersBought;
-        if(list9 != null)
+        List<LorriTra.DataModel.PlayerProfile.Inventory.SpecialOfferHistory> offersBought = obj.listIDSpecialOffersBought;
+        if(offersBought != null)
         {
-            List<LorriTra.DataModel.PlayerProfile.Inventory.SpecialOfferHistory> offersBought = list9;
             for(int i = 0; i < offersBought.Count; i++)
             {
                 LorriTra.DataModel.PlayerProfile.Inventory.SpecialOfferHistory specialOfferHistory = offersBought[i];
@@ -178,10 +168,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(sit, dest);
             }
         }
-        List<LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer> list10 = obj.listTimeFirstSeenSpecialOffer;
-        if(list10 != null)
+        List<LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer> firstSeenOffers = obj.listTimeFirstSeenSpecialOffer;
+        if(firstSeenOffers != null)
         {
-            List<LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer> firstSeenOffers = list10;
             for(int i = 0; i < firstSeenOffers.Count; i++)
             {
                 LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer timeSeenSpecialOffer = firstSeenOffers[i];
@@ -191,10 +180,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(sit, dest);
             }
         }
-        List<LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer> list11 = obj.listTimeSeenSpecialOfferWorldMapPopup;
-        if(list11 != null)
+        List<LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer> popupSeenOffers = obj.listTimeSeenSpecialOfferWorldMapPopup;
+        if(popupSeenOffers != null)
         {
-            List<LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer> popupSeenOffers = list11;
             for(int i = 0; i < popupSeenOffers.Count; i++)
             {
                 LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer timeSeenSpecialOffer = popupSeenOffers[i];
@@ -214,11 +202,11 @@ public sealed partial class ProtoSerializer : TypeModel
     }
     private static LorriTra.DataModel.PlayerProfile.Inventory Read(LorriTra.DataModel.PlayerProfile.Inventory obj, ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while((field = source.ReadFieldHeader()) > 0)
         {
             int fieldNumber;
-            switch(num)
+            switch(field)
             {
             case 1:
                 if(obj == null)
@@ -226,18 +214,18 @@ public sealed partial class ProtoSerializer : TypeModel
                     obj = new LorriTra.DataModel.PlayerProfile.Inventory();
                     ProtoReader.NoteObject(obj, source);
                 }
-                List<LorriTra.DataModel.StaffInstance> list = obj.inventoryStaff;
-                if(list == null)
+                List<LorriTra.DataModel.StaffInstance> inventoryStaff = obj.inventoryStaff;
+                if(inventoryStaff == null)
                 {
-                    list = new List<LorriTra.DataModel.StaffInstance>();
+                    inventoryStaff = new List<LorriTra.DataModel.StaffInstance>();
                 }
                 fieldNumber = source.FieldNumber;
                 do
                 {
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    LorriTra.DataModel.StaffInstance item = Read((LorriTra.DataModel.StaffInstance)null, source);
+                    LorriTra.DataModel.StaffInstance staffInstance = Read((LorriTra.DataModel.StaffInstance)null, source);
                     ProtoReader.EndSubItem(token, source);
-                    list.Add(item);
+                    inventoryStaff.Add(staffInstance);
                 }
                 while(source.TryReadFieldHeader(fieldNumber));
                 continue;
@@ -247,18 +235,18 @@ public sealed partial class ProtoSerializer : TypeModel
                     obj = new LorriTra.DataModel.PlayerProfile.Inventory();
                     ProtoReader.NoteObject(obj, source);
                 }
-                List<LorriTra.DataModel.TrainingInstance> list2 = obj.inventoryTrainings;
-                if(list2 == null)
+                List<LorriTra.DataModel.TrainingInstance> trainings = obj.inventoryTrainings;
+                if(trainings == null)
                 {
-                    list2 = new List<LorriTra.DataModel.TrainingInstance>();
+                    trainings = new List<LorriTra.DataModel.TrainingInstance>();
                 }
                 fieldNumber = source.FieldNumber;
                 do
                 {
-                    SubItemToken token2 = ProtoReader.StartSubItem(source);
-                    LorriTra.DataModel.TrainingInstance item2 = Read((LorriTra.DataModel.TrainingInstance)null, source);
-                    ProtoReader.EndSubItem(token2, source);
-                    list2.Add(item2);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    LorriTra.DataModel.TrainingInstance trainingInstance = Read((LorriTra.DataModel.TrainingInstance)null, source);
+                    ProtoReader.EndSubItem(token, source);
+                    trainings.Add(trainingInstance);
                 }
                 while(source.TryReadFieldHeader(fieldNumber));
                 continue;
@@ -268,18 +256,18 @@ public sealed partial class ProtoSerializer : TypeModel
                     obj = new LorriTra.DataModel.PlayerProfile.Inventory();
                     ProtoReader.NoteObject(obj, source);
                 }
-                List<LorriTra.DataModel.MatchTacticCardDeck> list3 = obj.matchTacticCardDecks;
-                if(list3 == null)
+                List<LorriTra.DataModel.MatchTacticCardDeck> decks = obj.matchTacticCardDecks;
+                if(decks == null)
                 {
-                    list3 = new List<LorriTra.DataModel.MatchTacticCardDeck>();
+                    decks = new List<LorriTra.DataModel.MatchTacticCardDeck>();
                 }
                 fieldNumber = source.FieldNumber;
                 do
                 {
-                    SubItemToken token3 = ProtoReader.StartSubItem(source);
-                    LorriTra.DataModel.MatchTacticCardDeck item3 = Read((LorriTra.DataModel.MatchTacticCardDeck)null, source);
-                    ProtoReader.EndSubItem(token3, source);
-                    list3.Add(item3);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    LorriTra.DataModel.MatchTacticCardDeck matchTacticCardDeck = Read((LorriTra.DataModel.MatchTacticCardDeck)null, source);
+                    ProtoReader.EndSubItem(token, source);
+                    decks.Add(matchTacticCardDeck);
                 }
                 while(source.TryReadFieldHeader(fieldNumber));
                 continue;
@@ -290,8 +278,8 @@ public sealed partial class ProtoSerializer : TypeModel
                     ProtoReader.NoteObject(obj, source);
                 }
                 source.Hint(WireType.SignedVariant);
-                fieldNumber = source.ReadInt32();
-                obj.equippedMatchTacticCardDeckIndex = fieldNumber;
+                int equippedMatchTacticCardDeckIndex = source.ReadInt32();
+                obj.equippedMatchTacticCardDeckIndex = equippedMatchTacticCardDeckIndex;
                 continue;
             case 5:
                 if(obj == null)
@@ -299,8 +287,8 @@ public sealed partial class ProtoSerializer : TypeModel
                     obj = new LorriTra.DataModel.PlayerProfile.Inventory();
                     ProtoReader.NoteObject(obj, source);
                 }
-                fieldNumber = source.ReadInt32();
-                obj.numberOfCardSlots = fieldNumber;
+                int numberOfCardSlots = source.ReadInt32();
+                obj.numberOfCardSlots = numberOfCardSlots;
                 continue;
             case 6:
                 if(obj == null)
@@ -308,8 +296,8 @@ public sealed partial class ProtoSerializer : TypeModel
                     obj = new LorriTra.DataModel.PlayerProfile.Inventory();
                     ProtoReader.NoteObject(obj, source);
                 }
-                fieldNumber = source.ReadInt32();
-                obj.trainingQueueCapacity = fieldNumber;
+                int trainingQueueCapacity = source.ReadInt32();
+                obj.trainingQueueCapacity = trainingQueueCapacity;
                 continue;
             case 7:
                 if(obj == null)
@@ -317,8 +305,8 @@ public sealed partial class ProtoSerializer : TypeModel
                     obj = new LorriTra.DataModel.PlayerProfile.Inventory();
                     ProtoReader.NoteObject(obj, source);
                 }
-                fieldNumber = source.ReadInt32();
-                obj.energyDrinkCount = fieldNumber;
+                int energyDrinkCount = source.ReadInt32();
+                obj.energyDrinkCount = energyDrinkCount;
                 continue;
             case 8:
                 if(obj == null)
@@ -326,18 +314,18 @@ public sealed partial class ProtoSerializer : TypeModel
                     obj = new LorriTra.DataModel.PlayerProfile.Inventory();
                     ProtoReader.NoteObject(obj, source);
                 }
-                List<LorriTra.DataModel.TacticInstance> list4 = obj.tacticInstances;
-                if(list4 == null)
+                List<LorriTra.DataModel.TacticInstance> tactics = obj.tacticInstances;
+                if(tactics == null)
                 {
-                    list4 = new List<LorriTra.DataModel.TacticInstance>();
+                    tactics = new List<LorriTra.DataModel.TacticInstance>();
                 }
                 fieldNumber = source.FieldNumber;
                 do
                 {
-                    SubItemToken token4 = ProtoReader.StartSubItem(source);
-                    LorriTra.DataModel.TacticInstance item4 = Read((LorriTra.DataModel.TacticInstance)null, source);
-                    ProtoReader.EndSubItem(token4, source);
-                    list4.Add(item4);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    LorriTra.DataModel.TacticInstance tacticInstance = Read((LorriTra.DataModel.TacticInstance)null, source);
+                    ProtoReader.EndSubItem(token, source);
+                    tactics.Add(tacticInstance);
                 }
                 while(source.TryReadFieldHeader(fieldNumber));
                 continue;
@@ -347,18 +335,18 @@ public sealed partial class ProtoSerializer : TypeModel
                     obj = new LorriTra.DataModel.PlayerProfile.Inventory();
                     ProtoReader.NoteObject(obj, source);
                 }
-                List<LorriTra.DataModel.ChestInstance> list5 = obj.availableChests;
-                if(list5 == null)
+                List<LorriTra.DataModel.ChestInstance> chests = obj.availableChests;
+                if(chests == null)
                 {
-                    list5 = new List<LorriTra.DataModel.ChestInstance>();
+                    chests = new List<LorriTra.DataModel.ChestInstance>();
                 }
                 fieldNumber = source.FieldNumber;
                 do
                 {
-                    SubItemToken token5 = ProtoReader.StartSubItem(source);
-                    LorriTra.DataModel.ChestInstance item5 = Read((LorriTra.DataModel.ChestInstance)null, source);
-                    ProtoReader.EndSubItem(token5, source);
-                    list5.Add(item5);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    LorriTra.DataModel.ChestInstance chestInstance = Read((LorriTra.DataModel.ChestInstance)null, source);
+                    ProtoReader.EndSubItem(token, source);
+                    chests.Add(chestInstance);
                 }
                 while(source.TryReadFieldHeader(fieldNumber));
                 continue;
@@ -377,8 +365,8 @@ public sealed partial class ProtoSerializer : TypeModel
                     obj = new LorriTra.DataModel.PlayerProfile.Inventory();
                     ProtoReader.NoteObject(obj, source);
                 }
-                energyGainRate = source.ReadSingle();
-                obj.energyLossRate = energyGainRate;
+                float energyLossRate = source.ReadSingle();
+                obj.energyLossRate = energyLossRate;
                 continue;
             case 12:
                 if(obj == null)
@@ -386,18 +374,18 @@ public sealed partial class ProtoSerializer : TypeModel
                     obj = new LorriTra.DataModel.PlayerProfile.Inventory();
                     ProtoReader.NoteObject(obj, source);
                 }
-                List<LorriTra.DataModel.PlayerProfile.Inventory.StaffClassMeta> list6 = obj.staffClassMeta;
-                if(list6 == null)
+                List<LorriTra.DataModel.PlayerProfile.Inventory.StaffClassMeta> staffMetas = obj.staffClassMeta;
+                if(staffMetas == null)
                 {
-                    list6 = new List<LorriTra.DataModel.PlayerProfile.Inventory.StaffClassMeta>();
+                    staffMetas = new List<LorriTra.DataModel.PlayerProfile.Inventory.StaffClassMeta>();
                 }
                 fieldNumber = source.FieldNumber;
                 do
                 {
-                    SubItemToken token6 = ProtoReader.StartSubItem(source);
-                    LorriTra.DataModel.PlayerProfile.Inventory.StaffClassMeta item6 = Read((LorriTra.DataModel.PlayerProfile.Inventory.StaffClassMeta)null, source);
-                    ProtoReader.EndSubItem(token6, source);
-                    list6.Add(item6);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    LorriTra.DataModel.PlayerProfile.Inventory.StaffClassMeta staffClassMeta = Read((LorriTra.DataModel.PlayerProfile.Inventory.StaffClassMeta)null, source);
+                    ProtoReader.EndSubItem(token, source);
+                    staffMetas.Add(staffClassMeta);
                 }
                 while(source.TryReadFieldHeader(fieldNumber));
                 continue;
@@ -407,18 +395,18 @@ public sealed partial class ProtoSerializer : TypeModel
                     obj = new LorriTra.DataModel.PlayerProfile.Inventory();
                     ProtoReader.NoteObject(obj, source);
                 }
-                List<LorriTra.DataModel.PlayerProfile.Inventory.TrainingClassMeta> list7 = obj.trainingClassMeta;
-                if(list7 == null)
+                List<LorriTra.DataModel.PlayerProfile.Inventory.TrainingClassMeta> trainingMetas = obj.trainingClassMeta;
+                if(trainingMetas == null)
                 {
-                    list7 = new List<LorriTra.DataModel.PlayerProfile.Inventory.TrainingClassMeta>();
+                    trainingMetas = new List<LorriTra.DataModel.PlayerProfile.Inventory.TrainingClassMeta>();
                 }
                 fieldNumber = source.FieldNumber;
                 do
                 {
-                    SubItemToken token7 = ProtoReader.StartSubItem(source);
-                    LorriTra.DataModel.PlayerProfile.Inventory.TrainingClassMeta item7 = Read((LorriTra.DataModel.PlayerProfile.Inventory.TrainingClassMeta)null, source);
-                    ProtoReader.EndSubItem(token7, source);
-                    list7.Add(item7);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    LorriTra.DataModel.PlayerProfile.Inventory.TrainingClassMeta trainingClassMeta = Read((LorriTra.DataModel.PlayerProfile.Inventory.TrainingClassMeta)null, source);
+                    ProtoReader.EndSubItem(token, source);
+                    trainingMetas.Add(trainingClassMeta);
                 }
                 while(source.TryReadFieldHeader(fieldNumber));
                 continue;
@@ -428,18 +416,18 @@ public sealed partial class ProtoSerializer : TypeModel
                     obj = new LorriTra.DataModel.PlayerProfile.Inventory();
                     ProtoReader.NoteObject(obj, source);
                 }
-                List<LorriTra.DataModel.PlayerProfile.Inventory.TacticClassMeta> list8 = obj.tacticClassMeta;
-                if(list8 == null)
+                List<LorriTra.DataModel.PlayerProfile.Inventory.TacticClassMeta> tacticMetas = obj.tacticClassMeta;
+                if(tacticMetas == null)
                 {
-                    list8 = new List<LorriTra.DataModel.PlayerProfile.Inventory.TacticClassMeta>();
+                    tacticMetas = new List<LorriTra.DataModel.PlayerProfile.Inventory.TacticClassMeta>();
                 }
                 fieldNumber = source.FieldNumber;
                 do
                 {
-                    SubItemToken token8 = ProtoReader.StartSubItem(source);
-                    LorriTra.DataModel.PlayerProfile.Inventory.TacticClassMeta item8 = Read((LorriTra.DataModel.PlayerProfile.Inventory.TacticClassMeta)null, source);
-                    ProtoReader.EndSubItem(token8, source);
-                    list8.Add(item8);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    LorriTra.DataModel.PlayerProfile.Inventory.TacticClassMeta tacticClassMeta = Read((LorriTra.DataModel.PlayerProfile.Inventory.TacticClassMeta)null, source);
+                    ProtoReader.EndSubItem(token, source);
+                    tacticMetas.Add(tacticClassMeta);
                 }
                 while(source.TryReadFieldHeader(fieldNumber));
                 continue;
@@ -449,27 +437,27 @@ public sealed partial class ProtoSerializer : TypeModel
                     obj = new LorriTra.DataModel.PlayerProfile.Inventory();
                     ProtoReader.NoteObject(obj, source);
                 }
-                List<int> list9 = obj.TacticSlotMeta;
-                if(list9 == null)
+                List<int> slots = obj.TacticSlotMeta;
+                if(slots == null)
                 {
-                    list9 = new List<int>();
+                    slots = new List<int>();
                 }
                 if(source.WireType != WireType.String)
                 {
                     fieldNumber = source.FieldNumber;
                     do
                     {
-                        list9.Add(source.ReadInt32());
+                        slots.Add(source.ReadInt32());
                     }
                     while(source.TryReadFieldHeader(fieldNumber));
                     continue;
                 }
-                SubItemToken token9 = ProtoReader.StartSubItem(source);
+                SubItemToken packedToken = ProtoReader.StartSubItem(source);
                 while(ProtoReader.HasSubValue(WireType.Variant, source))
                 {
-                    list9.Add(source.ReadInt32());
+                    slots.Add(source.ReadInt32());
                 }
-                ProtoReader.EndSubItem(token9, source);
+                ProtoReader.EndSubItem(packedToken, source);
                 continue;
             case 16:
                 if(obj == null)
@@ -477,18 +465,18 @@ public sealed partial class ProtoSerializer : TypeModel
                     obj = new LorriTra.DataModel.PlayerProfile.Inventory();
                     ProtoReader.NoteObject(obj, source);
                 }
-                List<LorriTra.DataModel.PlayerProfile.Inventory.SpecialOfferHistory> list10 = obj.listIDSpecialOffersBought;
-                if(list10 == null)
+                List<LorriTra.DataModel.PlayerProfile.Inventory.SpecialOfferHistory> offersBought = obj.listIDSpecialOffersBought;
+                if(offersBought == null)
                 {
-                    list10 = new List<LorriTra.DataModel.PlayerProfile.Inventory.SpecialOfferHistory>();
+                    offersBought = new List<LorriTra.DataModel.PlayerProfile.Inventory.SpecialOfferHistory>();
                 }
                 fieldNumber = source.FieldNumber;
                 do
                 {
-                    SubItemToken token10 = ProtoReader.StartSubItem(source);
-                    LorriTra.DataModel.PlayerProfile.Inventory.SpecialOfferHistory item9 = Read((LorriTra.DataModel.PlayerProfile.Inventory.SpecialOfferHistory)null, source);
-                    ProtoReader.EndSubItem(token10, source);
-                    list10.Add(item9);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    LorriTra.DataModel.PlayerProfile.Inventory.SpecialOfferHistory specialOfferHistory = Read((LorriTra.DataModel.PlayerProfile.Inventory.SpecialOfferHistory)null, source);
+                    ProtoReader.EndSubItem(token, source);
+                    offersBought.Add(specialOfferHistory);
                 }
                 while(source.TryReadFieldHeader(fieldNumber));
                 continue;
@@ -498,18 +486,18 @@ public sealed partial class ProtoSerializer : TypeModel
                     obj = new LorriTra.DataModel.PlayerProfile.Inventory();
                     ProtoReader.NoteObject(obj, source);
                 }
-                List<LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer> list11 = obj.listTimeFirstSeenSpecialOffer;
-                if(list11 == null)
+                List<LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer> firstSeenOffers = obj.listTimeFirstSeenSpecialOffer;
+                if(firstSeenOffers == null)
                 {
-                    list11 = new List<LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer>();
+                    firstSeenOffers = new List<LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer>();
                 }
                 fieldNumber = source.FieldNumber;
                 do
                 {
-                    SubItemToken token11 = ProtoReader.StartSubItem(source);
-                    LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer item10 = Read((LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer)null, source);
-                    ProtoReader.EndSubItem(token11, source);
-                    list11.Add(item10);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer timeSeenSpecialOffer = Read((LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer)null, source);
+                    ProtoReader.EndSubItem(token, source);
+                    firstSeenOffers.Add(timeSeenSpecialOffer);
                 }
                 while(source.TryReadFieldHeader(fieldNumber));
                 continue;
@@ -519,18 +507,18 @@ public sealed partial class ProtoSerializer : TypeModel
                     obj = new LorriTra.DataModel.PlayerProfile.Inventory();
                     ProtoReader.NoteObject(obj, source);
                 }
-                List<LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer> list12 = obj.listTimeSeenSpecialOfferWorldMapPopup;
-                if(list12 == null)
+                List<LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer> popupSeenOffers = obj.listTimeSeenSpecialOfferWorldMapPopup;
+                if(popupSeenOffers == null)
                 {
-                    list12 = new List<LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer>();
+                    popupSeenOffers = new List<LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer>();
                 }
                 fieldNumber = source.FieldNumber;
                 do
                 {
-                    SubItemToken token12 = ProtoReader.StartSubItem(source);
-                    LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer item11 = Read((LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer)null, source);
-                    ProtoReader.EndSubItem(token12, source);
-                    list12.Add(item11);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer timeSeenSpecialOffer = Read((LorriTra.DataModel.PlayerProfile.Inventory.TimeSeenSpecialOffer)null, source);
+                    ProtoReader.EndSubItem(token, source);
+                    popupSeenOffers.Add(timeSeenSpecialOffer);
                 }
                 while(source.TryReadFieldHeader(fieldNumber));
                 continue;
@@ -540,8 +528,8 @@ public sealed partial class ProtoSerializer : TypeModel
                     obj = new LorriTra.DataModel.PlayerProfile.Inventory();
                     ProtoReader.NoteObject(obj, source);
                 }
-                fieldNumber = source.ReadInt32();
-                obj.totalNumberOfDrinkUsed = fieldNumber;
+                int totalNumberOfDrinkUsed = source.ReadInt32();
+                obj.totalNumberOfDrinkUsed = totalNumberOfDrinkUsed;
                 continue;
             }
             if(obj == null)
