@@ -17,7 +17,7 @@ namespace LorriTra.DataModel {
 
         public void Import(Skills toCopy) {
             skills.Clear();
-            skills.AddRange(toCopy.skills);
+            skills.AddRange(toCopy.skills.ConvertAll(skill => new Skill {name = skill.name, value = skill.value}));
             m_Skills.Clear();
             foreach (var kp in toCopy.m_Skills) {
                 m_Skills[kp.Key] = kp.Value;

@@ -40,6 +40,8 @@ namespace LorriTra.Tests
             var copy = new Skills();
             copy.Import(from);
             Assert.Equal((12f, true), (copy[SkillType.Serve], copy.ContainsSkill(SkillType.Return)));
+            copy[SkillType.Serve] = 99f;
+            Assert.Equal(12f, from[SkillType.Serve]);
             var imported = new Skills();
             imported.Import(exported);
             Assert.Equal(20f, imported[SkillType.Return]);
